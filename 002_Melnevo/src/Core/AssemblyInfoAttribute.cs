@@ -1,0 +1,9 @@
+using System;
+
+namespace Core
+{
+	internal class AssemblyInfoAttribute : Attribute
+	{
+		public AssemblyInfoAttribute(String str) { }
+	};
+}

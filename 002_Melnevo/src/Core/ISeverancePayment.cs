@@ -1,0 +1,50 @@
+namespace Core
+{
+    using Melnevo.Sat.Comprobante.Complementos.Nomina;
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    internal interface ISeverancePayment
+    {
+        decimal IngresoAcumulable
+        {
+            get;
+            set;
+        }
+
+        bool ShouldSerializeIngresoAcumulable();
+
+        bool ShouldSerializeIngresoNoAcumulable();
+
+        decimal IngresoNoAcumulable
+        {
+            get;
+            set;
+        }
+
+        int NumAñosServicio
+        {
+            get;
+            set;
+        }
+
+        bool ShouldSerializeNumAñosServicio();
+
+        decimal TotalPagado
+        {
+            get;
+            set;
+        }
+
+        bool ShouldSerializeTotalPagado();
+
+        decimal UltimoSueldoMensOrd
+        {
+            get;
+            set;
+        }
+
+        bool ShouldSerializeUltimoSueldoMensOrd();
+
+        Nomina12SeparacionIndemnizacion Clone();
+    }
+}

@@ -1,0 +1,26 @@
+namespace Core
+{
+    using Melnevo.Sat.Comprobante.Complementos.Nomina;
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    internal interface ISubcontractingDetail
+    {
+        decimal PorcentajeTiempo
+        {
+            get;
+            set;
+        }
+
+        bool ShouldSerializePorcentajeTiempo();
+
+        string RfcLabora
+        {
+            get;
+            set;
+        }
+
+        bool ShouldSerializeRfcLabora();
+
+        Nomina12SubContratacion Clone();
+    }
+}

@@ -1,0 +1,110 @@
+using FluentNHibernate.Mapping;
+using NHibernate.Linq;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics;
+using System.Linq;
+using System.Runtime.InteropServices;
+
+namespace Melnevo.DataBase
+{
+  [ClassInterface(ClassInterfaceType.None)]
+  [ComVisible(true)]
+  public class CfdiMbr : ICfdiAltaVik
+  {
+    private string id_fid;
+    private long id_mbr_id;
+    /// <summary>
+    /// Constructor.
+    /// </summary>
+    public CfdiMbr()
+    {
+    }
+
+    bool ICfdiAltaVik.Exist(string id)
+    {
+      return Exist(id);
+    }
+
+    CfdiMbr ICfdiAltaVik.Get(string id)
+    {
+      return Get(id);
+    }
+
+    void ICfdiAltaVik.Save()
+    {
+      object key = Db.Instance.Save(this);
+    }
+
+    void ICfdiAltaVik.SaveOrUpdate()
+    {
+      Db.Instance.SaveOrUpdate(this);
+    }
+
+    void ICfdiAltaVik.Update()
+    {
+      Db.Instance.Update(this);
+    }
+
+    private static bool Exist(string id)
+    {
+      Guid g_id;
+      bool is_good_id = Guid.TryParse(id, out g_id);
+      return Db.Instance.Query<CfdiMbr>().Where(i => i.Id == g_id.ToString()).Select(i => i.Id).Any();
+    }
+
+    private static CfdiMbr Get(string id)
+    {
+      Guid g_id;
+      bool is_good_id = Guid.TryParse(id, out g_id);
+      return Db.Instance.Get<CfdiMbr>(g_id.ToString());
+    }
+
+    /// <summary>
+    /// Folio fiscal establecido bajo el estándar de la Asociación para la promoción de los comprobantes fiscales electrónicos en México A.C. (AMIPCE).
+    /// </summary>
+    [Required]
+    [StringLength(36)]
+    [Display(Name = "Folio Fiscal")]
+    public virtual string Id
+    {
+      get
+      {
+        return id_fid;
+      }
+    }
+
+    /// <summary>
+    /// Id de la remesa (Id del pago en el diferido).
+    /// </summary>
+    [Required]
+    public virtual long MbrId
+    {
+      get
+      {
+        return id_mbr_id;
+      }
+      set
+      {
+        id_mbr_id = value;
+      }
+    }
+  } // Cierre de la clase CfdiMbr.
+} // Cierre del namespace Melnevo.DataBase.
+
+namespace Core
+{
+  /// <summary>
+  /// FluentNHibernate mapping class.
+  /// </summary>
+  [ComVisible(false)]
+  sealed class CfdiMbrMap : ClassMap<Melnevo.DataBase.CfdiMbr>
+  {
+    [DebuggerStepThrough]
+    public CfdiMbrMap()
+    {
+      this.Id(x => x.Id).GeneratedBy.Assigned().Length(36);
+      this.Map(x => x.MbrId).Not.Nullable();
+    }
+  } // Cierre de la clase CfdiMbrMap.
+} // Cierre del namespace Core.

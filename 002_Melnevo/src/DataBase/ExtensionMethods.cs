@@ -1,0 +1,295 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Linq;
+
+namespace Melnevo.DataBase
+{
+    using Core;
+    using Melnevo.Sat.Cer;
+
+    public static class ExtensionMethods
+    {
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiCan x)
+        {
+            return ValidationFormatting.Validar(x);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiCan x, out string str)
+        {
+            return ValidationFormatting.Validar(x, out str);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiCan x, out System.Collections.Generic.List<string> strList)
+        {
+            return ValidationFormatting.Validar(x, out strList);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiDet x)
+        {
+            return ValidationFormatting.Validar(x);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiDet x, out string str)
+        {
+            return ValidationFormatting.Validar(x, out str);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiDet x, out System.Collections.Generic.List<string> strList)
+        {
+            return ValidationFormatting.Validar(x, out strList);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiInf x)
+        {
+            return ValidationFormatting.Validar(x);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiInf x, out string str)
+        {
+            return ValidationFormatting.Validar(x, out str);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiInf x, out System.Collections.Generic.List<string> strList)
+        {
+            return ValidationFormatting.Validar(x, out strList);
+        }
+
+        public static bool InicializaValores(this CfdiInf comprobante, ref XDocument xDocument)
+        {
+            try
+            {
+                var x = xDocument.SingleElement("cfdi:Comprobante");
+
+                if (x == null)
+                {
+                    throw new InvalidOperationException(Strings.Xml);
+                }
+
+                if (x.Attribute("version") == null)
+                {
+                    throw new InvalidOperationException("version indefinido");
+                }
+
+                XElement y = xDocument.SingleElement("//cfdi:Emisor");
+
+                if (y == null)
+                {
+                    throw new InvalidOperationException("No existe el nodo Emisor");
+                }
+
+                if (y.Attribute("rfc") == null)
+                {
+                    throw new InvalidOperationException("rfc indefinido");
+                }
+
+                XElement z = xDocument.SingleElement("//cfdi:Receptor");
+
+                if (z == null)
+                {
+                    throw new InvalidOperationException("No existe el nodo Receptor");
+                }
+
+                if (z.Attribute("rfc") == null)
+                {
+                    throw new InvalidOperationException("rfc indefinido");
+                }
+
+                if (xDocument.SingleElement("//cfdi:Conceptos") == null)
+                {
+                    throw new InvalidOperationException("No existe el nodo Conceptos");
+                }
+
+                XElement w = xDocument.SingleElement("//cfdi:Emisor/cfdi:DomicilioFiscal");
+
+                if (w == null)
+                {
+                    throw new InvalidOperationException("No existe el nodo Emisor/DomicilioFiscal");
+                }
+
+                if (w.Attribute("estado") == null)
+                {
+                    throw new InvalidOperationException("Estado indefinido");
+                }
+
+                if (w.Attribute("pais") == null)
+                {
+                    throw new InvalidOperationException("Pais indefinido");
+                }
+
+                if (w.Attribute("codigoPostal") == null)
+                {
+                    throw new InvalidOperationException("C.P. indefinido");
+                }
+
+                XAttribute estado = w.Attribute("estado");
+                comprobante.et_Estado = estado == null ? string.Empty : estado.Value;
+
+                if (w.Attribute("pais").Val().Length == 3)
+                {
+                    comprobante.et_Pais = w.Attribute("pais").Val();
+                }
+
+                if (x.Attribute("version").Val().Length == 3)
+                {
+                    comprobante.cfdi_version = x.Attribute("version").Val();
+                }
+
+                comprobante.cfdi_certificado = x.Attribute("certificado").Val();
+
+                comprobante.cfdi_fecha = DateTime.Parse(x.Attribute("fecha").Val());
+
+                // EmisorRfc
+                if (Contribuyente.Exist(y.Attribute("rfc").Val()))
+                {
+                    comprobante.et_rfc = y.Attribute("rfc").Val();
+                }
+                else
+                {
+                    Contribuyente contribuyente = new Contribuyente();
+                    contribuyente.SetRFC(y.Attribute("rfc").Val());
+
+                    string s = y.Attribute("Nombre")?.Value ?? string.Empty;
+
+                    if (string.IsNullOrEmpty(s))
+                    {
+                        s = contribuyente.XT_Nombre();
+                    }
+
+                    contribuyente.SetNombre(s);
+
+                    comprobante.et_rfc = y.Attribute("rfc").Val();
+
+                    var oo = contribuyente.SesGet().Save(contribuyente);
+
+                }
+
+                if (Contribuyente.Exist(z.Attribute("rfc").Val()))
+                {
+                    comprobante.rt_rfc = z.Attribute("rfc").Val();
+                }
+                else
+                {
+                    Contribuyente contribuyente = new Contribuyente();
+
+                    contribuyente.SetRFC(z.Attribute("rfc").Val());
+                    string s = z.Attribute("Nombre")?.Value ?? string.Empty;
+
+                    if (string.IsNullOrEmpty(s))
+                    {
+                        s = contribuyente.XT_Nombre();
+                    }
+
+                    contribuyente.SetNombre(s);
+                    
+                    comprobante.rt_rfc = z.Attribute("rfc").Val();
+
+                    var oo = contribuyente.SesGet().Save(contribuyente);
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiMbr objet)
+        {
+            return ValidationFormatting.Validar(objet);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiMbr objet, out string str)
+        {
+            return ValidationFormatting.Validar(objet, out str);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiMbr objet, out System.Collections.Generic.List<string> strList)
+        {
+            return ValidationFormatting.Validar(objet, out strList);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiPdf x)
+        {
+            return ValidationFormatting.Validar(x);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiPdf x, out string str)
+        {
+            return ValidationFormatting.Validar(x, out str);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiPdf x, out System.Collections.Generic.List<string> strList)
+        {
+            return ValidationFormatting.Validar(x, out strList);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiXml x)
+        {
+            return ValidationFormatting.Validar(x);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiXml x, out string str)
+        {
+            return ValidationFormatting.Validar(x, out str);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this CfdiXml x, out System.Collections.Generic.List<string> strList)
+        {
+            return ValidationFormatting.Validar(x, out strList);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this Contribuyente x)
+        {
+            return ValidationFormatting.Validar(x);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this Contribuyente x, out string str)
+        {
+            return ValidationFormatting.Validar(x, out str);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this Contribuyente x, out System.Collections.Generic.List<string> strList)
+        {
+            return ValidationFormatting.Validar(x, out strList);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this Pac objet)
+        {
+            return ValidationFormatting.Validar(objet);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this Pac objet, out string str)
+        {
+            return ValidationFormatting.Validar(objet, out str);
+        }
+
+        [DebuggerStepThrough]
+        public static bool Validar(this Pac objet, out System.Collections.Generic.List<string> strList)
+        {
+            return ValidationFormatting.Validar(objet, out strList);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.InteropServices;
+
+namespace Melnevo.DataBase
+{
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface ICfdiPdfAx
+	{
+		string Id { get; set; }
+		byte[] Bytes { get; set; }
+		bool Exist(string id);
+		CfdiPdf Get(string id);
+		void Save();
+		void Update();
+		void SaveOrUpdate();
+	}
+}

@@ -1,0 +1,16 @@
+using System.Runtime.InteropServices;
+
+namespace Melnevo.DataBase
+{
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface IPacAx
+	{
+		string Id { get; set; }
+		string Name { get; set; }
+		bool Exist(string rfc);
+		Pac Get(string rfc);
+		void Save();
+		void Update();
+		void SaveOrUpdate();
+	}
+}

@@ -1,0 +1,18 @@
+using System.Runtime.InteropServices;
+
+namespace Melnevo.DataBase
+{
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface ISepomexAx
+	{
+		string Asentamiento { get; set; }
+		string Ciudad { get; set; }
+		string CodigoPostal { get; set; }
+		string CodigoPostalOficina { get; set; }
+		string Estado { get; set; }
+		int Id { get; set; }
+		string Municipio { get; set; }
+		string TipoDeAsentamiento { get; set; }
+		string Zona { get; set; }
+	}
+}

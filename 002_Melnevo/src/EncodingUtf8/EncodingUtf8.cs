@@ -1,0 +1,25 @@
+using System.Runtime.InteropServices;
+using System.Text;
+
+namespace Melnevo.EncodingUtf8
+{
+    using ID;
+
+    [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
+    public class EncodingUtf8 : IEncodingUtf8
+    {
+        public EncodingUtf8()
+        {
+        }
+
+        byte[] IEncodingUtf8.GetBytes(string b)
+        {
+            return Encoding.UTF8.GetBytes(b);
+        }
+
+        string IEncodingUtf8.GetString(ref byte[] b)
+        {
+            return Encoding.UTF8.GetString(b);
+        }
+    }
+}

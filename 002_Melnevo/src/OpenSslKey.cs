@@ -1,0 +1,225 @@
+/*
+ * Decrypts protected key data and rebuilds an RSA private key. DecryptOpenSSL copies a passphrase
+ * out of a SecureString, derives a Triple DES key from it with Rfc2898DeriveBytes (PBKDF2), and
+ * decrypts the data. DecodePrivateKeyInfo reads a DER-encoded RSA private key field by field into
+ * RSAParameters and imports them into a new RSACryptoServiceProvider. GetDataLength reads each
+ * field's length header, and readBlob left-pads values to their paired sizes. Failures surface as
+ * shared fallback objects from RsaProviderHolder or StaticHolder028 rather than as exceptions.
+ */
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using System.IO;
+using System.Security;
+using System.Runtime.InteropServices;
+using Core;
+
+namespace Melnevo
+{
+	[ComVisible(true)]
+	[ClassInterface(ClassInterfaceType.None)]
+	public static class OpenSslKey
+	{
+		/// <summary>Parses DER Byte Array and returns RSACryptoServiceProvider Instace.</summary>
+		/// <param name="DERData">DER PrivateKey Format</param>
+		/// <returns></returns>
+		[DebuggerStepThrough]
+		private static RSACryptoServiceProvider DecodePrivateKeyInfo(byte[] DERData)
+		{
+			UInt16 value;
+
+			MemoryStream memoryStream = null;
+			BinaryReader binaryReader = null;
+
+			RSAParameters ehpr;
+
+			try
+			{
+				memoryStream = new MemoryStream(DERData);
+				binaryReader = new BinaryReader(memoryStream);    //wrap Memory Stream with BinaryReader for easy reading
+				// The first two bytes are read as one little-endian UInt16, and whichever loaded
+				// constant it matches decides whether one or two further header bytes are skipped.
+				value = binaryReader.ReadUInt16();
+
+				if(value == ResourceLoader.GetInt32(3212))
+				{
+					binaryReader.ReadByte();    //advance 1 byte
+				}
+				else if(value == ResourceLoader.GetInt32(3216))
+				{
+					binaryReader.ReadInt16();   //advance 2 bytes
+				}
+				else
+				{
+					// Any other header returns the shared provider instead of null or an
+					// exception.
+					return RsaProviderHolder.RsaCryptoProvider;
+				}
+
+				// The next two bytes must equal another loaded constant and the byte after them
+				// must be zero, otherwise the fallback is returned.
+				value = binaryReader.ReadUInt16();
+				if(value != ResourceLoader.GetInt32(3220))
+				{
+					return RsaProviderHolder.RsaCryptoProvider;
+				}
+				if(binaryReader.ReadByte() != 0x00)
+				{
+					return RsaProviderHolder.RsaCryptoProvider;
+				}
+				RSACryptoServiceProvider RSA = new RSACryptoServiceProvider();
+				RSAParameters RSAparam = new RSAParameters();
+
+				// Fields must be read in exactly this order (modulus, exponent, D, P, Q, DP, DQ,
+				// InverseQ), because each one is a GetDataLength header followed by that many
+				// bytes.
+				RSAparam.Modulus = binaryReader.ReadBytes(GetDataLength(binaryReader));
+				RSAparam.Exponent = binaryReader.ReadBytes(GetDataLength(binaryReader));
+
+				// ehpr is a struct copy that shares the Modulus and Exponent arrays, and the
+				// remaining fields are set on it alone.
+				ehpr = RSAparam;
+				// D is padded to the modulus length, DP and DQ to the lengths of P and Q, and
+				// InverseQ to the length of Q, since RSACryptoServiceProvider expects those sizes.
+				// For example, a 127-byte D with a 128-byte modulus gains one leading zero.
+				ehpr.D = readBlob(binaryReader.ReadBytes(GetDataLength(binaryReader)), RSAparam.Modulus.Length);
+
+				ehpr.P = binaryReader.ReadBytes(GetDataLength(binaryReader));
+				ehpr.Q = binaryReader.ReadBytes(GetDataLength(binaryReader));
+				ehpr.DP = readBlob(binaryReader.ReadBytes(GetDataLength(binaryReader)), ehpr.P.Length);
+				ehpr.DQ = readBlob(binaryReader.ReadBytes(GetDataLength(binaryReader)), ehpr.Q.Length);
+				ehpr.InverseQ = readBlob(binaryReader.ReadBytes(GetDataLength(binaryReader)), ehpr.Q.Length);
+
+				RSA.ImportParameters(ehpr);
+				return RSA;
+			}
+			catch(Exception)
+			{
+				// Any exception, such as readBlob rejecting an oversized value or the reader
+				// running past the end, yields the shared provider.
+				return RsaProviderHolder.RsaCryptoProvider;
+			}
+			finally
+			{
+				// Runs on every path, including the early returns.
+				if(binaryReader != null)
+				{
+					binaryReader.Close();
+				}
+				if(memoryStream != null)
+				{
+					memoryStream.Close();
+				}
+
+			}
+		}
+
+
+		[DebuggerStepThrough]
+		private static byte[] DecryptOpenSSL(byte[] dataToDecrypt, byte[] salt, byte[] iv, SecureString cod, int iBlocks)
+		{
+			try
+			{
+				// The buffer receives the ANSI form of the passphrase, and the unmanaged copy is
+				// zeroed and freed at once. bSalt is passed to Rfc2898DeriveBytes as the password,
+				// while salt serves as the salt.
+				byte[] bSalt = new byte[cod.Length];
+				IntPtr ptr = Marshal.SecureStringToGlobalAllocAnsi(cod);
+				Marshal.Copy(ptr, bSalt, ResourceLoader.GetInt32(3196), bSalt.Length);
+				Marshal.ZeroFreeGlobalAllocAnsi(ptr);
+
+				// key derivation 
+				using(Rfc2898DeriveBytes key = new Rfc2898DeriveBytes(bSalt, salt, iBlocks))
+				using(TripleDES desCryptoServiceProvider = TripleDES.Create())
+				{
+					// A fresh deriver's GetBytes returns the first bytes of the PBKDF2 output, so
+					// the key length is set by the loaded constant.
+					desCryptoServiceProvider.Key = key.GetBytes(ResourceLoader.GetInt32(3200));
+					desCryptoServiceProvider.IV = iv;
+
+					using(MemoryStream memoryStream = new MemoryStream())
+					{
+						// Disposing the CryptoStream flushes the final block and strips padding,
+						// so ToArray must run after this using block closes.
+						using(CryptoStream cryptoStream = new CryptoStream(memoryStream, desCryptoServiceProvider.CreateDecryptor(), (CryptoStreamMode)ResourceLoader.GetInt32(3204)))
+						{
+							// write-decrypt  
+							cryptoStream.Write(dataToDecrypt, ResourceLoader.GetInt32(3208), dataToDecrypt.Length);
+						}
+
+						return memoryStream.ToArray();
+					}
+				}
+			}
+			catch(Exception)
+			{
+				// A wrong passphrase usually shows up as a padding error on dispose, which is
+				// caught here and answered with the shared buffer.
+				return StaticHolder028.Buffer;
+			}
+		}
+
+		/// <summary>
+		/// Left-pads a big-endian value with zeros to padding bytes. An equal length returns the
+		/// same array, and a longer one throws. For example, a 63-byte blob with padding 64 is
+		/// copied to offset 1.
+		/// </summary>
+		[DebuggerStepThrough]
+		private static byte[] readBlob(byte[] lbBlob, int padding)
+		{
+			if(lbBlob.Length == padding)
+			{
+				return lbBlob;
+			}
+
+			if(lbBlob.Length > padding)
+			{
+				throw new System.ArgumentException(SecondaryResourceLoader.GetString(12109), SecondaryResourceLoader.GetString(12158));
+			}
+
+			byte[] value = new byte[padding];
+			Array.Copy(lbBlob, ResourceLoader.GetInt32(3224), value, padding - lbBlob.Length, lbBlob.Length);
+			return value;
+		}
+
+		/// <summary>
+		/// If the first byte does not match a loaded tag constant, a loaded default is returned.
+		/// Otherwise the next byte is either the length itself or a marker for one or two following
+		/// length bytes.
+		/// </summary>
+		[DebuggerStepThrough]
+		private static int GetDataLength(BinaryReader binaryReader)
+		{
+			if(binaryReader.ReadByte() != ResourceLoader.GetInt32(3228))
+			{
+				return ResourceLoader.GetInt32(3232);
+			}
+			int num = binaryReader.ReadByte();
+			if(num == ResourceLoader.GetInt32(3236))
+			{
+				num = binaryReader.ReadByte();
+			}
+			else if(num == ResourceLoader.GetInt32(3240))
+			{
+				byte num2 = binaryReader.ReadByte();
+				byte num3 = binaryReader.ReadByte();
+				byte[] buffer = new byte[ResourceLoader.GetInt32(3244)];
+				// The two length bytes are stored in swapped order, so BitConverter, which reads
+				// in machine byte order, returns the big-endian length.
+				buffer[ResourceLoader.GetInt32(3248)] = num3;
+				buffer[ResourceLoader.GetInt32(3252)] = num2;
+				num = BitConverter.ToInt32(buffer, ResourceLoader.GetInt32(3256));
+			}
+			// Each leading zero byte that is consumed reduces the length by a loaded step. The
+			// seek then repositions the stream so the caller's ReadBytes starts where intended.
+			while(binaryReader.ReadByte() == 0)
+			{
+				num -= ResourceLoader.GetInt32(3260);
+			}
+			binaryReader.BaseStream.Seek(ResourceLoader.GetInt32(3264), (SeekOrigin)ResourceLoader.GetInt32(3268));
+			return num;
+		}
+	}
+}

@@ -1,0 +1,26 @@
+namespace Melnevo.Sat.Comprobante.Complementos.Ine {
+    using System;
+    using System.Runtime.InteropServices;
+    using Melnevo.Common;
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IIne11Ax {
+        Ine11EntidadList Entidad { get; }
+
+        int IdContabilidad { get; set; }
+
+        bool IdContabilidadSpecified { get; set; }
+
+        string TipoComite { get; set; }
+
+        bool TipoComiteSpecified { get; set; }
+
+        string TipoProceso { get; set; }
+
+        string Version { get; set; }
+
+        Ine11 Clone();
+
+        string Serialize();
+    }
+}

@@ -1,0 +1,21 @@
+namespace Melnevo.Sat.Comprobante.Complementos.Ine {
+    using Melnevo.Common;
+
+    public interface IIne11EntidadAx {
+        string Ambito { get; set; }
+
+        bool AmbitoSpecified { get; set; }
+
+        Ine11EntidadContabilidadList Contabilidad { get; }
+
+        string ClaveEntidad { get; set; }
+
+        Ine11Entidad Clone();
+
+        bool ShouldSerializeAmbito();
+
+        bool ShouldSerializeClaveEntidad();
+
+        bool ShouldSerializeContabilidad();
+    }
+}

@@ -1,0 +1,14 @@
+namespace Melnevo.Sat.Comprobante.Complementos.Ine
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Xml.Serialization;
+
+    [Serializable]
+    [ComVisible(false)]
+    public enum Ine10EntidadAmbito
+    {
+        Local,
+        Federal
+    }
+}

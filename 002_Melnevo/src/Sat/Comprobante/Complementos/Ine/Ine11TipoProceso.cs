@@ -1,0 +1,15 @@
+namespace Melnevo.Sat.Comprobante.Complementos.Ine
+{
+    using System;
+    using System.Xml.Serialization;
+    using System.Runtime.InteropServices;
+
+    [Serializable]
+    [ComVisible(false)]
+    public enum Ine11TipoProceso
+    {
+        Ordinario,
+        Precampaña,
+        Campaña
+    }
+}

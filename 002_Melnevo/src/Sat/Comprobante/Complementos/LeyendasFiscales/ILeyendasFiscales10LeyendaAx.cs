@@ -1,0 +1,25 @@
+namespace Melnevo.Sat.Comprobante.Complementos.LeyendasFiscales
+{
+    using System.Xml.Serialization;
+
+    public interface ILeyendasFiscales10LeyendaAx
+    {
+        string DisposicionFiscal
+        {
+            get;
+            set;
+        }
+
+        string Norma
+        {
+            get;
+            set;
+        }
+
+        string TextoLeyenda
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace Melnevo.Sat.Comprobante.Complementos.Nomina
+{
+    using System.Runtime.InteropServices;
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface INomina11HorasExtrasList
+    {
+        Nomina11HorasExtra[] Item
+        {
+            get;
+        }
+
+        void Add(Nomina11HorasExtra horas11Extra);
+
+        Nomina11HorasExtra AddNew();
+
+        Nomina11HorasExtra Get(int index);
+
+        int Count
+        {
+            get;
+        }
+
+        void Clear();
+    }
+}

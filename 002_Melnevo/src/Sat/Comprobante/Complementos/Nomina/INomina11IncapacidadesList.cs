@@ -1,0 +1,26 @@
+namespace Melnevo.Sat.Comprobante.Complementos.Nomina
+{
+    using System.Runtime.InteropServices;
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface INomina11IncapacidadesList
+    {
+        Nomina11Incapacidad[] Item
+        {
+            get;
+        }
+
+        void Add(Nomina11Incapacidad nomina11Incapacidad);
+
+        Nomina11Incapacidad AddNew();
+
+        Nomina11Incapacidad Get(int index);
+
+        int Count
+        {
+            get;
+        }
+
+        void Clear();
+    }
+}

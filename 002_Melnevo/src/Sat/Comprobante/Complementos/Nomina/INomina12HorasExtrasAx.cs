@@ -1,0 +1,16 @@
+namespace Melnevo.Sat.Comprobante.Complementos.Nomina
+{
+    using System.Runtime.InteropServices;
+    using Common;
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface INomina12HorasExtrasAx
+    {
+        Nomina12HorasExtra[] Item { get; }
+        void Add(Nomina12HorasExtra horasExtra11);
+        Nomina12HorasExtra AddNew();
+        Nomina12HorasExtra Get(int index);
+        int Count { get; }
+        void Clear();
+    }
+}

@@ -1,0 +1,16 @@
+namespace Melnevo.Sat.Comprobante.Complementos.Nomina
+{
+    using System.Runtime.InteropServices;
+    using Common;
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface INomina12IncapacidadesList
+    {
+        Nomina12Incapacidad[] Item { get; }
+        void Add(Nomina12Incapacidad nominaIncapacidad11);
+        Nomina12Incapacidad AddNew();
+        Nomina12Incapacidad Get(int index);
+        int Count { get; }
+        void Clear();
+    }
+}

@@ -1,0 +1,16 @@
+namespace Melnevo.Sat.Comprobante.Complementos.Nomina
+{
+    using System.Runtime.InteropServices;
+    using Common;
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface INomina12List
+    {
+        bool Any { get; }
+        int Count { get; }
+        Nomina12[] Item { get; }
+        void Add(Nomina12 concepto);
+        void Clear();
+        Nomina12 FirstOrNew();
+    }
+}

@@ -1,0 +1,16 @@
+namespace Melnevo.Sat.Comprobante.Complementos.Nomina
+{
+    using System.Runtime.InteropServices;
+    using Common;
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface INomina12OtrosPagosList
+    {
+        Nomina12OtroPago[] Item { get; }
+        void Add(Nomina12OtroPago horasExtra11);
+        Nomina12OtroPago AddNew();
+        Nomina12OtroPago Get(int index);
+        int Count { get; }
+        void Clear();
+    }
+}

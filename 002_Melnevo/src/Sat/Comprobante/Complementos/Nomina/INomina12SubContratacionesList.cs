@@ -1,0 +1,16 @@
+namespace Melnevo.Sat.Comprobante.Complementos.Nomina
+{
+    using System.Runtime.InteropServices;
+    using Common;
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface INomina12SubContratacionesList
+    {
+        Nomina12SubContratacion[] Item { get; }
+        void Add(Nomina12SubContratacion horasExtra11);
+        Nomina12SubContratacion AddNew();
+        Nomina12SubContratacion Get(int index);
+        int Count { get; }
+        void Clear();
+    }
+}

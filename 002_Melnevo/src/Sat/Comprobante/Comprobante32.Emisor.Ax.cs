@@ -1,0 +1,6 @@
+namespace Melnevo.Sat.Comprobante {
+	#region Interfaces de Comprobante32Emisor
+
+
+	#endregion
+}

@@ -1,0 +1,188 @@
+using System;
+using Microsoft.Win32;
+using System.Collections.Generic;
+using int32 = System.Int32;
+using System.Net;
+using System.Xml.Linq;
+using NHibernate;
+using Melnevo.DataBase;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Core;
+
+
+namespace Melnevo.Sat.DescargaCfdi
+{
+    public partial class DescargaCfdi : ILoginSession
+    {
+        #region Métodos
+
+        async Task ReadDetalleAsync()
+        {
+            int32 iRegistrosAEliminarTotal = consulta.ListaDeDescargas.Count(dcdr => !dcdr.RequiereEliminacion);
+            if (iRegistrosAEliminarTotal > 0)
+            {
+                ISession session = Melnevo.Sql.Session.SessionFactory.CurrentSession();
+                using (ITransaction transaccion = session.BeginTransaction())
+                {
+                    using (RegistryKey regConfiguracionUsuario = Registry.CurrentUser.OpenSubKey(Constantes.RegistroTrabajo))
+                    {
+                        Boolean bEliminarCancelados = (Boolean)(((regConfiguracionUsuario == null) ? null : regConfiguracionUsuario.GetValue(Constantes.EliminarCancelados, false)) ?? false);
+                        if (bEliminarCancelados)
+                        {
+                            using (IEnumerator<DescargaCfdiResultado> descargaCfdisAeliminar = consulta.ListaDeDescargas.Where(dcdr => dcdr.RequiereEliminacion).GetEnumerator())
+                            {
+                                while (descargaCfdisAeliminar.MoveNext())
+                                {
+                                    DescargaCfdiResultado descargaCfdiAeliminar = descargaCfdisAeliminar.Current;
+                                    if (descargaCfdiAeliminar.UUID.ToString().IsValidUUID())
+                                    {
+                                        descargaCfdiAeliminar.Download = null;
+                                        descargaCfdiAeliminar.Eliminado = false;
+                                    }
+                                    UpdateHeartBeat();
+                                }
+                            }
+                            int iActualTotal = 0;
+                            using (IEnumerator<DescargaCfdiResultado> descargaCfdisDescargados = consulta.ListaDeDescargas.Where(dcdr => !dcdr.RequiereEliminacion).GetEnumerator())
+                            {
+                                while (descargaCfdisDescargados.MoveNext())
+                                {
+                                    DescargaCfdiResultado descargaCfdiDescargado = descargaCfdisDescargados.Current;
+                                    UpdateHeartBeat();
+                                    ++iActualTotal;
+                                    SetStatusAsync(string.Format("Generando versión impresa {0}/{1} {2} {3}.", iActualTotal, iRegistrosAEliminarTotal, descargaCfdiDescargado.ReceptorRfc, descargaCfdiDescargado.UUID.ToString().ToUpper()), true);
+
+                                    if (!this.Cancellationtoken.IsCancellationRequested)
+                                    {
+                                        byte[] contenido = await this.FetchPdfBytesAsync(descargaCfdiDescargado.Download, descargaCfdiDescargado.UUID);
+                                        if (contenido != null)
+                                        {
+                                            descargaCfdiDescargado.Download = null;
+                                            descargaCfdiDescargado.Eliminado = false;
+
+                                            //Después de obtener los archivos los guardo por si el proceso se detiene
+                                            //prevenir perder archivos que ya se descargaron.
+                                            CfdiPdf pdf = new CfdiPdf();
+                                            pdf.CfdiClave = descargaCfdiDescargado.UUID.ToString();
+                                            pdf.Contenido = contenido;
+                                            ISession sessionIndependiente = Melnevo.Sql.Session.SessionFactory.CurrentSession();
+                                            Object nuevaAdenda = sessionIndependiente.Save(pdf);
+                                            descargaCfdiDescargado = null;
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                    transaccion.Commit();
+                }
+
+            }
+            
+        }
+
+        async Task<byte[]> FetchBytesAsync(Uri link, Guid rfc)
+        {
+            if (link == null) return null;
+            if (!link.AbsoluteUri.Contains(Constantes.EnlaceAcuse)) return null;
+            byte[] documento = await this.FetchUriBytesAsync(link);
+            if (documento == null) return null;
+            if (documento.Length == 0) return null;
+            if (this.acuseHandlers != null)
+                this.acuseHandlers(rfc.ToString(), documento);
+            if (this.acuseUuidHandlers != null)
+                this.acuseUuidHandlers(rfc.ToString(), null);
+            return documento;
+        }
+
+        async Task<XDocument> ObtenerCfdiXmlAsync(Uri link, Guid rfc)
+        {
+            if (link == null) return null;
+            if (!link.AbsoluteUri.Contains(Constantes.EnlaceXml)) return null;
+            String xmlDocumentoTexto = await this.FetchUriTextAsync(link);
+            if (xmlDocumentoTexto == null) return null;
+            if (!Regex.IsMatch(xmlDocumentoTexto, rfc.ToString(), RegexOptions.Compiled | RegexOptions.IgnoreCase))
+                return null;
+
+            try
+            {
+                XDocument xDocument = XDocument.Parse(xmlDocumentoTexto);
+                XElement xRaizCfdiV20 = xDocument.Descendants(Constantes.Comprobante).FirstOrDefault();
+                if (xRaizCfdiV20 == null) return null;
+                if (this.xmlHandlers != null)
+                    this.xmlHandlers(rfc.ToString(), xDocument.ToString());
+                if (this.xmlUuidHandlers != null)
+                    this.xmlUuidHandlers(rfc.ToString(), null);
+                UpdateHeartBeat();
+                SetStatusAsync(Messages.DescargandoCfdiPdf + rfc.ToString().ToUpper(), true);
+                return xDocument;                    
+            }
+            catch 
+            {
+                return null;
+            }
+        }
+
+        async Task<byte[]> FetchUriBytesAsync(Uri link)
+        {
+            using (WebClient webCliente = new WebClient())
+            {
+                webCliente.Credentials = CredentialCache.DefaultCredentials;
+                webCliente.Headers.Add(HttpRequestHeader.Cookie, Internet.GetCookie(Constantes.UrlPortal));
+                UpdateHeartBeat();
+
+                byte[] pdfFile =await webCliente.DownloadDataTaskAsync(link);
+                
+                return pdfFile;
+            }
+        }
+
+
+
+        async Task<byte[]> FetchPdfBytesAsync(Uri link, Guid rfc)
+        {
+            if (link == null) return null;
+            if (!link.AbsoluteUri.Contains(Constantes.EnlacePdf)) return null;
+            byte[] documento = await this.FetchUriBytesAsync(link);
+            if (documento == null) return null;
+            if (documento.Length == 0) return null;
+            if (this.pdfHandlers != null)
+                this.pdfHandlers(rfc.ToString(), documento);
+            if (this.pdfUuidHandlers != null)
+                this.pdfUuidHandlers(rfc.ToString(), null);
+
+            return documento;
+        }
+
+        async Task<byte[]> ObtenerArchivoXMLCFDIAsync(Uri link, Guid rfc)
+        {
+            if (link == null) return null;
+            if (!link.AbsoluteUri.Contains(Constantes.EnlaceDetalle)) return null;
+
+            byte[] xmlFile = await this.FetchUriBytesAsync(link);
+            if (xmlFile == null) return null;
+            if (xmlFile.Length == 0) return null;
+            if (this.detalleHandlers != null)
+                this.detalleHandlers(rfc.ToString(), xmlFile);
+            if (this.detalleUuidHandlers != null)
+                this.detalleUuidHandlers(rfc.ToString(), null);
+            return xmlFile;
+        }
+
+        async Task<String> FetchUriTextAsync(Uri link)
+        {
+            using (WebClient webCliente = new WebClient())
+            {
+                webCliente.Credentials = CredentialCache.DefaultCredentials;
+                webCliente.Headers.Add(HttpRequestHeader.Cookie, Internet.GetCookie(Constantes.UrlPortal));
+                UpdateHeartBeat();
+
+                String contenido = await webCliente.DownloadStringTaskAsync(link);
+                return contenido;
+            }
+        }
+        #endregion
+    }
+}
