@@ -15,7 +15,7 @@ namespace Melnevo
     [ComVisible(false)]
 	public static class ExtensionMethods
 	{
-        private static readonly byte[] _gZipHeader;
+        private static readonly byte[] _gZipHeader = new byte[0].GZipCompress().Skip(4).Take(10).ToArray();
         private static readonly byte[] _gZipFooter;
         private static readonly RNGCryptoServiceProvider _randomNumberGenerator = new RNGCryptoServiceProvider();
 
@@ -258,6 +258,18 @@ namespace Melnevo
                 result.AppendChar(@char);
 
             return result;
+        }
+
+        /// <summary>
+        ///     Pone en mayuscula la primera letra de cada palabra.
+        /// </summary>
+        /// <param name="String">El texto.</param>
+        /// <param name="conservarMayusculas">Si es false, las palabras en mayusculas tambien se convierten.</param>
+        [DebuggerStepThrough]
+        public static string ToTitleCase(this string String, bool conservarMayusculas)
+        {
+            var textInfo = System.Globalization.CultureInfo.CurrentCulture.TextInfo;
+            return textInfo.ToTitleCase(conservarMayusculas ? String : String.ToLower());
         }
     }
 }

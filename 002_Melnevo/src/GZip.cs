@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using System.Xml.Xsl;
-using Melnevo.Properties;
 
 namespace Melnevo
 {
@@ -13,17 +12,17 @@ namespace Melnevo
 
         byte[] IGZipAx.Compress(ref byte[] bFich)
         {
-            return bFich.Compress();
+            return bFich.GZipCompress();
         }
 
         byte[] IGZipAx.Decompress(ref byte[] bFich)
         {
-            return bFich.Decompress();
+            return bFich.GZipDecompress();
         }
 
         bool IGZipAx.Compressed(ref byte[] bFich)
         {
-            return bFich.IsCompressed();
+            return bFich.GZipCompressed();
         }
     }
 }

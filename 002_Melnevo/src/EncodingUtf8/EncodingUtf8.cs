@@ -3,8 +3,6 @@ using System.Text;
 
 namespace Melnevo.EncodingUtf8
 {
-    using ID;
-
     [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
     public class EncodingUtf8 : IEncodingUtf8
     {
