@@ -36,5 +36,37 @@ namespace Core
 		public static void SetInstance(AssemblyMetadata value) => current = value;
 
 		public Guid Guid { get => guid; set => guid = value; }
+
+		/// <summary>
+		/// Agrega una entrada a la traza; si mostrar es true, la entrega también a los escuchas de System.Diagnostics.Trace.
+		/// </summary>
+		public void Trace(string texto, bool mostrar)
+		{
+			lock (entries)
+			{
+				entries.Add(texto);
+			}
+			if (mostrar)
+			{
+				System.Diagnostics.Trace.WriteLine(texto);
+			}
+		}
+
+		public void eqw(string texto, bool mostrar) => Trace(texto, mostrar);
+
+		public void IntegrationTrace(string texto, bool mostrar) => Trace(texto, mostrar);
+
+		public void Report(string texto, bool mostrar) => Trace(texto, mostrar);
+
+		/// <summary>
+		/// Regresa la traza, una entrada por renglón, cada una precedida de un salto de línea.
+		/// </summary>
+		public string IntegrationTrace()
+		{
+			lock (entries)
+			{
+				return string.Concat(entries.ConvertAll(e => Environment.NewLine + e));
+			}
+		}
 	}
 }

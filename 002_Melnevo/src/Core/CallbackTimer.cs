@@ -22,5 +22,15 @@ namespace Core
             timer = new Timer(_callback, null, dueTime, period);
             Started = DateTime.Now;
         }
+
+        private void TickCallback(object state)
+        {
+            _handler?.Invoke(this, EventArgs.Empty);
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
     }
 }

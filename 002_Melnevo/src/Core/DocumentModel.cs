@@ -39,6 +39,13 @@ namespace Core
 			InitializeComponent();
 		}
 
+		private void InitializeComponent()
+		{
+			Items = new ArrayList();
+			Lookup = new Hashtable();
+			Folio = string.Empty;
+		}
+
 		#pragma warning disable 1591
 
 		public ArrayList ItemList
@@ -122,7 +129,7 @@ namespace Core
 
 				if (Document != null)
 				{
-					DocumentId = Document.Backups.ToString();
+					DocumentId = Document.Backups();
 				}
 				else
 				{

@@ -22,6 +22,17 @@ namespace Core
             Reset();
         }
 
+        void Reset()
+        {
+            stateA = 0x67452301;
+            stateB = unchecked((int)0xefcdab89);
+            stateC = unchecked((int)0x98badcfe);
+            stateD = 0x10325476;
+            pendingCount = 0;
+            totalLength = 0;
+            blockIndex = 0;
+        }
+
         static readonly int shift11 = 7;
         static readonly int shift12 = 12;
         static readonly int shift13 = 17;

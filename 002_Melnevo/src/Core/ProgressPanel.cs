@@ -39,6 +39,21 @@ namespace Core
 			this.progressBar1.Value = minimo;
 		}
 
+		private void InitializeComponent()
+		{
+			this.label1 = new System.Windows.Forms.Label();
+			this.progressBar1 = new System.Windows.Forms.ProgressBar();
+			this.SuspendLayout();
+			this.label1.Dock = DockStyle.Top;
+			this.label1.Name = "label1";
+			this.progressBar1.Dock = DockStyle.Fill;
+			this.progressBar1.Name = "progressBar1";
+			this.Controls.Add(this.progressBar1);
+			this.Controls.Add(this.label1);
+			this.Name = "ProgressPanel";
+			this.ResumeLayout(false);
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)

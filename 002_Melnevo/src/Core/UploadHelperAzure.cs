@@ -32,6 +32,11 @@ namespace Core
         internal static string sectionName = SecondaryResourceLoader.GetString(111679);
         internal static string magicText = SecondaryResourceLoader.GetString(111744);
         internal static string footerText = SecondaryResourceLoader.GetString(111747);
+
+        internal static bool IsNullOrEmpty(string value)
+        {
+            return string.IsNullOrEmpty(value);
+        }
     }
 
     sealed class XorStream : Stream

@@ -102,6 +102,24 @@ namespace Core
             bool c = Save();
         }
 
+        // The store of these figures is not in the repository: nothing is loaded or saved (Save
+        // answers false and leaves the figures dirty), and DetectState answers false, so
+        // IsEnabled never enables.
+        void EnsureLoaded()
+        {
+        }
+
+        bool Save()
+        {
+            isDirty = true;
+            return false;
+        }
+
+        bool DetectState()
+        {
+            return false;
+        }
+
         internal bool IsEnabled()
         {
             if (cachedState == -1)

@@ -201,6 +201,29 @@ namespace Core
         public static extern IntPtr GetProcAddress(IntPtr hModule, string lpProcName);
 
         /// <summary>
+        /// Tells whether the process runs under WOW64, through IsWow64Process when kernel32 exports it.
+        /// </summary>
+        private static bool IsWow64()
+        {
+            IntPtr proc = GetProcAddress(LoadLibrary("kernel32"), "IsWow64Process");
+            if (proc == IntPtr.Zero)
+            {
+                return false;
+            }
+
+            var handler = (IsWow64ProcessHandler)Marshal.GetDelegateForFunctionPointer(proc, typeof(IsWow64ProcessHandler));
+            return handler(System.Diagnostics.Process.GetCurrentProcess().Handle, out bool isWow64) && isWow64;
+        }
+
+        /// <summary>
+        /// Tells whether the process runs with 32-bit pointers.
+        /// </summary>
+        private static bool Is32Bit()
+        {
+            return IntPtr.Size == 4;
+        }
+
+        /// <summary>
         /// Determinates the Bit Level of the running process.
         /// </summary>
         /// <returns>The bit level description.</returns>

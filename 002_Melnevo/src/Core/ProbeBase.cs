@@ -1,0 +1,7 @@
+namespace Core
+{
+	[System.Runtime.InteropServices.ComVisible(false)]
+	internal abstract class ProbeBase
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace Core
+{
+	[System.Runtime.InteropServices.ComVisible(false)]
+	internal static class StringEncoder
+	{
+		internal static string kcx(string value) => value.ToUpperInvariant();
+	}
+}
