@@ -4,7 +4,6 @@ using System.Linq;
 namespace Melnevo.DataBase
 {
     using System.ComponentModel.DataAnnotations;
-    using ID;
     using System.Runtime.InteropServices;
 
     [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
@@ -29,17 +28,17 @@ namespace Melnevo.DataBase
 
         void ICfdiCanAx.Save()
         {
-            this.SesGet().Save(this);
+            DbHelper.SqLiteInstance().Session.Save(this);
         }
 
         void ICfdiCanAx.SaveOrUpdate()
         {
-            this.SesGet().SaveOrUpdate(this);
+            DbHelper.SqLiteInstance().Session.SaveOrUpdate(this);
         }
 
         void ICfdiCanAx.Update()
         {
-            this.SesGet().Update(this);
+            DbHelper.SqLiteInstance().Session.Update(this);
         }
 
         [Required()]
@@ -67,16 +66,16 @@ namespace Melnevo.DataBase
 
         public static bool Exist(string id)
         {
-            return new CfdiCan().Query().Where(x => x.Id == id).Select(x => x.Id).Any();
+            return DbHelper.SqLiteInstance().Session.Query<CfdiCan>().Where(x => x.Id == id).Select(x => x.Id).Any();
         }
 
         private static CfdiCan Get(string id)
         {
-            return new CfdiCan().SesGet().Get<CfdiCan>(id);
+            return DbHelper.SqLiteInstance().Session.Get<CfdiCan>(id);
         }
 
         [StringLength(36), Required(), Display(Name = "Folio Fiscal")]
-        public virtual string Id { get { return _id; } }
+        public virtual string Id { get { return _id; } set { _id = value; } }
     }
 }
 

@@ -4,7 +4,6 @@ using System.Linq;
 namespace Melnevo.DataBase
 {
     using System.ComponentModel.DataAnnotations;
-    using ID;
     using System.Runtime.InteropServices;
 
     [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
@@ -29,17 +28,17 @@ namespace Melnevo.DataBase
 
         void ICfdiDetAx.Save()
         {
-            this.SesGet().Save(this);
+            DbHelper.SqLiteInstance().Session.Save(this);
         }
 
         void ICfdiDetAx.SaveOrUpdate()
         {
-            this.SesGet().SaveOrUpdate(this);
+            DbHelper.SqLiteInstance().Session.SaveOrUpdate(this);
         }
 
         void ICfdiDetAx.Update()
         {
-            this.SesGet().Update(this);
+            DbHelper.SqLiteInstance().Session.Update(this);
         }
 
         [Required()]
@@ -67,16 +66,16 @@ namespace Melnevo.DataBase
 
         public static bool Exist(string id)
         {
-            return new CfdiDet().Query().Where(x => x.Id == id).Select(x => x.Id).Any();
+            return DbHelper.SqLiteInstance().Session.Query<CfdiDet>().Where(x => x.Id == id).Select(x => x.Id).Any();
         }
 
         public static CfdiDet Get(string id)
         {
-            return new CfdiDet().SesGet().Get<CfdiDet>(id);
+            return DbHelper.SqLiteInstance().Session.Get<CfdiDet>(id);
         }
 
         [StringLength(36), Required(), Display(Name = "Folio Fiscal")]
-        public virtual string Id { get { return _id; } }
+        public virtual string Id { get { return _id; } set { _id = value; } }
     }
 }
 

@@ -40,17 +40,17 @@ namespace Melnevo.DataBase
 
     void ICfdiInfAx.Save()
     {
-      object key = Db.Instance.Save(this);
+      object key = DbHelper.SqLiteInstance().Session.Save(this);
     }
 
     void ICfdiInfAx.SaveOrUpdate()
     {
-      Db.Instance.SaveOrUpdate(this);
+      DbHelper.SqLiteInstance().Session.SaveOrUpdate(this);
     }
 
     void ICfdiInfAx.Update()
     {
-      Db.Instance.Update(this);
+      DbHelper.SqLiteInstance().Session.Update(this);
     }
 
     /// <summary>
@@ -62,6 +62,10 @@ namespace Melnevo.DataBase
       get
       {
         return id_cancelacion_fecha;
+      }
+      set
+      {
+        id_cancelacion_fecha = value;
       }
     }
 
@@ -76,6 +80,10 @@ namespace Melnevo.DataBase
       {
         return id_certificacion_fecha;
       }
+      set
+      {
+        id_certificacion_fecha = value;
+      }
     }
 
     /// <summary>
@@ -88,6 +96,10 @@ namespace Melnevo.DataBase
       get
       {
         return id_comprobante_efecto;
+      }
+      set
+      {
+        id_comprobante_efecto = value;
       }
     }
 
@@ -102,6 +114,10 @@ namespace Melnevo.DataBase
       {
         return id_comprobante_fecha;
       }
+      set
+      {
+        id_comprobante_fecha = value;
+      }
     }
 
     /// <summary>
@@ -115,6 +131,10 @@ namespace Melnevo.DataBase
       get
       {
         return id_emisor_rfc;
+      }
+      set
+      {
+        id_emisor_rfc = value;
       }
     }
 
@@ -145,14 +165,14 @@ namespace Melnevo.DataBase
     {
       Guid g_id;
       bool is_good_id = Guid.TryParse(id, out g_id);
-      return Db.Instance.Query<CfdiInf>().Where(i => i.Id == g_id.ToString()).Select(i => i.Id).Any();
+      return DbHelper.SqLiteInstance().Session.Query<CfdiInf>().Where(i => i.Id == g_id.ToString()).Select(i => i.Id).Any();
     }
 
     private static CfdiInf Get(string id)
     {
       Guid g_id;
       bool is_good_id = Guid.TryParse(id, out g_id);
-      return Db.Instance.Get<CfdiInf>(g_id.ToString());
+      return DbHelper.SqLiteInstance().Session.Get<CfdiInf>(g_id.ToString());
     }
 
     public override int GetHashCode()
@@ -182,6 +202,10 @@ namespace Melnevo.DataBase
       {
         return id_fid;
       }
+      set
+      {
+        id_fid = value;
+      }
     }
 
     private bool Equals(CfdiInf other)
@@ -201,6 +225,10 @@ namespace Melnevo.DataBase
       {
         return id_pac_rfc;
       }
+      set
+      {
+        id_pac_rfc = value;
+      }
     }
 
     /// <summary>
@@ -214,6 +242,10 @@ namespace Melnevo.DataBase
       get
       {
         return id_receptor_rfc;
+      }
+      set
+      {
+        id_receptor_rfc = value;
       }
     }
 

@@ -33,31 +33,31 @@ namespace Melnevo.DataBase
 
     void ICfdiAltaVik.Save()
     {
-      object key = Db.Instance.Save(this);
+      object key = DbHelper.SqLiteInstance().Session.Save(this);
     }
 
     void ICfdiAltaVik.SaveOrUpdate()
     {
-      Db.Instance.SaveOrUpdate(this);
+      DbHelper.SqLiteInstance().Session.SaveOrUpdate(this);
     }
 
     void ICfdiAltaVik.Update()
     {
-      Db.Instance.Update(this);
+      DbHelper.SqLiteInstance().Session.Update(this);
     }
 
     private static bool Exist(string id)
     {
       Guid g_id;
       bool is_good_id = Guid.TryParse(id, out g_id);
-      return Db.Instance.Query<CfdiMbr>().Where(i => i.Id == g_id.ToString()).Select(i => i.Id).Any();
+      return DbHelper.SqLiteInstance().Session.Query<CfdiMbr>().Where(i => i.Id == g_id.ToString()).Select(i => i.Id).Any();
     }
 
     private static CfdiMbr Get(string id)
     {
       Guid g_id;
       bool is_good_id = Guid.TryParse(id, out g_id);
-      return Db.Instance.Get<CfdiMbr>(g_id.ToString());
+      return DbHelper.SqLiteInstance().Session.Get<CfdiMbr>(g_id.ToString());
     }
 
     /// <summary>
@@ -71,6 +71,10 @@ namespace Melnevo.DataBase
       get
       {
         return id_fid;
+      }
+      set
+      {
+        id_fid = value;
       }
     }
 

@@ -32,17 +32,17 @@ namespace Melnevo.DataBase
 
     void ICfdiPdfAx.Save()
     {
-      object key = Db.Instance.Save(this);
+      object key = DbHelper.SqLiteInstance().Session.Save(this);
     }
 
     void ICfdiPdfAx.SaveOrUpdate()
     {
-      Db.Instance.SaveOrUpdate(this);
+      DbHelper.SqLiteInstance().Session.SaveOrUpdate(this);
     }
 
     void ICfdiPdfAx.Update()
     {
-      Db.Instance.Update(this);
+      DbHelper.SqLiteInstance().Session.Update(this);
     }
 
     /// <summary>
@@ -78,7 +78,7 @@ namespace Melnevo.DataBase
     /// </returns>
     public static bool Exist(string id)
     {
-      return Db.Instance.Query<CfdiPdf>().Where(i => i.Id == id).Select(i => i.Id).Any();
+      return DbHelper.SqLiteInstance().Session.Query<CfdiPdf>().Where(i => i.Id == id).Select(i => i.Id).Any();
     }
 
     /// <summary>
@@ -90,7 +90,7 @@ namespace Melnevo.DataBase
     /// </returns>
     public static CfdiPdf Get(string id)
     {
-      return Db.Instance.Get<CfdiPdf>(id);
+      return DbHelper.SqLiteInstance().Session.Get<CfdiPdf>(id);
     }
 
     /// <summary>
@@ -104,6 +104,10 @@ namespace Melnevo.DataBase
       get
       {
         return id_fid;
+      }
+      set
+      {
+        id_fid = value;
       }
     }
   } // Cierre de la clase CfdiPdf.

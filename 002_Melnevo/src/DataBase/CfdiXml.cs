@@ -89,7 +89,7 @@ namespace Melnevo.DataBase
         [Required]
         public virtual byte[] Bytes
         {
-            get; private set;
+            get; set;
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace Melnevo.DataBase
         [Display(Name = "Folio Fiscal")]
         public virtual string Id
         {
-            get; private set;
+            get; set;
         }
     }
 }

@@ -86,7 +86,7 @@ namespace Melnevo.DataBase
         [StringLength(13, MinimumLength = 12)]
         public virtual string Id
         {
-            get; private set;
+            get; set;
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace Melnevo.DataBase
         [StringLength(255, MinimumLength = 1)]
         public virtual string Name
         {
-            get; private set;
+            get; set;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SQLite;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -68,6 +69,28 @@ namespace Melnevo.DataBase
             return _transaction.WasRolledBack;
         }
 
+        /// <summary>
+        /// Prueba la conexion a la base de datos
+        /// </summary>
+        /// <param name="create">Crea de nuevo el esquema de la base de datos</param>
+        /// <returns>Devuelve <i>cierto</i> si se pudo abrir una sesion</returns>
+        public bool TestConnection(bool create)
+        {
+            _reCreateDatabaseSchema = create;
+            if (create)
+            {
+                _sessionFactory = null;
+            }
+            if (SessionFactory == null)
+            {
+                return false;
+            }
+            using (ISession session = CreateNewSession())
+            {
+                return session.Connection.State == ConnectionState.Open;
+            }
+        }
+
         #endregion
 
         /// <summary>
@@ -88,15 +111,13 @@ namespace Melnevo.DataBase
         
         #region lazy singleton
 
-        static DbHelper _instance = new DbHelper();
-        
         /// <summary>
         /// Singleton instance
         /// </summary>
         public static DbHelper Instance
         {
-            get { return _instance; }
-            set { _instance = value; }
+            get { return SqLiteInstance(); }
+            set { _atomicInstance = value; }
         }
 
         ISession CreateNewSession()
@@ -147,9 +168,12 @@ namespace Melnevo.DataBase
                 var dbfile = new FileInfo(Path.Combine(databaseConfigPath.FullName, this.DataBaseName));
                 SQLiteConnectionStringBuilder sqlConnStr = new SQLiteConnectionStringBuilder
                 {
-                    DataSource = dbfile.FullName,
-                    Password = this.DataBaseKey
+                    DataSource = dbfile.FullName
                 };
+                if (!string.IsNullOrEmpty(this.DataBaseKey))
+                {
+                    sqlConnStr.Password = this.DataBaseKey;
+                }
 
                 using (var sqlConn = new SQLiteConnection(sqlConnStr.ConnectionString))
                 {

@@ -1,6 +1,9 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
+using System.Xml;
 using System.Xml.Linq;
+using System.Xml.XPath;
 
 namespace Melnevo.DataBase
 {
@@ -130,32 +133,17 @@ namespace Melnevo.DataBase
                     throw new InvalidOperationException("C.P. indefinido");
                 }
 
-                XAttribute estado = w.Attribute("estado");
-                comprobante.et_Estado = estado == null ? string.Empty : estado.Value;
-
-                if (w.Attribute("pais").Val().Length == 3)
-                {
-                    comprobante.et_Pais = w.Attribute("pais").Val();
-                }
-
-                if (x.Attribute("version").Val().Length == 3)
-                {
-                    comprobante.cfdi_version = x.Attribute("version").Val();
-                }
-
-                comprobante.cfdi_certificado = x.Attribute("certificado").Val();
-
-                comprobante.cfdi_fecha = DateTime.Parse(x.Attribute("fecha").Val());
+                comprobante.Emision = DateTime.Parse(x.Attribute("fecha").Val()).ToString("s");
 
                 // EmisorRfc
                 if (Contribuyente.Exist(y.Attribute("rfc").Val()))
                 {
-                    comprobante.et_rfc = y.Attribute("rfc").Val();
+                    comprobante.Emisor = y.Attribute("rfc").Val();
                 }
                 else
                 {
                     Contribuyente contribuyente = new Contribuyente();
-                    contribuyente.SetRFC(y.Attribute("rfc").Val());
+                    contribuyente.Id = y.Attribute("rfc").Val();
 
                     string s = y.Attribute("Nombre")?.Value ?? string.Empty;
 
@@ -164,23 +152,23 @@ namespace Melnevo.DataBase
                         s = contribuyente.XT_Nombre();
                     }
 
-                    contribuyente.SetNombre(s);
+                    contribuyente.Name = s;
 
-                    comprobante.et_rfc = y.Attribute("rfc").Val();
+                    comprobante.Emisor = y.Attribute("rfc").Val();
 
-                    var oo = contribuyente.SesGet().Save(contribuyente);
+                    var oo = DbHelper.SqLiteInstance().Session.Save(contribuyente);
 
                 }
 
                 if (Contribuyente.Exist(z.Attribute("rfc").Val()))
                 {
-                    comprobante.rt_rfc = z.Attribute("rfc").Val();
+                    comprobante.Receptor = z.Attribute("rfc").Val();
                 }
                 else
                 {
                     Contribuyente contribuyente = new Contribuyente();
 
-                    contribuyente.SetRFC(z.Attribute("rfc").Val());
+                    contribuyente.Id = z.Attribute("rfc").Val();
                     string s = z.Attribute("Nombre")?.Value ?? string.Empty;
 
                     if (string.IsNullOrEmpty(s))
@@ -188,11 +176,11 @@ namespace Melnevo.DataBase
                         s = contribuyente.XT_Nombre();
                     }
 
-                    contribuyente.SetNombre(s);
+                    contribuyente.Name = s;
                     
-                    comprobante.rt_rfc = z.Attribute("rfc").Val();
+                    comprobante.Receptor = z.Attribute("rfc").Val();
 
-                    var oo = contribuyente.SesGet().Save(contribuyente);
+                    var oo = DbHelper.SqLiteInstance().Session.Save(contribuyente);
                 }
                 return true;
             }
@@ -200,6 +188,35 @@ namespace Melnevo.DataBase
             {
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Nodo unico indicado por la expresion XPath, con los prefijos declarados en el nodo raiz
+        /// </summary>
+        internal static XElement SingleElement(this XDocument xDocument, string xpath)
+        {
+            var prefijos = new XmlNamespaceManager(new NameTable());
+            foreach (XAttribute a in xDocument.Root.Attributes().Where(d => d.IsNamespaceDeclaration && d.Name.Namespace != XNamespace.None))
+            {
+                prefijos.AddNamespace(a.Name.LocalName, a.Value);
+            }
+            return xDocument.XPathSelectElements(xpath, prefijos).SingleOrDefault();
+        }
+
+        /// <summary>
+        /// Valor del atributo, vacio si no existe
+        /// </summary>
+        internal static string Val(this XAttribute attribute)
+        {
+            return attribute == null ? string.Empty : attribute.Value;
+        }
+
+        /// <summary>
+        /// Nombre del contribuyente cuando el Xml no lo indica: su Rfc
+        /// </summary>
+        internal static string XT_Nombre(this Contribuyente contribuyente)
+        {
+            return contribuyente.Id;
         }
 
         [DebuggerStepThrough]

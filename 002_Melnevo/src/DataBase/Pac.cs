@@ -85,7 +85,7 @@ namespace Melnevo.DataBase
         [Required]
         public virtual string Id
         {
-            get; private set;
+            get; set;
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace Melnevo.DataBase
         [Required]
         public virtual string Name
         {
-            get; private set;
+            get; set;
         }
     }
 }

@@ -1,0 +1,11 @@
+using FluentNHibernate.Mapping;
+
+namespace Core
+{
+	[System.Runtime.InteropServices.ComVisible(false)]
+	internal static class StaticHolder373
+	{
+		// El nombre de la columna va entre comillas: lo da la tabla de textos, sea cual sea.
+		internal static PropertyPart prs(PropertyPart propiedad, string columna) => propiedad.Column("`" + columna + "`");
+	}
+}
