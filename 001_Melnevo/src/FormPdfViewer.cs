@@ -13,7 +13,6 @@ namespace Melnevo
     using System.Drawing;
     using System.IO;
     using System.Windows.Forms;
-    using DevExpress.XtraBars;
     using DevExpress.XtraPdfViewer;
     using Properties;
 

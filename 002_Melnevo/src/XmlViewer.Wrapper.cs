@@ -68,7 +68,7 @@ namespace Melnevo
             if (fileName==string.Empty)
             {
                 var dlg = new OpenFileDialog();
-                dlg.Filter = "PDF Documents (*.pdf)|*.pdf|All files (*.*)|*.*";
+                dlg.Filter = "XML Documents (*.xml)|*.xml|All files (*.*)|*.*";
                 try
                 {
                     if (dlg.ShowDialog() != DialogResult.OK) return;
@@ -91,7 +91,7 @@ namespace Melnevo
 
         private byte[] _xmlBytes;
 
-        public bool HasXml => xmlviewer.Document != null;
+        public bool HasXml => _xmlBytes != null;
 
         void IXmlViewer.XmlString(string xml)
         {
@@ -102,8 +102,7 @@ namespace Melnevo
         {
             try
             {
-                _xmlBytes = xmlBytes;
-                using (var stream = new MemoryStream(_xmlBytes))
+                using (var stream = new MemoryStream(xmlBytes))
                 using (var reader = XmlReader.Create(stream))
                 {
                     using (var file = Assembly.GetExecutingAssembly().GetManifestResourceStream("Melnevo.tableStyle.xslt"))
@@ -116,6 +115,7 @@ namespace Melnevo
                         xslt.Transform(reader, null, output);
                         output.Position = ResourceLoader.GetInt32(2228);
                         xmlviewer.DocumentStream = output;
+                        _xmlBytes = xmlBytes;
                     }
                 }
             }
@@ -147,7 +147,7 @@ namespace Melnevo
                 saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                 saveFileDialog.RestoreDirectory = true;
                 saveFileDialog.FileName = FileName;
-                saveFileDialog.Filter = "PDF (*.pdf)|*.pdf";
+                saveFileDialog.Filter = "XML (*.xml)|*.xml";
                 saveFileDialog.FilterIndex = 1;
                 saveFileDialog.AddExtension = true;
                 if (saveFileDialog.ShowDialog() != DialogResult.OK) return;

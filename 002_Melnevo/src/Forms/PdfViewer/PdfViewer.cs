@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace Melnevo.Forms.PdfViewer
 {
-    using PDFIUM;
-    using ID;
-
     [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
     public class PdfViewer : FormPdfViewer, IPdfViewer
     {
@@ -67,12 +64,12 @@ namespace Melnevo.Forms.PdfViewer
 
         void IPdfViewer.AbrirVisible(bool b)
         {
-            base.AbrirVisible = b;
+            base.AbrirVisible(b);
         }
 
         void IPdfViewer.GuardarVisible(bool b)
         {
-            base.GuardarVisible = b;
+            base.GuardarVisible(b);
         }
 
         void IPdfViewer.PdfBase64(string b)
