@@ -271,5 +271,11 @@ namespace Melnevo
             var textInfo = System.Globalization.CultureInfo.CurrentCulture.TextInfo;
             return textInfo.ToTitleCase(conservarMayusculas ? String : String.ToLower());
         }
+
+        [DebuggerStepThrough]
+        public static bool IsNullOrEmpty(this string String)
+        {
+            return string.IsNullOrEmpty(String);
+        }
     }
 }

@@ -5,7 +5,6 @@ using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using System.Text;
 using Core;
-using Melnevo.Properties;
 
 namespace Melnevo
 {

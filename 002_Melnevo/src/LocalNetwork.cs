@@ -49,7 +49,7 @@ namespace Melnevo
         }
 
         [Serializable]
-        sealed class InterfaceFilters
+        internal sealed class InterfaceFilters
         {
             public static Func<NetworkInterface, bool> ActiveFilter;
             public static Func<NetworkInterface, bool> LoopbackFilter;

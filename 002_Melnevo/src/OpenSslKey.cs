@@ -3,8 +3,9 @@
  * out of a SecureString, derives a Triple DES key from it with Rfc2898DeriveBytes (PBKDF2), and
  * decrypts the data. DecodePrivateKeyInfo reads a DER-encoded RSA private key field by field into
  * RSAParameters and imports them into a new RSACryptoServiceProvider. GetDataLength reads each
- * field's length header, and readBlob left-pads values to their paired sizes. Failures surface as
- * shared fallback objects from RsaProviderHolder or StaticHolder028 rather than as exceptions.
+ * field's length header, and readBlob left-pads values to their paired sizes. Failures answer no
+ * key or no data (null, from RsaProviderHolder or StaticHolder028) rather than exceptions.
+ * Melnevo.Seguridad.Certificados.ObtenerClavePrivada calls both for a PKCS#8 .key file.
  */
 using System;
 using System.Diagnostics;
@@ -26,7 +27,7 @@ namespace Melnevo
 		/// <param name="DERData">DER PrivateKey Format</param>
 		/// <returns></returns>
 		[DebuggerStepThrough]
-		private static RSACryptoServiceProvider DecodePrivateKeyInfo(byte[] DERData)
+		internal static RSACryptoServiceProvider DecodePrivateKeyInfo(byte[] DERData)
 		{
 			UInt16 value;
 
@@ -53,13 +54,12 @@ namespace Melnevo
 				}
 				else
 				{
-					// Any other header returns the shared provider instead of null or an
-					// exception.
+					// Any other header returns no provider instead of an exception.
 					return RsaProviderHolder.RsaCryptoProvider;
 				}
 
 				// The next two bytes must equal another loaded constant and the byte after them
-				// must be zero, otherwise the fallback is returned.
+				// must be zero, otherwise no provider is returned.
 				value = binaryReader.ReadUInt16();
 				if(value != ResourceLoader.GetInt32(3220))
 				{
@@ -98,7 +98,7 @@ namespace Melnevo
 			catch(Exception)
 			{
 				// Any exception, such as readBlob rejecting an oversized value or the reader
-				// running past the end, yields the shared provider.
+				// running past the end, yields no provider.
 				return RsaProviderHolder.RsaCryptoProvider;
 			}
 			finally
@@ -118,7 +118,7 @@ namespace Melnevo
 
 
 		[DebuggerStepThrough]
-		private static byte[] DecryptOpenSSL(byte[] dataToDecrypt, byte[] salt, byte[] iv, SecureString cod, int iBlocks)
+		internal static byte[] DecryptOpenSSL(byte[] dataToDecrypt, byte[] salt, byte[] iv, SecureString cod, int iBlocks)
 		{
 			try
 			{
@@ -156,7 +156,7 @@ namespace Melnevo
 			catch(Exception)
 			{
 				// A wrong passphrase usually shows up as a padding error on dispose, which is
-				// caught here and answered with the shared buffer.
+				// caught here and answered with no data.
 				return StaticHolder028.Buffer;
 			}
 		}

@@ -1,10 +1,10 @@
 /*
  * Wraps one framework X509Certificate2 so COM clients can load a signing certificate from bytes,
  * Base64 text or a certificate number. They can then attach a private key and read its dates,
- * serial number, issuer and keys. Every member works on that single wrapped instance, which starts
- * empty and is replaced by ImportFromSat. Import errors are caught without being reported, so
- * callers check IsNull or HasPrivateKey after loading. Load the certificate before its key, since
- * the key is set on the instance already held.
+ * serial number, issuer and keys. Every member works on the wrapped instance, which starts empty
+ * and is replaced by each import (Mono imports into no existing instance). Import errors are caught
+ * without being reported, so callers check IsNull or HasPrivateKey after loading. Load the
+ * certificate before its key, since the key is joined to the certificate already held.
  */
 using System;
 using System.Text;
@@ -77,17 +77,24 @@ namespace Melnevo
 		///<inheritdoc />
 		public void ImportFromSat(string noCertificadoSat)
 		{
-			// Swaps in whatever instance Certificados.ImportarCertificado returns, dropping a key
-			// attached earlier. A null result makes IsNull true, and the members that dereference
-			// with ! then throw.
-			m_X509Certificate2 = Certificados.ImportarCertificado(noCertificadoSat);
+			// Swaps in whatever instance GimmeCer returns from the embedded <number>.cer, dropping a
+			// key attached earlier. A null result makes IsNull true, and the members that
+			// dereference with ! then throw.
+			m_X509Certificate2 = Sat.Cer.GimmeCer.X509Certificate2(noCertificadoSat);
+		}
+
+		///<inheritdoc />
+		public void ImportFromFile(string fileName)
+		{
+			m_FileInfo = new FileInfo(fileName);
+			ImportFromBytes(File.ReadAllBytes(fileName));
 		}
 
 		private void ImportFromBytes(byte[] rawData, bool resetOnError = false)
 		{
 			try
 			{
-				m_X509Certificate2!.Import(rawData);
+				m_X509Certificate2 = new System.Security.Cryptography.X509Certificates.X509Certificate2(rawData);
 			}
 			catch (Exception)
 			{
@@ -111,16 +118,23 @@ namespace Melnevo
 			ImportFromBytes(rawData, password);
 		}
 
+		///<inheritdoc />
+		public void ImportPrivateKeyFromFile(string fileName, string password)
+		{
+			m_PrivateKeyFileInfo = new FileInfo(fileName);
+			ImportFromBytes(File.ReadAllBytes(fileName), password);
+		}
+
 		/// <summary>
 		/// Builds the key from the bytes and a SecureString made from the password, passing null
-		/// when the password is null, and sets it on the wrapped certificate. Any failure is caught
-		/// and leaves the current key as it was.
+		/// when the password is null, and joins it to a copy of the wrapped certificate, which replaces
+		/// it (Mono sets no PrivateKey). Any failure is caught and leaves the current key as it was.
 		/// </summary>
 		private void ImportFromBytes(byte[] rawData, string? password)
 		{
 			try
 			{
-				m_X509Certificate2!.PrivateKey = Certificados.ObtenerClavePrivada(rawData, password?.ToSecureString());
+				m_X509Certificate2 = m_X509Certificate2!.CopyWithPrivateKey((RSA)Certificados.ObtenerClavePrivada(rawData, password?.ToSecureString()));
 			}
 			catch (Exception)
 			{

@@ -6,8 +6,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Melnevo.Zip;
-using Melnevo.Zip.Zlib;
+using Ionic.Zip;
 
 namespace Melnevo
 {
@@ -25,6 +24,11 @@ namespace Melnevo
 		/// </summary>
 		/// <remarks></remarks>
 		readonly ZipFile m_ZipFile;
+
+		/// <summary>
+		/// La contraseña dada a m_ZipFile, que no la devuelve
+		/// </summary>
+		string m_Password;
 		#endregion
 
 		#region Constructors
@@ -53,13 +57,13 @@ namespace Melnevo
 		#region Propiedades
 
         /// <summary>
-        /// Forwards straight to the wrapped ZipFile, whose own rules decide which entries the
-        /// password covers.
+        /// Forwards to the wrapped ZipFile, whose own rules decide which entries the password
+        /// covers; it gives no password back, so the getter answers the last one set.
         /// </summary>
         public string Password
 		{
-			get => m_ZipFile.Password;
-			set => m_ZipFile.Password = value;
+			get => m_Password;
+			set => m_ZipFile.Password = m_Password = value;
 		}
 
 		public string Comment
@@ -81,42 +85,42 @@ namespace Melnevo
 				switch (value)
 				{
 					case "compressionlevel.level0": case "level0": case "no-compression":
-						m_ZipFile.CompressionLevel = Melnevo.Zip.Zlib.CompressionLevel.Level0;
+						m_ZipFile.CompressionLevel = Ionic.Zlib.CompressionLevel.Level0;
 						break;
 
 					case "compressionlevel.level1": case "level1": case "best-speed":
-						m_ZipFile.CompressionLevel = Melnevo.Zip.Zlib.CompressionLevel.Level1;
+						m_ZipFile.CompressionLevel = Ionic.Zlib.CompressionLevel.Level1;
 						break;
 
 					case "compressionlevel.level2": case "level2":
-						m_ZipFile.CompressionLevel = Melnevo.Zip.Zlib.CompressionLevel.Level2;
+						m_ZipFile.CompressionLevel = Ionic.Zlib.CompressionLevel.Level2;
 						break;
 
 					case "compressionlevel.level3": case "level3":
-						m_ZipFile.CompressionLevel = Melnevo.Zip.Zlib.CompressionLevel.Level3;
+						m_ZipFile.CompressionLevel = Ionic.Zlib.CompressionLevel.Level3;
 						break;
 
 					case "compressionlevel.level4": case "level4":
-						m_ZipFile.CompressionLevel = Melnevo.Zip.Zlib.CompressionLevel.Level4;
+						m_ZipFile.CompressionLevel = Ionic.Zlib.CompressionLevel.Level4;
 						break;
 					case "compressionlevel.level5": case "level5": case "default-compression":
-						m_ZipFile.CompressionLevel = Melnevo.Zip.Zlib.CompressionLevel.Level5;
+						m_ZipFile.CompressionLevel = Ionic.Zlib.CompressionLevel.Level5;
 						break;
 
 					case "compressionlevel.level6": case "level6":
-						m_ZipFile.CompressionLevel = Melnevo.Zip.Zlib.CompressionLevel.Level6;
+						m_ZipFile.CompressionLevel = Ionic.Zlib.CompressionLevel.Level6;
 						break;
 
 					case "compressionlevel.level7": case "level7":
-						m_ZipFile.CompressionLevel = Melnevo.Zip.Zlib.CompressionLevel.Level7;
+						m_ZipFile.CompressionLevel = Ionic.Zlib.CompressionLevel.Level7;
 						break;
 
 					case "compressionlevel.level8": case "level8":
-						m_ZipFile.CompressionLevel = Melnevo.Zip.Zlib.CompressionLevel.Level8;
+						m_ZipFile.CompressionLevel = Ionic.Zlib.CompressionLevel.Level8;
 						break;
 
 					case "compressionlevel.level9": case "level9": case "best-compression":
-						m_ZipFile.CompressionLevel = Melnevo.Zip.Zlib.CompressionLevel.Level9;
+						m_ZipFile.CompressionLevel = Ionic.Zlib.CompressionLevel.Level9;
 						break;
 					// Any other text, including padded names or a bare digit, throws and leaves
 					// the current level unchanged.

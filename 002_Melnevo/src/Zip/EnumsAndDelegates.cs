@@ -423,7 +423,7 @@ namespace Melnevo.Zip
     /// A delegate that permits the application to specify a compression level, on a file-by-file basis.
     /// </summary>
     [ComVisible(false)]
-    public delegate Zlib.CompressionLevel SetCompressionCallback(string localFileName, string fileNameInArchive);
+    public delegate Ionic.Zlib.CompressionLevel SetCompressionCallback(string localFileName, string fileNameInArchive);
 
     /// <summary>
     /// Receives an entry name and a stream and returns nothing. It has the same parameter list as

@@ -8,7 +8,7 @@ namespace Melnevo.Sat.Cer
     [ComVisible(false)]
     public static class GimmeCer
     {
-        public static X509Certificate2 X509Certificate2(string noCertificadoSat)
+        public static System.Security.Cryptography.X509Certificates.X509Certificate2 X509Certificate2(string noCertificadoSat)
         {
             if (string.IsNullOrEmpty(noCertificadoSat))
             {
@@ -29,8 +29,7 @@ namespace Melnevo.Sat.Cer
                 var bytCert = new byte[checked((int)strmCert.Length)];
                 strmCert.Read(bytCert, 0, (int)bytCert.Length);
 
-                X509Certificate2 ixCert = new X509Certificate2();
-                ixCert.Import(bytCert);
+                var ixCert = new System.Security.Cryptography.X509Certificates.X509Certificate2(bytCert);
                 
                 return ixCert;
             }
