@@ -113,14 +113,21 @@ namespace Melnevo.Host
 		{
 			if (target == null) throw new NullReferenceException("El objeto es nulo antes de " + name);
 			var count = arguments == null || (arguments.Count == 1 && arguments[0].Length == 0) ? 0 : arguments.Count;
-			var methods = Members(target.GetType()).OfType<MethodInfo>().Where(m => Name(m) == name)
+			var methods = Dispatch(target.GetType()).OfType<MethodInfo>().Where(m => Name(m) == name)
 				.Where(m => m.GetParameters().Length == count || (arguments != null && count == 0 && m.GetParameters().Length == 1))
 				.OrderBy(m => m.GetParameters().Length).ToList();
-			if (methods.Count > 0)
+			// Among overloads, the first whose arguments convert.
+			foreach (var method in methods)
 			{
-				var method = methods[0];
-				var parameters = method.GetParameters();
-				var values = parameters.Select((p, k) => Convert(arguments[k], p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType)).ToArray();
+				object[] values;
+				try
+				{
+					values = method.GetParameters().Select((p, k) => Convert(arguments[k], p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType)).ToArray();
+				}
+				catch (Exception) when (method != methods[methods.Count - 1])
+				{
+					continue;
+				}
 				return method.Invoke(target, values);
 			}
 			var property = FindProperty(target, name, false);
@@ -131,7 +138,7 @@ namespace Melnevo.Host
 
 		private static PropertyInfo FindProperty(object target, string name, bool write)
 		{
-			var properties = Members(target.GetType()).OfType<PropertyInfo>().Where(p => Name(p) == name).ToList();
+			var properties = Dispatch(target.GetType()).OfType<PropertyInfo>().Where(p => Name(p) == name).ToList();
 			return properties.FirstOrDefault(p => write ? p.CanWrite : p.CanRead) ?? properties.FirstOrDefault()
 				?? throw new MissingMemberException(target.GetType().FullName, name);
 		}
@@ -141,6 +148,13 @@ namespace Melnevo.Host
 		{
 			return type.GetMembers(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
 				.Concat(type.GetInterfaces().SelectMany(i => i.GetMembers()));
+		}
+
+		// As IDispatch sees the object: the members of its IDispatch (…Ax) interfaces before the others.
+		private static IEnumerable<MemberInfo> Dispatch(Type type)
+		{
+			return type.GetInterfaces().Where(i => ((InterfaceTypeAttribute)Attribute.GetCustomAttribute(i, typeof(InterfaceTypeAttribute)))?.Value == ComInterfaceType.InterfaceIsIDispatch)
+				.SelectMany(i => i.GetMembers()).Concat(Members(type));
 		}
 
 		private static string Name(MemberInfo member)

@@ -90,27 +90,27 @@ namespace Melnevo.Sat.Comprobante
                 {
                     case "01":
                     case "Comprobante33TipoRelacionNotadecredito01":
-                        TipoRelacion = Comprobante33TipoRelacion.Comprobante33TipoRelacionNotadecredito01;
+                        TipoRelacion = Comprobante33TipoRelacion.T01;
                         break;
                     case "02":
                     case "Comprobante33TipoRelacionNotadedebito02":
-                        TipoRelacion = Comprobante33TipoRelacion.Comprobante33TipoRelacionNotadedebito02;
+                        TipoRelacion = Comprobante33TipoRelacion.T02;
                         break;
                     case "03":
                     case "Comprobante33TipoRelacionDevolucionsobrefacturacion03":
-                        TipoRelacion = Comprobante33TipoRelacion.Comprobante33TipoRelacionDevolucionsobrefacturacion03;
+                        TipoRelacion = Comprobante33TipoRelacion.T03;
                         break;
                     case "04":
                     case "Comprobante33TipoRelacionSustituciondelosCFDIsprevios04":
-                        TipoRelacion = Comprobante33TipoRelacion.Comprobante33TipoRelacionSustituciondelosCFDIsprevios04;
+                        TipoRelacion = Comprobante33TipoRelacion.T04;
                         break;
                     case "05":
                     case "Comprobante33TipoRelacionTrasladodecelularesMaterialespetroleros05":
-                        TipoRelacion = Comprobante33TipoRelacion.Comprobante33TipoRelacionTrasladodecelularesMaterialespetroleros05;
+                        TipoRelacion = Comprobante33TipoRelacion.T05;
                         break;
                     case "06":
                     case "Comprobante33TipoRelacionDondetrasladodecelularesocomponentessenecesitan06":
-                        TipoRelacion = Comprobante33TipoRelacion.Comprobante33TipoRelacionDondetrasladodecelularesocomponentessenecesitan06;
+                        TipoRelacion = Comprobante33TipoRelacion.T06;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException (nameof (value), value, null);
@@ -165,7 +165,7 @@ namespace Melnevo.Sat.Comprobante
 
         public virtual bool ShouldSerializeTipoRelacion()
         {
-            return false;
+            return true;
         }
     }
 }

@@ -4,8 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
-using Melnevo.Sat.ConceptoNominas;
-using Melnevo.Sat.Types;
 using Melnevo.Sat.Comprobante;
 
 namespace Melnevo.Sat.Comprobante

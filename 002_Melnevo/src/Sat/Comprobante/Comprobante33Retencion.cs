@@ -39,15 +39,15 @@ namespace Melnevo.Sat.Comprobante
                 {
                     case "001":
                     case "ISR":
-                        Impuesto = Comprobante33Impuesto.Item001;
+                        Impuesto = Comprobante33Impuesto.Isr;
                         break;
                     case "002":
                     case "IVA":
-                        Impuesto = Comprobante33Impuesto.Item002;
+                        Impuesto = Comprobante33Impuesto.Iva;
                         break;
                     case "003":
                     case "IEPS":
-                        Impuesto = Comprobante33Impuesto.Item003;
+                        Impuesto = Comprobante33Impuesto.Ieps;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException(nameof(value));

@@ -1,7 +1,6 @@
 namespace Melnevo.Sat.Comprobante {
     using System.Runtime.InteropServices;
     using System.Xml.Serialization;
-    using Melnevo.Common;
 
     [ComVisible(false)]
     public interface IComprobante33RetencionConcepto {

@@ -1,6 +1,5 @@
 namespace Melnevo.Sat.Comprobante {
     using System.Runtime.InteropServices;
-    using Melnevo.Common;
 
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IComprobante33TrasladoAx {

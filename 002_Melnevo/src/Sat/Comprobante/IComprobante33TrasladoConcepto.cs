@@ -1,6 +1,5 @@
 namespace Melnevo.Sat.Comprobante {
     using System.Xml.Serialization;
-    using Melnevo.Common;
 
     [System.Runtime.InteropServices.ComVisible(false)]
     public interface IComprobante33TrasladoConcepto {

@@ -1,6 +1,7 @@
 namespace Melnevo.Sat.Comprobante {
     using System.Runtime.InteropServices;
 
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IComprobante33TrasladoConceptoAx {
         decimal Base { [return: MarshalAs(UnmanagedType.Currency)]get; [param: MarshalAs(UnmanagedType.Currency)]set; }
 

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Xml;
@@ -41,9 +42,11 @@ namespace Melnevo.Sat.Comprobante
         /// <param name="xmlElement">string El código Xml formado a añadir</param>
         void IXmlElementList.Add(string xmlElement)
         {
-            var xdf = XDocument.Data.CreateDocumentFragment();
-            xdf.InnerXml = xmlElement;
-            Add((XmlElement)xdf.FirstChild);
+            using (var reader = XmlReader.Create(new StringReader(xmlElement), new XmlReaderSettings { IgnoreWhitespace = true }))
+            {
+                reader.MoveToContent();
+                Add((XmlElement)XDocument.Data.ReadNode(reader));
+            }
         }
         public void Add(XmlElement xmlElement)
         {

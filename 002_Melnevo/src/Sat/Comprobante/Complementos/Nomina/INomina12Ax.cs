@@ -2,7 +2,6 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 {
     using System.Runtime.InteropServices;
     using System;
-    using Common;
 
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface INomina12Ax

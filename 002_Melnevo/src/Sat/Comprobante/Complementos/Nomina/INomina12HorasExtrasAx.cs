@@ -1,7 +1,6 @@
 namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 {
     using System.Runtime.InteropServices;
-    using Common;
 
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface INomina12HorasExtrasAx

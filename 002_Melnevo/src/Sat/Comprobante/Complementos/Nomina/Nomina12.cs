@@ -10,9 +10,13 @@
 
 namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
     using MelneVo;
+    using System;
     using System.CodeDom.Compiler;
+    using System.Collections.ObjectModel;
     using System.ComponentModel;
     using System.Diagnostics;
+    using System.Globalization;
+    using System.Xml;
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -21,8 +25,137 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sat.gob.mx/nomina12")]
-    public partial class Nomina12
+    [System.Xml.Serialization.XmlRootAttribute("Nomina", Namespace="http://www.sat.gob.mx/nomina12")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class Nomina12 : INomina12Ax, Core.IPayrollReceipt
     {
+        private ObservableCollection<Nomina12Incapacidad> _incapacidades;
+
+        private ObservableCollection<Nomina12OtroPago> _otrosPagos;
+
+        private decimal _totalDeducciones;
+
+        private decimal _totalOtrosPagos;
+
+        private decimal _totalPercepciones;
+
+        /// <remarks/>
+        [XmlElement(Order = 0)]
+        public Nomina12Emisor Emisor { get; set; }
+
+        /// <remarks/>
+        [XmlElement(Order = 1)]
+        public Nomina12Receptor Receptor { get; set; }
+
+        /// <remarks/>
+        [XmlElement(Order = 2)]
+        public Nomina12Percepciones Percepciones { get; set; }
+
+        /// <remarks/>
+        [XmlElement(Order = 3)]
+        public Nomina12Deducciones Deducciones { get; set; }
+
+        /// <remarks/>
+        [XmlArray(Order = 4)]
+        [XmlArrayItem("OtroPago")]
+        public ObservableCollection<Nomina12OtroPago> OtrosPagos { get { return _otrosPagos; } set { _otrosPagos = value; } }
+
+        /// <remarks/>
+        [XmlArray(Order = 5)]
+        [XmlArrayItem("Incapacidad")]
+        public ObservableCollection<Nomina12Incapacidad> Incapacidades { get { return _incapacidades; } set { _incapacidades = value; } }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public string Version { get; set; } = "1.2";
+
+        /// <remarks/>
+        [XmlAttribute]
+        public Nomina12TipoNomina TipoNomina { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute(DataType = "date")]
+        public DateTime FechaPago { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute(DataType = "date")]
+        public DateTime FechaInicialPago { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute(DataType = "date")]
+        public DateTime FechaFinalPago { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public decimal NumDiasPagados { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public decimal TotalPercepciones { get { return _totalPercepciones; } set { _totalPercepciones = value; TotalPercepcionesSpecified = true; } }
+
+        /// <remarks/>
+        [XmlIgnore]
+        public bool TotalPercepcionesSpecified { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public decimal TotalDeducciones { get { return _totalDeducciones; } set { _totalDeducciones = value; TotalDeduccionesSpecified = true; } }
+
+        /// <remarks/>
+        [XmlIgnore]
+        public bool TotalDeduccionesSpecified { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public decimal TotalOtrosPagos { get { return _totalOtrosPagos; } set { _totalOtrosPagos = value; TotalOtrosPagosSpecified = true; } }
+
+        /// <remarks/>
+        [XmlIgnore]
+        public bool TotalOtrosPagosSpecified { get; set; }
+
+        Nomina12Deducciones INomina12Ax.Deducciones { get { return Deducciones ?? (Deducciones = new Nomina12Deducciones()); } set { Deducciones = value; } }
+
+        Nomina12Emisor INomina12Ax.Emisor { get { return Emisor ?? (Emisor = new Nomina12Emisor()); } set { Emisor = value; } }
+
+        string INomina12Ax.FechaFinalPago { get { return FechaFinalPago.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture); } set { FechaFinalPago = DateTime.Parse(value, CultureInfo.InvariantCulture); } }
+
+        string INomina12Ax.FechaInicialPago { get { return FechaInicialPago.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture); } set { FechaInicialPago = DateTime.Parse(value, CultureInfo.InvariantCulture); } }
+
+        string INomina12Ax.FechaPago { get { return FechaPago.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture); } set { FechaPago = DateTime.Parse(value, CultureInfo.InvariantCulture); } }
+
+        Nomina12IncapacidadesList INomina12Ax.Incapacidades
+        {
+            get
+            {
+                _incapacidades = _incapacidades ?? new ObservableCollection<Nomina12Incapacidad>();
+                return new Nomina12IncapacidadesList(ref _incapacidades);
+            }
+        }
+
+        string INomina12Ax.NumDiasPagadosString { set { NumDiasPagados = XmlDecimal.FromXml(value); } }
+
+        Nomina12OtrosPagosList INomina12Ax.OtrosPagos
+        {
+            get
+            {
+                _otrosPagos = _otrosPagos ?? new ObservableCollection<Nomina12OtroPago>();
+                return new Nomina12OtrosPagosList(ref _otrosPagos);
+            }
+        }
+
+        Nomina12Percepciones INomina12Ax.Percepciones { get { return Percepciones ?? (Percepciones = new Nomina12Percepciones()); } set { Percepciones = value; } }
+
+        Nomina12Receptor INomina12Ax.Receptor { get { return Receptor ?? (Receptor = new Nomina12Receptor()); } set { Receptor = value; } }
+
+        string INomina12Ax.TipoNomina { get { return TipoNomina.ToXmlEnum(); } set { TipoNomina = value.ParseXmlEnum<Nomina12TipoNomina>(); } }
+
+        string INomina12Ax.TotalDeduccionesString { set { TotalDeducciones = XmlDecimal.FromXml(value); } }
+
+        string INomina12Ax.TotalOtrosPagosString { set { TotalOtrosPagos = XmlDecimal.FromXml(value); } }
+
+        string INomina12Ax.TotalPercepcionesString { set { TotalPercepciones = XmlDecimal.FromXml(value); } }
+
         /// <remarks/>
         public bool ShouldSerializeDeducciones()
         {
@@ -145,5 +278,16 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
             }
             return xml.Trim();
         }
+    }
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class Nomina12List : ComplementoList<Nomina12>, INomina12List
+    {
+        public Nomina12List(ref ObservableCollection<XmlElement> list) : base(ref list, "nomina12")
+        {
+        }
+
+        Nomina12[] INomina12List.Item => Items;
     }
 }

@@ -10,6 +10,8 @@
 
 namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
     using MelneVo;
+    using System.Linq;
+    using System.Collections.ObjectModel;
     using System.Xml.Serialization;
     using System;
 
@@ -19,33 +21,73 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sat.gob.mx/nomina12")]
-    public partial class Nomina12Deducciones
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class Nomina12Deducciones : INomina12DeduccionesAx
     {
+        private ObservableCollection<Nomina12Deduccion> _deduccion = new ObservableCollection<Nomina12Deduccion>();
+
+        private decimal _totalImpuestosRetenidos;
+
+        private decimal _totalOtrasDeducciones;
+
+        /// <remarks/>
+        [XmlElement("Deduccion")]
+        public ObservableCollection<Nomina12Deduccion> Deduccion { get { return _deduccion; } set { _deduccion = value; } }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public decimal TotalOtrasDeducciones { get { return _totalOtrasDeducciones; } set { _totalOtrasDeducciones = value; TotalOtrasDeduccionesSpecified = true; } }
+
+        /// <remarks/>
+        [XmlIgnore]
+        public bool TotalOtrasDeduccionesSpecified { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public decimal TotalImpuestosRetenidos { get { return _totalImpuestosRetenidos; } set { _totalImpuestosRetenidos = value; TotalImpuestosRetenidosSpecified = true; } }
+
+        /// <remarks/>
+        [XmlIgnore]
+        public bool TotalImpuestosRetenidosSpecified { get; set; }
+
+        void INomina12DeduccionesAx.Add(Nomina12Deduccion deduccion) => _deduccion.Add(deduccion);
+
+        Nomina12Deduccion INomina12DeduccionesAx.AddNew()
+        {
+            _deduccion.Add(new Nomina12Deduccion());
+            return _deduccion.Last();
+        }
+
+        Nomina12Deduccion INomina12DeduccionesAx.Get(int index) => _deduccion[index];
+
+        int INomina12DeduccionesAx.Count => _deduccion.Count;
+
+        void INomina12DeduccionesAx.Clear() => _deduccion.Clear();
+
+        string INomina12DeduccionesAx.TotalImpuestosRetenidosString { set { TotalImpuestosRetenidos = XmlDecimal.FromXml(value); } }
+
+        string INomina12DeduccionesAx.TotalOtrasDeduccionesString { set { TotalOtrasDeducciones = XmlDecimal.FromXml(value); } }
+
+        // El ISR retenido es la deducción 002; las demás son otras deducciones
+        decimal INomina12DeduccionesAx.TotalImpuestosRetenidosSum(bool update) => Suma(update, true, v => TotalImpuestosRetenidos = v);
+
+        decimal INomina12DeduccionesAx.TotalOtrasDeduccionesSum(bool update) => Suma(update, false, v => TotalOtrasDeducciones = v);
+
+        private decimal Suma(bool update, bool isr, Action<decimal> total)
+        {
+            var suma = _deduccion.Where(d => (d.TipoDeduccion == Nomina12TipoDeduccion.D002) == isr).Sum(d => d.Importe);
+            if (update)
+            {
+                total(suma);
+            }
+            return suma;
+        }
+
         /// <remarks/>
         public bool ShouldSerializeDeduccion()
         {
             return this.Deduccion == null ? false : true;
-        }
-
-        /// <remarks/>
-        public bool ShouldSerializeJubilacionPensionRetiro()
-        {
-            return this.JubilacionPensionRetiro == null ? false : true;
-
-        }
-
-        /// <remarks/>
-        public bool ShouldSerializeOtrasDeducciones()
-        {
-            return this.OtrasDeducciones == null ? false : true;
-
-        }
-
-        /// <remarks/>
-        public bool ShouldSerializeSeparacionIndemnizacion()
-        {
-            return this.SeparacionIndemnizacion == null ? false : true;
-
         }
 
         /// <remarks/>

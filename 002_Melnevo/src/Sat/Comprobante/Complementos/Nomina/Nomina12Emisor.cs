@@ -20,8 +20,28 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sat.gob.mx/nomina12")]
-    public partial class Nomina12Emisor
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class Nomina12Emisor : INomina12EmisorAx
     {
+        /// <remarks/>
+        [XmlElement]
+        public Nomina12EntidadSncf EntidadSNCF { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public string Curp { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public string RegistroPatronal { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public string RfcPatronOrigen { get; set; }
+
+        Nomina12EntidadSncf INomina12EmisorAx.EntidadSncf { get { return EntidadSNCF ?? (EntidadSNCF = new Nomina12EntidadSncf()); } set { EntidadSNCF = value; } }
+
         /// <remarks/>
         public bool ShouldSerializeEntidadSNCF()
         {

@@ -19,14 +19,32 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sat.gob.mx/nomina12")]
-    public partial class Nomina12Incapacidad
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class Nomina12Incapacidad : INomina12IncapacidadAx
     {
-        /// <remarks/>
-        public bool ShouldSerializeDescuento()
-        {
-            return this.Descuento == null ? false : true;
+        private decimal _importeMonetario;
 
-        }
+        /// <remarks/>
+        [XmlAttribute]
+        public int DiasIncapacidad { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public Nomina12TipoIncapacidad TipoIncapacidad { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public decimal ImporteMonetario { get { return _importeMonetario; } set { _importeMonetario = value; ImporteMonetarioSpecified = true; } }
+
+        /// <remarks/>
+        [XmlIgnore]
+        public bool ImporteMonetarioSpecified { get; set; }
+
+        string INomina12IncapacidadAx.ImporteMonetarioString { set { ImporteMonetario = XmlDecimal.FromXml(value); } }
+
+        string INomina12IncapacidadAx.TipoIncapacidad { get { return TipoIncapacidad.ToXmlEnum(); } set { TipoIncapacidad = value.ParseXmlEnum<Nomina12TipoIncapacidad>(); } }
+
         /// <remarks/>
         public Nomina12Incapacidad Clone()
         {
@@ -39,6 +57,15 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
 
                 return ((Nomina12Incapacidad)contractSerializer.ReadObject(memoryStream));
             }
+        }
+    }
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class Nomina12IncapacidadesList : ModelList<Nomina12Incapacidad>, INomina12IncapacidadesList
+    {
+        public Nomina12IncapacidadesList(ref System.Collections.ObjectModel.ObservableCollection<Nomina12Incapacidad> list) : base(ref list)
+        {
         }
     }
 }

@@ -15,6 +15,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     [ClassInterface(ClassInterfaceType.None)]
     [Serializable]
     [System.Diagnostics.DebuggerStepThrough]
+    [XmlType(Namespace = "http://www.sat.gob.mx/nomina12")]
     public sealed class Nomina12OtroPago : NotifyPropertyChanged, INomina12OtroPagoAx, IOtherPayment
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -49,15 +50,13 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
             {
                 switch (value)
                 {
-                    case "002" : TipoOtroPago = Nomina12TipoOtroPago.Item002; break;
-                    case "OtroPago" : case "otro pago" : TipoOtroPago = Nomina12TipoOtroPago.Item002; break;
-                    case "007" : TipoOtroPago = Nomina12TipoOtroPago.Item007; break;
-                    case "SubsidioAlEmpleo" : case "subsidio al empleo" : TipoOtroPago = Nomina12TipoOtroPago.Item007; break;
-                    case "008" : TipoOtroPago = Nomina12TipoOtroPago.Item008; break;
-                    case "CompensacionSaldosAFavor" : case "compensación saldos a favor" : TipoOtroPago = Nomina12TipoOtroPago.Item008; break;
-                    case "004" : TipoOtroPago = Nomina12TipoOtroPago.Item004; break;
-                    case "AplicacionDeSaldo" : case "aplicación de saldos a favor" : TipoOtroPago = Nomina12TipoOtroPago.Item004; break;
-                    case "999" : TipoOtroPago = Nomina12TipoOtroPago.Item999; break;
+                    case "002" : TipoOtroPago = Nomina12TipoOtroPago.O002; break;
+                    case "OtroPago" : case "otro pago" : TipoOtroPago = Nomina12TipoOtroPago.O002; break;
+                    case "SubsidioAlEmpleo" : case "subsidio al empleo" : TipoOtroPago = Nomina12TipoOtroPago.O002; break;
+                    case "CompensacionSaldosAFavor" : case "compensación saldos a favor" : TipoOtroPago = Nomina12TipoOtroPago.O004; break;
+                    case "004" : TipoOtroPago = Nomina12TipoOtroPago.O004; break;
+                    case "AplicacionDeSaldo" : case "aplicación de saldos a favor" : TipoOtroPago = Nomina12TipoOtroPago.O004; break;
+                    case "999" : TipoOtroPago = Nomina12TipoOtroPago.O999; break;
                     default: throw new CommonsException();
                 }
             }
@@ -155,12 +154,24 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
             }
         }
 
-        public bool ShouldSerializeSubsidioAlEmpleo() { return (TipoOtroPago == Nomina12TipoOtroPago.Item007); }
+        public bool ShouldSerializeSubsidioAlEmpleo() { return (TipoOtroPago == Nomina12TipoOtroPago.O002); }
 
         [XmlElement(Order = 1)]
         public Nomina12CompensacionSaldosAFavor CompensacionSaldosAFavor
         {
-            get { return _compensacionSaldosAFavor ?? (_compensacionSaldosAFavor = new Nomina12CompensacionSaldosAFavor()); }
+            get { return _compensacionSaldosAFavor; }
+            set { _compensacionSaldosAFavor = value; }
+        }
+
+        [XmlIgnore]
+        public bool CompensacionSaldosAFavorSpecified { get; set; }
+
+        public bool ShouldSerializeCompensacionSaldosAFavor()
+        {
+            if (this.CompensacionSaldosAFavorSpecified) { return true; }
+            if (this.CompensacionSaldosAFavor == null) { return false; }
+            this.CompensacionSaldosAFavorSpecified = true;
+            return true;
         }
 
         [XmlAttribute(AttributeName = "TipoOtroPago")]

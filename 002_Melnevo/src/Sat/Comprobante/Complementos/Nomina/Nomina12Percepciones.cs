@@ -10,6 +10,8 @@
 
 namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
     using MelneVo;
+    using System.Linq;
+    using System.Collections.ObjectModel;
     using System.Xml.Serialization;
     using System;
 
@@ -19,19 +21,118 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sat.gob.mx/nomina12")]
-    public partial class Nomina12Percepciones {
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class Nomina12Percepciones : INomina12PercepcionesAx
+    {
+        private static readonly Nomina12TipoPercepcion[] Separacion = { Nomina12TipoPercepcion.P022, Nomina12TipoPercepcion.P023, Nomina12TipoPercepcion.P025 };
+
+        private static readonly Nomina12TipoPercepcion[] Jubilacion = { Nomina12TipoPercepcion.P039, Nomina12TipoPercepcion.P044 };
+
+        private ObservableCollection<Nomina12Percepcion> _percepcion = new ObservableCollection<Nomina12Percepcion>();
+
+        private decimal _totalJubilacionPensionRetiro;
+
+        private decimal _totalSeparacionIndemnizacion;
+
+        private decimal _totalSueldos;
+
+        /// <remarks/>
+        [XmlElement("Percepcion", Order = 0)]
+        public ObservableCollection<Nomina12Percepcion> Percepcion { get { return _percepcion; } set { _percepcion = value; } }
+
+        /// <remarks/>
+        [XmlElement(Order = 1)]
+        public Nomina12JubilacionPensionRetiro JubilacionPensionRetiro { get; set; }
+
+        /// <remarks/>
+        [XmlElement(Order = 2)]
+        public Nomina12SeparacionIndemnizacion SeparacionIndemnizacion { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public decimal TotalSueldos { get { return _totalSueldos; } set { _totalSueldos = value; TotalSueldosSpecified = true; } }
+
+        /// <remarks/>
+        [XmlIgnore]
+        public bool TotalSueldosSpecified { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public decimal TotalSeparacionIndemnizacion { get { return _totalSeparacionIndemnizacion; } set { _totalSeparacionIndemnizacion = value; TotalSeparacionIndemnizacionSpecified = true; } }
+
+        /// <remarks/>
+        [XmlIgnore]
+        public bool TotalSeparacionIndemnizacionSpecified { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public decimal TotalJubilacionPensionRetiro { get { return _totalJubilacionPensionRetiro; } set { _totalJubilacionPensionRetiro = value; TotalJubilacionPensionRetiroSpecified = true; } }
+
+        /// <remarks/>
+        [XmlIgnore]
+        public bool TotalJubilacionPensionRetiroSpecified { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public decimal TotalGravado { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public decimal TotalExento { get; set; }
+
+        void INomina12PercepcionesAx.Add(Nomina12Percepcion percepcion) => _percepcion.Add(percepcion);
+
+        Nomina12Percepcion INomina12PercepcionesAx.AddNew()
+        {
+            _percepcion.Add(new Nomina12Percepcion());
+            return _percepcion.Last();
+        }
+
+        Nomina12Percepcion INomina12PercepcionesAx.Get(int index) => _percepcion[index];
+
+        int INomina12PercepcionesAx.Count => _percepcion.Count;
+
+        void INomina12PercepcionesAx.Clear() => _percepcion.Clear();
+
+        Nomina12JubilacionPensionRetiro INomina12PercepcionesAx.JubilacionPensionRetiro { get { return JubilacionPensionRetiro ?? (JubilacionPensionRetiro = new Nomina12JubilacionPensionRetiro()); } set { JubilacionPensionRetiro = value; } }
+
+        Nomina12SeparacionIndemnizacion INomina12PercepcionesAx.SeparacionIndemnizacion { get { return SeparacionIndemnizacion ?? (SeparacionIndemnizacion = new Nomina12SeparacionIndemnizacion()); } set { SeparacionIndemnizacion = value; } }
+
+        string INomina12PercepcionesAx.TotalExentoString { set { TotalExento = XmlDecimal.FromXml(value); } }
+
+        string INomina12PercepcionesAx.TotalGravadoString { set { TotalGravado = XmlDecimal.FromXml(value); } }
+
+        string INomina12PercepcionesAx.TotalJubilacionPensionRetiroString { set { TotalJubilacionPensionRetiro = XmlDecimal.FromXml(value); } }
+
+        string INomina12PercepcionesAx.TotalSeparacionIndemnizacionString { set { TotalSeparacionIndemnizacion = XmlDecimal.FromXml(value); } }
+
+        string INomina12PercepcionesAx.TotalSueldosString { set { TotalSueldos = XmlDecimal.FromXml(value); } }
+
+        decimal INomina12PercepcionesAx.TotalExentoSum(bool update) => Suma(update, p => true, p => p.ImporteExento, v => TotalExento = v);
+
+        decimal INomina12PercepcionesAx.TotalGravadoSum(bool update) => Suma(update, p => true, p => p.ImporteGravado, v => TotalGravado = v);
+
+        // Sueldos son las percepciones que no son de separación (022, 023, 025) ni de jubilación (039, 044)
+        decimal INomina12PercepcionesAx.TotalSueldosSum(bool update) => Suma(update, p => !Separacion.Contains(p.TipoPercepcion) && !Jubilacion.Contains(p.TipoPercepcion), Importe, v => TotalSueldos = v);
+
+        decimal INomina12PercepcionesAx.TotalSeparacionIndemnizacionSum(bool update) => Suma(update, p => Separacion.Contains(p.TipoPercepcion), Importe, v => TotalSeparacionIndemnizacion = v);
+
+        decimal INomina12PercepcionesAx.TotalJubilacionPensionRetiroSum(bool update) => Suma(update, p => Jubilacion.Contains(p.TipoPercepcion), Importe, v => TotalJubilacionPensionRetiro = v);
+
+        private static decimal Importe(Nomina12Percepcion percepcion) => percepcion.ImporteGravado + percepcion.ImporteExento;
+
+        private decimal Suma(bool update, Func<Nomina12Percepcion, bool> filtro, Func<Nomina12Percepcion, decimal> importe, Action<decimal> total)
+        {
+            var suma = _percepcion.Where(filtro).Sum(importe);
+            if (update)
+            {
+                total(suma);
+            }
+            return suma;
+        }
+
         
-        /// <remarks/>
-        public bool ShouldSerializeAccionesOTitulos() {
-            return this.AccionesOTitulos == null ? false : true;
-
-        }
-
-        /// <remarks/>
-        public bool ShouldSerializeHorasExtra() {
-            return this.HorasExtra == null ? false : true;
-
-        }
 
         /// <remarks/>
         public bool ShouldSerializePercepcion() {

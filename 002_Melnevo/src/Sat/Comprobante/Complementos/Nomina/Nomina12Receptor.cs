@@ -10,6 +10,8 @@
 
 namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
     using MelneVo;
+    using System.Globalization;
+    using System.Collections.ObjectModel;
     using System.Xml.Serialization;
     using System;
 
@@ -19,7 +21,151 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sat.gob.mx/nomina12")]
-    public partial class Nomina12Receptor {
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class Nomina12Receptor : INomina12ReceptorAx
+    {
+        private Nomina12Banco? _banco;
+
+        private DateTime _fechaInicioRelLaboral;
+
+        private decimal _salarioBaseCotApor;
+
+        private Nomina12RiesgoPuesto? _riesgoPuesto;
+
+        private decimal _salarioDiarioIntegrado;
+
+        private Nomina12Sindicalizado _sindicalizado;
+
+        private Nomina12TipoJornada? _tipoJornada;
+
+        private ObservableCollection<Nomina12SubContratacion> _subContratacion = new ObservableCollection<Nomina12SubContratacion>();
+
+        /// <remarks/>
+        [XmlElement("SubContratacion")]
+        public ObservableCollection<Nomina12SubContratacion> SubContratacion { get { return _subContratacion; } set { _subContratacion = value; } }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public string Curp { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public string NumSeguridadSocial { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute(DataType = "date")]
+        public DateTime FechaInicioRelLaboral { get { return _fechaInicioRelLaboral; } set { _fechaInicioRelLaboral = value; FechaInicioRelLaboralSpecified = true; } }
+
+        /// <remarks/>
+        [XmlIgnore]
+        public bool FechaInicioRelLaboralSpecified { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public string Antigüedad { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public Nomina12TipoContrato TipoContrato { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public Nomina12Sindicalizado Sindicalizado { get { return _sindicalizado; } set { _sindicalizado = value; SindicalizadoSpecified = true; } }
+
+        /// <remarks/>
+        [XmlIgnore]
+        public bool SindicalizadoSpecified { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public Nomina12TipoJornada TipoJornada { get { return _tipoJornada ?? 0; } set { _tipoJornada = value; } }
+
+        /// <remarks/>
+        public bool ShouldSerializeTipoJornada() => _tipoJornada.HasValue;
+
+        /// <remarks/>
+        [XmlAttribute]
+        public Nomina12TipoRegimen TipoRegimen { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public string NumEmpleado { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public string Departamento { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public string Puesto { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public Nomina12RiesgoPuesto RiesgoPuesto { get { return _riesgoPuesto ?? 0; } set { _riesgoPuesto = value; } }
+
+        /// <remarks/>
+        public bool ShouldSerializeRiesgoPuesto() => _riesgoPuesto.HasValue;
+
+        /// <remarks/>
+        [XmlAttribute]
+        public Nomina12PeriodicidadPago PeriodicidadPago { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public Nomina12Banco Banco { get { return _banco ?? 0; } set { _banco = value; } }
+
+        /// <remarks/>
+        public bool ShouldSerializeBanco() => _banco.HasValue;
+
+        /// <remarks/>
+        [XmlAttribute]
+        public string CuentaBancaria { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public decimal SalarioBaseCotApor { get { return _salarioBaseCotApor; } set { _salarioBaseCotApor = value; SalarioBaseCotAporSpecified = true; } }
+
+        /// <remarks/>
+        [XmlIgnore]
+        public bool SalarioBaseCotAporSpecified { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public decimal SalarioDiarioIntegrado { get { return _salarioDiarioIntegrado; } set { _salarioDiarioIntegrado = value; SalarioDiarioIntegradoSpecified = true; } }
+
+        /// <remarks/>
+        [XmlIgnore]
+        public bool SalarioDiarioIntegradoSpecified { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute]
+        public Nomina12Estado ClaveEntFed { get; set; }
+
+        string INomina12ReceptorAx.Banco { get { return Banco.ToXmlEnum(); } set { Banco = value.ParseXmlEnum<Nomina12Banco>(); } }
+
+        string INomina12ReceptorAx.ClaveEntFed { get { return ClaveEntFed.ToXmlEnum(); } set { ClaveEntFed = value.ParseXmlEnum<Nomina12Estado>(); } }
+
+        string INomina12ReceptorAx.FechaInicioRelLaboral { get { return FechaInicioRelLaboral.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture); } set { FechaInicioRelLaboral = DateTime.Parse(value, CultureInfo.InvariantCulture); } }
+
+        string INomina12ReceptorAx.PeriodicidadPago { get { return PeriodicidadPago.ToXmlEnum(); } set { PeriodicidadPago = value.ParseXmlEnum<Nomina12PeriodicidadPago>(); } }
+
+        string INomina12ReceptorAx.RiesgoPuesto { get { return RiesgoPuesto.ToXmlEnum(); } set { RiesgoPuesto = value.ParseXmlEnum<Nomina12RiesgoPuesto>(); } }
+
+        string INomina12ReceptorAx.SalarioBaseCotAporString { set { SalarioBaseCotApor = XmlDecimal.FromXml(value); } }
+
+        string INomina12ReceptorAx.SalarioDiarioIntegradoString { set { SalarioDiarioIntegrado = XmlDecimal.FromXml(value); } }
+
+        string INomina12ReceptorAx.Sindicalizado { get { return Sindicalizado.ToXmlEnum(); } set { Sindicalizado = value.ParseXmlEnum<Nomina12Sindicalizado>(); } }
+
+        Nomina12SubContratacionesList INomina12ReceptorAx.SubContratacion => new Nomina12SubContratacionesList(ref _subContratacion);
+
+        string INomina12ReceptorAx.TipoContrato { get { return TipoContrato.ToXmlEnum(); } set { TipoContrato = value.ParseXmlEnum<Nomina12TipoContrato>(); } }
+
+        string INomina12ReceptorAx.TipoJornada { get { return TipoJornada.ToXmlEnum(); } set { TipoJornada = value.ParseXmlEnum<Nomina12TipoJornada>(); } }
+
+        string INomina12ReceptorAx.TipoRegimen { get { return TipoRegimen.ToXmlEnum(); } set { TipoRegimen = value.ParseXmlEnum<Nomina12TipoRegimen>(); } }
+
         
         /// <remarks/>
         public bool ShouldSerializeSubContratacion() {
@@ -33,17 +179,6 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
 
         }
 
-        /// <remarks/>
-        public bool ShouldSerializeFondoAhorro() {
-            return this.FondoAhorro == null ? false : true;
-
-        }
-
-        /// <remarks/>
-        public bool ShouldSerializeEmailCopia() {
-            return this.EmailCopia == null ? false : true;
-
-        }
         /// <remarks/>
         public Nomina12Receptor Clone()
         {

@@ -21,8 +21,18 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sat.gob.mx/nomina12")]
-    public partial class Nomina12SeparacionIndemnizacion
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class Nomina12SeparacionIndemnizacion : INomina12SeparacionIndemnizacionAx, Core.ISeverancePayment
     {
+        string INomina12SeparacionIndemnizacionAx.IngresoAcumulableString { set { IngresoAcumulable = XmlDecimal.FromXml(value); } }
+
+        string INomina12SeparacionIndemnizacionAx.IngresoNoAcumulableString { set { IngresoNoAcumulable = XmlDecimal.FromXml(value); } }
+
+        string INomina12SeparacionIndemnizacionAx.TotalPagadoString { set { TotalPagado = XmlDecimal.FromXml(value); } }
+
+        string INomina12SeparacionIndemnizacionAx.UltimoSueldoMensOrdString { set { UltimoSueldoMensOrd = XmlDecimal.FromXml(value); } }
+
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public decimal TotalPagado

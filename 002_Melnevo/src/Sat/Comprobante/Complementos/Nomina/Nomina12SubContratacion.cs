@@ -19,7 +19,11 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sat.gob.mx/nomina12")]
-    public partial class Nomina12SubContratacion {
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class Nomina12SubContratacion : INomina12SubContratacionAx, Core.ISubcontractingDetail {
+        string INomina12SubContratacionAx.PorcentajeTiempoString { set { PorcentajeTiempo = XmlDecimal.FromXml(value); } }
+
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -54,6 +58,15 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
 
                 return ((Nomina12SubContratacion)contractSerializer.ReadObject(memoryStream));
             }
+        }
+    }
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class Nomina12SubContratacionesList : ModelList<Nomina12SubContratacion>, INomina12SubContratacionesList
+    {
+        public Nomina12SubContratacionesList(ref System.Collections.ObjectModel.ObservableCollection<Nomina12SubContratacion> list) : base(ref list)
+        {
         }
     }
 }

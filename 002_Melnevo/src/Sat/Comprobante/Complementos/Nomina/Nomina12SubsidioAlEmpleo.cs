@@ -20,8 +20,12 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sat.gob.mx/nomina12")]
-    public partial class Nomina12SubsidioAlEmpleo
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class Nomina12SubsidioAlEmpleo : INomina12SubsidioAlEmpleoAx, Core.ISubsidyCredit
     {
+        string INomina12SubsidioAlEmpleoAx.SubsidioCausadoString { set { SubsidioCausado = XmlDecimal.FromXml(value); } }
+
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]

@@ -1,0 +1,11 @@
+using System;
+
+namespace Core
+{
+	/// <summary>
+	/// Valor fuera del catálogo que admite la propiedad
+	/// </summary>
+	internal sealed class CommonsException : Exception
+	{
+	}
+}
