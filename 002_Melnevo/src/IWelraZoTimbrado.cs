@@ -1,6 +1,7 @@
 using System.Runtime.InteropServices;
 using System.Security;
 using Melnevo.WelraZo.Timbrado;
+using Melnevo.WelraZo.Utilerias;
 
 namespace Melnevo
 {

@@ -10,6 +10,7 @@ namespace Melnevo
 	using System.ServiceModel;
 
 	using Melnevo.WelraZo.Timbrado;
+	using Melnevo.WelraZo.Utilerias;
 
 	/// <summary>
 	/// Métodos COM para timbrado.
@@ -26,14 +27,27 @@ namespace Melnevo
 		public WelraZoTimbrado()
 		{
 			_password = ToSecureString(Core.SecondaryResourceLoader.eyc(18593));
-			_testing = false;
+			Testing = false;
 			_usuario = Core.SecondaryResourceLoader.eyc(18628);
 		}
 
 		WelraZoTimbradoCfdiResultadoCertificacion IWelraZoTimbradoAx.CancelarPorNotaCredito(string uuid, ref byte[] derCertCsd, ref byte[] derKeyCsd, string contrasenaCsd)
 		{
-			CFDIResultadoCertificacion response = CancelarPorNotaCredito(uuid, derCertCsd, derKeyCsd, contrasenaCsd);
+			return ToResultadoCertificacion(CancelarPorNotaCredito(uuid, derCertCsd, derKeyCsd, contrasenaCsd));
+		}
+
+		private static WelraZoTimbradoCfdiResultadoCertificacion ToResultadoCertificacion(CFDIResultadoCertificacion response)
+		{
 			WelraZoTimbradoCfdiResultadoCertificacion resultado = new WelraZoTimbradoCfdiResultadoCertificacion();
+			resultado.CadenaOriginal = response.CadenaOriginal;
+			resultado.CertificadoSat = response.CertificadoSat;
+			resultado.CfdiTimbrado = response.CfdiTimbrado;
+			resultado.FechaTimbrado = response.FechaTimbrado;
+			resultado.FechaTimbradoSpecified = response.FechaTimbradoSpecified;
+			resultado.QrCode = response.QrCode;
+			resultado.SelloSat = response.SelloSat;
+			resultado.Uuid = response.Uuid;
+			resultado.VersionTfd = response.VersionTfd;
 			resultado.Mensaje = response.Mensaje;
 			resultado.Status = response.Status;
 			resultado.StatusSpecified = response.StatusSpecified;
@@ -48,6 +62,68 @@ namespace Melnevo
 			resultado.ResponseStackTrace = response.ResponseStackTrace;
 
 			return resultado;
+		}
+
+		private static WelraZoTimbradoCfdiCertificacion ToCfdiCertificacion(CFDICertificacion response)
+		{
+			WelraZoTimbradoCfdiCertificacion certificacion = new WelraZoTimbradoCfdiCertificacion();
+			certificacion.Mensaje = response.Mensaje;
+			certificacion.Status = response.Status;
+			certificacion.StatusSpecified = response.StatusSpecified;
+			certificacion.Resultados = response.Resultados == null ? null : Array.ConvertAll(response.Resultados, ToResultadoCertificacion);
+			return certificacion;
+		}
+
+		private static WelraZoTimbradoCfdiCancelacion ToCfdiCancelacion(CFDICancelacion response)
+		{
+			WelraZoTimbradoCfdiCancelacion cancelacion = new WelraZoTimbradoCfdiCancelacion();
+			cancelacion.Mensaje = response.Mensaje;
+			cancelacion.Status = response.Status;
+			cancelacion.StatusSpecified = response.StatusSpecified;
+			cancelacion.Resultados = response.Resultados == null ? null : Array.ConvertAll(response.Resultados, r => new WelraZoTimbradoCfdiResultadoCancelacion
+			{
+				Mensaje = r.Mensaje,
+				Status = r.Status,
+				StatusSpecified = r.StatusSpecified,
+				StatusUuid = r.StatusUuid,
+				Uuid = r.Uuid
+			});
+			return cancelacion;
+		}
+
+		WelraZoTimbradoCfdiCertificacion IWelraZoTimbradoAx.Timbrado(ref byte[] cfdi, bool zip)
+		{
+			return ToCfdiCertificacion(Timbrado(cfdi, zip));
+		}
+
+		WelraZoTimbradoCfdiCertificacion IWelraZoTimbradoAx.TimbradoBase64(string cfdiBase64, bool zip)
+		{
+			return ToCfdiCertificacion(TimbradoBase64(cfdiBase64, zip));
+		}
+
+		WelraZoTimbradoCfdiCancelacion IWelraZoTimbradoAx.Cancelar(ref string[] uuids, ref byte[] derCertCsd, ref byte[] derKeyCsd, string contrasenaCsd)
+		{
+			return ToCfdiCancelacion(Cancelar(uuids, derCertCsd, derKeyCsd, contrasenaCsd));
+		}
+
+		WelraZoTimbradoCfdiCancelacion IWelraZoTimbradoAx.CancelarUno(string uuid, ref byte[] derCertCsd, ref byte[] derKeyCsd, string contrasenaCsd)
+		{
+			return ToCfdiCancelacion(Cancelar(new string[] { uuid }, derCertCsd, derKeyCsd, contrasenaCsd));
+		}
+
+		WelraZoTimbradoCfdiCancelacion IWelraZoTimbradoAx.CancelarBase64(ref string[] uuids, string derCertCsdBase64, string derKeyCsdBase64, string contrasenaCsd)
+		{
+			return ToCfdiCancelacion(CancelarBase64(uuids, derCertCsdBase64, derKeyCsdBase64, contrasenaCsd));
+		}
+
+		WelraZoTimbradoCfdiCancelacion IWelraZoTimbradoAx.CancelarUnoBase64(string uuids, string derCertCsdBase64, string derKeyCsdBase64, string contrasenaCsd)
+		{
+			return ToCfdiCancelacion(CancelarBase64(new string[] { uuids }, derCertCsdBase64, derKeyCsdBase64, contrasenaCsd));
+		}
+
+		WelraZoTimbradoCfdiCancelacion IWelraZoTimbradoAx.EnviarSolicitudCancelacion(ref byte[] solicitudCancelacion)
+		{
+			return ToCfdiCancelacion(EnviarSolicitudCancelacion(solicitudCancelacion));
 		}
 
 		string IWelraZoTimbradoAx.Password
@@ -159,7 +235,7 @@ namespace Melnevo
 					b.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.UserName;
 					b.Security.Message.AlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Default;
 
-					_timbradoPortTypeClient = new TimbradoPortTypeClient(b, new EndpointAddress("https://sandbox.example/cfdi/service.svc"));
+					_timbradoPortTypeClient = new TimbradoPortTypeClient(b, WelraZoServicio.Direccion("WelraZoTimbradoUrl", new EndpointAddress("https://sandbox.example/cfdi/service.svc"), b));
 				}
 				else
 				{
@@ -193,7 +269,7 @@ namespace Melnevo
 					b.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.UserName;
 					b.Security.Message.AlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Default;
 
-					_timbradoPortTypeClient = new TimbradoPortTypeClient(b, new EndpointAddress("https://service.example/cfdi/service.svc"));
+					_timbradoPortTypeClient = new TimbradoPortTypeClient(b, WelraZoServicio.Direccion("WelraZoTimbradoUrl", new EndpointAddress("https://service.example/cfdi/service.svc"), b));
 				}
 			}
 		}

@@ -46,7 +46,7 @@ namespace Melnevo
             binding.Security.Transport.Realm = string.Empty;
             binding.Security.Message.ClientCredentialType = System.ServiceModel.BasicHttpMessageCredentialType.UserName;
             binding.Security.Message.AlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Default;
-            client = new WelraZo.Utilerias.UtileriasPortTypeClient(binding, endpointAddress);
+            client = new WelraZo.Utilerias.UtileriasPortTypeClient(binding, WelraZoServicio.Direccion("WelraZoUtileriasUrl", endpointAddress, binding));
         }
 
         WelraZoUtileriasResponse IWelraZoUtileriasAx.AgregarContrato(string usuario, string password, string rfcEmisor, long timbres)
@@ -55,7 +55,7 @@ namespace Melnevo
             var response = new WelraZoUtileriasResponse
             {
                 Status = eResponse.Status,
-                TrackingId = eResponse.TrackingId
+                Mensaje = eResponse.Mensaje
             };
             return response;
         }
@@ -66,7 +66,7 @@ namespace Melnevo
             var response = new WelraZoUtileriasResponse
             {
                 Status = eResponse.Status,
-                TrackingId = eResponse.TrackingId
+                Mensaje = eResponse.Mensaje
             };
             return response;
         }
@@ -77,7 +77,7 @@ namespace Melnevo
             var response = new WelraZoUtileriasResponse
             {
                 Status = eResponse.Status,
-                TrackingId = eResponse.TrackingId
+                Mensaje = eResponse.Mensaje
             };
             return response;
         }
@@ -86,28 +86,28 @@ namespace Melnevo
         {
             var eEmisorfielbase64 = new WelraZo.Utilerias.Emisor
             {
-                CorreoElectronico = emisor.CorreoElectronico,
+                CorreoElectronico = emisor.Email,
                
-                CorreoPruebas = emisor.CorreoPruebas,
+                CorreoPruebas = emisor.Email,
               
                 RazonSocial = emisor.RazonSocial,
               
                 Rfc = emisor.Rfc
 
             };
-            eEmisorfielbase64.Direccion.Via = emisor.Direccion.Via;
-            eEmisorfielbase64.Direccion.NoExterior = emisor.Direccion.NoExterior;
-            eEmisorfielbase64.Direccion.NoInterior = emisor.Direccion.NoInterior;
-            eEmisorfielbase64.Direccion.Colonia = emisor.Direccion.Colonia;
-            eEmisorfielbase64.Direccion.Municipio = emisor.Direccion.Municipio;
-            eEmisorfielbase64.Direccion.Estado = emisor.Direccion.Estado;
-            eEmisorfielbase64.Direccion.Pais = emisor.Direccion.Pais;
-            eEmisorfielbase64.Direccion.CodigoPostal = emisor.Direccion.CodigoPostal;
+            eEmisorfielbase64.Direccion.Via = emisor.DomicilioFiscalAx.Calle;
+            eEmisorfielbase64.Direccion.NoExterior = emisor.DomicilioFiscalAx.NoExt;
+            eEmisorfielbase64.Direccion.NoInterior = emisor.DomicilioFiscalAx.NoInt;
+            eEmisorfielbase64.Direccion.Colonia = emisor.DomicilioFiscalAx.Colonia;
+            eEmisorfielbase64.Direccion.Municipio = emisor.DomicilioFiscalAx.Ciudad;
+            eEmisorfielbase64.Direccion.Estado = emisor.DomicilioFiscalAx.Estado;
+            eEmisorfielbase64.Direccion.Pais = emisor.DomicilioFiscalAx.Pais;
+            eEmisorfielbase64.Direccion.CodigoPostal = emisor.DomicilioFiscalAx.CodigoPostal;
             var eResponse = AgregarEmisorFirmaFiel(usuario, password,eEmisorfielbase64);
             var response = new WelraZoUtileriasResponse
             {
                 Status = eResponse.Status,
-                TrackingId = eResponse.TrackingId
+                Mensaje = eResponse.Mensaje
             };
             return response;
         }
@@ -118,8 +118,72 @@ namespace Melnevo
             var response = new WelraZoUtileriasResponse
             {
                 Status = eResponse.Status,
-                TrackingId = eResponse.TrackingId
+                Mensaje = eResponse.Mensaje
             };
+            return response;
+        }
+
+        WelraZoUtileriasResponseBuscar IWelraZoUtileriasAx.Buscar(string usuario, string password, WelraZoUtileriasParametrosBuscar parametros)
+        {
+            var eParametros = new WelraZo.Utilerias.ParametrosBuscar
+            {
+                Cancelada = parametros.Cancelada,
+                CanceladaSpecified = parametros.CanceladaSpecified,
+                EmisorNombre = parametros.EmisorNombre,
+                EmisorRfc = parametros.EmisorRfc,
+                FechaEmisionFin = parametros.FechaEmisionFin,
+                FechaEmisionFinSpecified = parametros.FechaEmisionFinSpecified,
+                FechaEmisionInicio = parametros.FechaEmisionInicio,
+                FechaEmisionInicioSpecified = parametros.FechaEmisionInicioSpecified,
+                FechaTimbradoFin = parametros.FechaTimbradoFin,
+                FechaTimbradoFinSpecified = parametros.FechaTimbradoFinSpecified,
+                FechaTimbradoInicio = parametros.FechaTimbradoInicio,
+                FechaTimbradoInicioSpecified = parametros.FechaTimbradoInicioSpecified,
+                Folio = parametros.Folio,
+                Limit = parametros.Limit,
+                LimitSpecified = parametros.LimitSpecified,
+                Offset = parametros.Offset,
+                OffsetSpecified = parametros.OffsetSpecified,
+                ReceptorNombre = parametros.ReceptorNombre,
+                ReceptorRfc = parametros.ReceptorRfc,
+                Serie = parametros.Serie,
+                Uuid = parametros.Uuid
+            };
+            var eResponse = Buscar(usuario, password, eParametros);
+            var response = new WelraZoUtileriasResponseBuscar
+            {
+                Mensaje = eResponse.Mensaje,
+                Status = eResponse.Status,
+                StatusSpecified = eResponse.StatusSpecified,
+                Cantidad = eResponse.Cantidad,
+                CantidadSpecified = eResponse.CantidadSpecified,
+                CfdisList = new System.Collections.ObjectModel.ObservableCollection<WelraZoUtileriasCfdiDatos>()
+            };
+            foreach (var cfdi in eResponse.Cfdis ?? new WelraZo.Utilerias.CFDIDatos[0])
+            {
+                response.CfdisList.Add(new WelraZoUtileriasCfdiDatos
+                {
+                    Cancelado = cfdi.Cancelado,
+                    CanceladoSpecified = cfdi.CanceladoSpecified,
+                    EmisorNombre = cfdi.EmisorNombre,
+                    EmisorRfc = cfdi.EmisorRfc,
+                    FechaCancelacion = cfdi.FechaCancelacion,
+                    FechaCancelacionSpecified = cfdi.FechaCancelacionSpecified,
+                    FechaEmision = cfdi.FechaEmision,
+                    FechaEmisionSpecified = cfdi.FechaEmisionSpecified,
+                    FechaTimbrado = cfdi.FechaTimbrado,
+                    FechaTimbradoSpecified = cfdi.FechaTimbradoSpecified,
+                    Folio = cfdi.Folio,
+                    ReceptorNombre = cfdi.ReceptorNombre,
+                    ReceptorRfc = cfdi.ReceptorRfc,
+                    SelloDigital = cfdi.SelloDigital,
+                    SelloSat = cfdi.SelloSat,
+                    Serie = cfdi.Serie,
+                    Total = cfdi.Total,
+                    TotalSpecified = cfdi.TotalSpecified,
+                    Uuid = cfdi.Uuid
+                });
+            }
             return response;
         }
 
@@ -148,35 +212,28 @@ namespace Melnevo
             var eResponse = EliminaContratosEmisor(usuario, password, parametros);
             var response = new WelraZoUtileriasResponseContratosEmisores
             {
-                FechaLocal = eResponse.FechaLocal,
+                Mensaje = eResponse.Mensaje,
                 Status = eResponse.Status,
-                TrackingId = eResponse.TrackingId
+                StatusSpecified = eResponse.StatusSpecified,
+                Cantidad = eResponse.Cantidad,
+                CantidadSpecified = eResponse.CantidadSpecified
             };
-            response.Contratos = new WelraZoUtileriasContratosEmisores[eResponse.Contratos.Length];
-            for (var i = 0; i < eResponse.Contratos.Length; i++)
+            var contratos = eResponse.ContratosEmisor ?? new WelraZo.Utilerias.ContratosEmisores[0];
+            response.ContratosEmisor = new WelraZoUtileriasContratosEmisores[contratos.Length];
+            for (var i = 0; i < contratos.Length; i++)
             {
                 var contrato = new WelraZoUtileriasContratosEmisores()
                 {
-                    FechaCreacion = eResponse.Contratos[i].FechaCreacion,
-                    FechaActualizacion = eResponse.Contratos[i].FechaActualizacion.HasValue ?
-                        eResponse.Contratos[i].FechaActualizacion.Value:
-                        0,
-                    EstatusContrato = eResponse.Contratos[i].EstatusContrato
-            ,
-                    Activo = eResponse.Contratos[i].Activo
-            ,
-                    IdEmisor = eResponse.Contratos[i].IdEmisor
-            ,
-                    RfcEmisor = eResponse.Contratos[i].RfcEmisor
-            ,
-                    RazonSocialEmisor = eResponse.Contratos[i].RazonSocialEmisor
-            ,
-                    NombreComercial = eResponse.Contratos[i].NombreComercial
-            ,
-                    Contrato = eResponse.Contratos[i].Contrato
+                    DateTime = contratos[i].Fecha,
+                    Fecha = contratos[i].Fecha.HasValue ? contratos[i].Fecha.Value.ToString("dd/MM/yyyy") : string.Empty,
+                    FechaSpecified = contratos[i].FechaSpecified,
+                    Folios = contratos[i].Folios ?? 0,
+                    FoliosSpecified = contratos[i].FoliosSpecified,
+                    Rfc = contratos[i].Rfc,
+                    TipoContrato = contratos[i].TipoContrato
                 };
 
-                response.Contratos[i] = contrato;
+                response.ContratosEmisor[i] = contrato;
             }
             return response;
         }
@@ -194,9 +251,9 @@ namespace Melnevo
             var eResponse = Enviar(usuario, password, uuid, enviarPdf, asunto, cuerpo, email, arrayCamposPersonalizables, usarDisenoPersonalizado);
             var response = new WelraZoUtileriasResponseEnvio
             {
-                TrackingId = eResponse.TrackingId,
+                Mensaje = eResponse.Mensaje,
                 Status = eResponse.Status,
-                FechaLocal = eResponse.FechaLocal
+                StatusSpecified = eResponse.StatusSpecified
             };
             return response;
         }
@@ -205,30 +262,30 @@ namespace Melnevo
         {
             var eEmisorfielbase64 = new WelraZo.Utilerias.Emisor
             {
-                CorreoElectronico = emisor.CorreoElectronico,
+                CorreoElectronico = emisor.Email,
                
-                CorreoPruebas = emisor.CorreoElectronico,
+                CorreoPruebas = emisor.Email,
               
                 RazonSocial = emisor.RazonSocial,
               
                 Rfc = emisor.Rfc
 
             };
-            eEmisorfielbase64.Direccion.Via = emisor.Direccion.Via;
-            eEmisorfielbase64.Direccion.NoExterior = emisor.Direccion.NoExterior;
-            eEmisorfielbase64.Direccion.NoInterior = emisor.Direccion.NoInterior;
-            eEmisorfielbase64.Direccion.Colonia = emisor.Direccion.Colonia;
-            eEmisorfielbase64.Direccion.Municipio = emisor.Direccion.Municipio;
-            eEmisorfielbase64.Direccion.Estado = emisor.Direccion.Estado;
-            eEmisorfielbase64.Direccion.Pais = emisor.Direccion.Pais;
-            eEmisorfielbase64.Direccion.CodigoPostal = emisor.Direccion.CodigoPostal;
+            eEmisorfielbase64.Direccion.Via = emisor.DomicilioFiscalAx.Calle;
+            eEmisorfielbase64.Direccion.NoExterior = emisor.DomicilioFiscalAx.NoExt;
+            eEmisorfielbase64.Direccion.NoInterior = emisor.DomicilioFiscalAx.NoInt;
+            eEmisorfielbase64.Direccion.Colonia = emisor.DomicilioFiscalAx.Colonia;
+            eEmisorfielbase64.Direccion.Municipio = emisor.DomicilioFiscalAx.Ciudad;
+            eEmisorfielbase64.Direccion.Estado = emisor.DomicilioFiscalAx.Estado;
+            eEmisorfielbase64.Direccion.Pais = emisor.DomicilioFiscalAx.Pais;
+            eEmisorfielbase64.Direccion.CodigoPostal = emisor.DomicilioFiscalAx.CodigoPostal;
             
             var eResponse = GenerarManifiesto(usuario, password, eEmisorfielbase64);
             var response = new WelraZoUtileriasResponseManifiesto
             {
-                ManifiestoSolicitudRegistro = eResponse.ManifiestoSR,
+                ManifiestoContent = eResponse.ManifiestoContent,
                 Status = eResponse.Status,
-                FechaLocal = eResponse.FechaLocal
+                Mensaje = eResponse.Mensaje
             };
             return response;
         }
@@ -246,10 +303,10 @@ namespace Melnevo
             var eResponse = GenerarPdf(usuario, password, uuid, arrayCamposPersonalizables, usarDisenoPersonalizado);
             var response = new WelraZoUtileriasResponsePdf
             {
-                TrackingId = eResponse.TrackingId,
+                Mensaje = eResponse.Mensaje,
                 Status = eResponse.Status,
-                PdfXml = eResponse.PdfXml,
-                FechaLocal = eResponse.FechaLocal
+                Pdf = eResponse.Pdf,
+                StatusSpecified = eResponse.StatusSpecified
             };
             return response;
         }
@@ -271,14 +328,15 @@ namespace Melnevo
             var eResponse = GetTimbres(usuario, password, rfcEmisor);
             var response = new WelraZoUtileriasResponseTimbres
             {
-                TipoTimbres = (int?)eResponse.TipoTimbres ?? 0,
-                TimbresConsumidos = eResponse.TimbresConsumidos ?? 0,
-                TipoTimbresString = eResponse.TipoTimbresString,
-                TimbresDisponibles = eResponse.TimbresDisponibles ?? 0,
-                TrackingId = eResponse.TrackingId,
+                Contratados = eResponse.Contratados,
+                ContratadosSpecified = eResponse.ContratadosSpecified,
+                Usados = eResponse.Usados,
+                UsadosSpecified = eResponse.UsadosSpecified,
+                Disponibles = eResponse.Disponibles,
+                DisponiblesSpecified = eResponse.DisponiblesSpecified,
+                Mensaje = eResponse.Mensaje,
                 Status = eResponse.Status,
-                FechaLocal = eResponse.FechaLocal,
-                TimbresContratados = eResponse.TimbresContratos ?? 0
+                StatusSpecified = eResponse.StatusSpecified
             };
             return response;
         }
@@ -288,14 +346,15 @@ namespace Melnevo
             var eResponse = GetTimbresImplementacion(usuario, password, tipoContrato);
             var response = new WelraZoUtileriasResponseTimbres
             {
-                TipoTimbres = (int?) eResponse.TipoTimbres ?? 0,
-                TimbresConsumidos = eResponse.TimbresConsumidos ?? 0,
-                TipoTimbresString = eResponse.TipoTimbresString,
-                TimbresDisponibles = eResponse.TimbresDisponibles ?? 0,
-                TrackingId = eResponse.TrackingId,
+                Contratados = eResponse.Contratados,
+                ContratadosSpecified = eResponse.ContratadosSpecified,
+                Usados = eResponse.Usados,
+                UsadosSpecified = eResponse.UsadosSpecified,
+                Disponibles = eResponse.Disponibles,
+                DisponiblesSpecified = eResponse.DisponiblesSpecified,
+                Mensaje = eResponse.Mensaje,
                 Status = eResponse.Status,
-                FechaLocal = eResponse.FechaLocal,
-                TimbresContratados = eResponse.TimbresContratos ?? 0
+                StatusSpecified = eResponse.StatusSpecified
             };
             return response;
         }
@@ -306,69 +365,69 @@ namespace Melnevo
             var response = new WelraZoUtileriasResponse
             {
                 Status = eResponse.Status,
-                TrackingId = eResponse.TrackingId
+                Mensaje = eResponse.Mensaje
             };
             return response;
         }
 
         public Melnevo.WelraZo.Utilerias.Response AgregarContrato(string usuario, string password, string rfcEmisor, long timbres) {
-            return client.AgregarContrato(usuario, password, rfcEmisor, timbres);
+            return client.agregarContrato(usuario, password, rfcEmisor, timbres);
         }
 
         public Melnevo.WelraZo.Utilerias.Response AgregarEmisor(string usuario, string password, string rfc, string razonSocial, string nombreComercial, byte[] manifiesto, string extensionManifiesto) {
-            return client.AgregarEmisor(usuario, password, rfc, razonSocial, nombreComercial, manifiesto, extensionManifiesto);
+            return client.agregarEmisor(usuario, password, rfc, razonSocial, nombreComercial, manifiesto, extensionManifiesto);
         }
 
         public Melnevo.WelraZo.Utilerias.Response AgregarEmisorBase64(string usuario, string password, string rfc, string razonSocial, string nombreComercial, string manifiesto, string extensionManifiesto) {
-            return client.AgregarEmisorBase64(usuario, password, rfc, razonSocial, nombreComercial, manifiesto, extensionManifiesto);
+            return client.agregarEmisorBase64(usuario, password, rfc, razonSocial, nombreComercial, manifiesto, extensionManifiesto);
         }
 
         public Melnevo.WelraZo.Utilerias.Response AgregarEmisorFirmaFiel(string usuario, string password, Melnevo.WelraZo.Utilerias.Emisor emisor) {
-            return client.AgregarEmisorFirmaFiel(usuario, password, emisor);
+            return client.agregarEmisorFirmaFiel(usuario, password, emisor);
         }
 
         public Melnevo.WelraZo.Utilerias.Response AgregarUsuario(string usuario, string password, string rfcEmisor, string emailUsuario, string passwordUsuario, bool admin) {
-            return client.AgregarUsuario(usuario, password, rfcEmisor, emailUsuario, passwordUsuario, admin);
+            return client.agregarUsuario(usuario, password, rfcEmisor, emailUsuario, passwordUsuario, admin);
         }
 
         public Melnevo.WelraZo.Utilerias.ResponseBuscar Buscar(string usuario, string password, Melnevo.WelraZo.Utilerias.ParametrosBuscar parametros) {
-            return client.Buscar(usuario, password, parametros);
+            return client.buscar(usuario, password, parametros);
         }
 
         public Melnevo.WelraZo.Utilerias.AcuseRecepcion ConsultaAcuseRecepcion(string usuario, string password, string uuid) {
-            return client.ConsultaAcuseRecepcion(usuario, password, uuid);
+            return client.consultaAcuseRecepcion(usuario, password, uuid);
         }
 
         public Melnevo.WelraZo.Utilerias.ResponseContratosEmisores EliminaContratosEmisor(string usuario, string password, Melnevo.WelraZo.Utilerias.ParametrosEliminarContrato parametros) {
-            return client.EliminaContratosEmisor(usuario, password, parametros);
+            return client.eliminaContratosEmisor(usuario, password, parametros);
         }
 
         public Melnevo.WelraZo.Utilerias.ResponseEnvio Enviar(string usuario, string password, string uuid, bool enviarPdf, string asunto, string cuerpo, string email, Melnevo.WelraZo.Utilerias.CampoPersonalizado[] camposPersonalizados, bool usarDisenoPersonalizado) {
-            return client.Enviar(usuario, password, uuid, enviarPdf, asunto, cuerpo, email, camposPersonalizados, usarDisenoPersonalizado);
+            return client.enviar(usuario, password, uuid, enviarPdf, asunto, cuerpo, email, camposPersonalizados, usarDisenoPersonalizado);
         }
 
         public Melnevo.WelraZo.Utilerias.ResponseManifiesto GenerarManifiesto(string usuario, string password, Melnevo.WelraZo.Utilerias.Emisor emisor) {
-            return client.GenerarManifiesto(usuario, password, emisor);
+            return client.generarManifiesto(usuario, password, emisor);
         }
 
         public Melnevo.WelraZo.Utilerias.ResponsePDF GenerarPdf(string usuario, string password, string uuid, Melnevo.WelraZo.Utilerias.CampoPersonalizado[] camposPersonalizados, bool usarDisenoPersonalizado) {
-            return client.GenerarPdf(usuario, password, uuid, camposPersonalizados, usarDisenoPersonalizado);
+            return client.generarPDF(usuario, password, uuid, camposPersonalizados, usarDisenoPersonalizado);
         }
 
         public System.Nullable<System.DateTime> GetFecha() {
-            return client.GetFecha();
+            return client.getFecha();
         }
 
         public Melnevo.WelraZo.Utilerias.ResponseTimbres GetTimbres(string usuario, string password, string rfcEmisor) {
-            return client.GetTimbres(usuario, password, rfcEmisor);
+            return client.getTimbres(usuario, password, rfcEmisor);
         }
 
         public Melnevo.WelraZo.Utilerias.ResponseTimbres GetTimbresImplementacion(string usuario, string password, int tipoContrato) {
-            return client.GetTimbresImplementacion(usuario, password, tipoContrato);
+            return client.getFoliosImplementacion(usuario, password, tipoContrato);
         }
 
         public Melnevo.WelraZo.Utilerias.Response RegistraFirmaManifiesto(string usuario, string password, string rfc, byte[] certificadoFiel, byte[] firma) {
-            return client.RegistraFirmaManifiesto(usuario, password, rfc, certificadoFiel, firma);
+            return client.registraFirmaManifiesto(usuario, password, rfc, certificadoFiel, firma);
         }
     }
 }

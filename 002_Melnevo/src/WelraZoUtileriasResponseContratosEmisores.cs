@@ -4,7 +4,6 @@
  * receive the array whole. Nothing ties Cantidad to the array length.
  */
 using System.Runtime.InteropServices;
-using Melnevo.Utilerias;
 
 namespace Melnevo
 {

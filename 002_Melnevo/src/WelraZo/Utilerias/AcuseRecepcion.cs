@@ -19,8 +19,8 @@ namespace Melnevo.WelraZo.Utilerias
 		int statusField;
 		bool statusFieldSpecified;
 		string uuidField;
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
-		public string certificate
+		[global::System.Xml.Serialization.XmlElementAttribute("certificate", IsNullable=true, Order=0)]
+		public string Certificate
 		{
 			get
 			{
@@ -29,11 +29,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.certificateField = value;
-				this.RaisePropertyChanged("certificate");
+				this.RaisePropertyChanged("Certificate");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
-		public string digest
+		[global::System.Xml.Serialization.XmlElementAttribute("digest", IsNullable=true, Order=1)]
+		public string Digest
 		{
 			get
 			{
@@ -42,7 +42,7 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.digestField = value;
-				this.RaisePropertyChanged("digest");
+				this.RaisePropertyChanged("Digest");
 			}
 		}
 		/// <summary>
@@ -50,8 +50,8 @@ namespace Melnevo.WelraZo.Utilerias
 		/// false the element is left out entirely. When it is true and the value is null, a nil
 		/// element is written.
 		/// </summary>
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
-		public System.DateTime? fechaRecepcion
+		[global::System.Xml.Serialization.XmlElementAttribute("fechaRecepcion", IsNullable=true, Order=2)]
+		public System.DateTime? FechaRecepcion
 		{
 			get
 			{
@@ -60,11 +60,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.fechaRecepcionField = value;
-				this.RaisePropertyChanged("fechaRecepcion");
+				this.RaisePropertyChanged("FechaRecepcion");
 			}
 		}
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
-		public bool fechaRecepcionSpecified
+		public bool FechaRecepcionSpecified
 		{
 			get
 			{
@@ -73,11 +73,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.fechaRecepcionFieldSpecified = value;
-				this.RaisePropertyChanged("fechaRecepcionSpecified");
+				this.RaisePropertyChanged("FechaRecepcionSpecified");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
-		public string mensaje
+		[global::System.Xml.Serialization.XmlElementAttribute("mensaje", IsNullable=true, Order=3)]
+		public string Mensaje
 		{
 			get
 			{
@@ -86,11 +86,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.mensajeField = value;
-				this.RaisePropertyChanged("mensaje");
+				this.RaisePropertyChanged("Mensaje");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
-		public string signature
+		[global::System.Xml.Serialization.XmlElementAttribute("signature", IsNullable=true, Order=4)]
+		public string Signature
 		{
 			get
 			{
@@ -99,15 +99,15 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.signatureField = value;
-				this.RaisePropertyChanged("signature");
+				this.RaisePropertyChanged("Signature");
 			}
 		}
 		/// <summary>
 		/// Unlike the string members, status is a plain int without IsNullable, so its only way to
 		/// mark absence is statusSpecified.
 		/// </summary>
-		[global::System.Xml.Serialization.XmlElementAttribute(Order=5)]
-		public int status
+		[global::System.Xml.Serialization.XmlElementAttribute("status", Order=5)]
+		public int Status
 		{
 			get
 			{
@@ -116,11 +116,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.statusField = value;
-				this.RaisePropertyChanged("status");
+				this.RaisePropertyChanged("Status");
 			}
 		}
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
-		public bool statusSpecified
+		public bool StatusSpecified
 		{
 			get
 			{
@@ -129,11 +129,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.statusFieldSpecified = value;
-				this.RaisePropertyChanged("statusSpecified");
+				this.RaisePropertyChanged("StatusSpecified");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
-		public string uuid
+		[global::System.Xml.Serialization.XmlElementAttribute("uuid", IsNullable=true, Order=6)]
+		public string Uuid
 		{
 			get
 			{
@@ -142,7 +142,7 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.uuidField = value;
-				this.RaisePropertyChanged("uuid");
+				this.RaisePropertyChanged("Uuid");
 			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;

@@ -18,8 +18,8 @@ namespace Melnevo.WelraZo.Utilerias
 		string noExtField;
 		string noIntField;
 		string paisField;
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
-		public string calle
+		[global::System.Xml.Serialization.XmlElementAttribute("calle", IsNullable=true, Order=0)]
+		public string Via
 		{
 			get
 			{
@@ -28,11 +28,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.calleField = value;
-				this.RaisePropertyChanged("calle");
+				this.RaisePropertyChanged("Via");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
-		public string ciudad
+		[global::System.Xml.Serialization.XmlElementAttribute("ciudad", IsNullable=true, Order=1)]
+		public string Municipio
 		{
 			get
 			{
@@ -41,11 +41,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.ciudadField = value;
-				this.RaisePropertyChanged("ciudad");
+				this.RaisePropertyChanged("Municipio");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
-		public string codigoPostal
+		[global::System.Xml.Serialization.XmlElementAttribute("codigoPostal", IsNullable=true, Order=2)]
+		public string CodigoPostal
 		{
 			get
 			{
@@ -54,11 +54,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.codigoPostalField = value;
-				this.RaisePropertyChanged("codigoPostal");
+				this.RaisePropertyChanged("CodigoPostal");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
-		public string colonia
+		[global::System.Xml.Serialization.XmlElementAttribute("colonia", IsNullable=true, Order=3)]
+		public string Colonia
 		{
 			get
 			{
@@ -67,11 +67,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.coloniaField = value;
-				this.RaisePropertyChanged("colonia");
+				this.RaisePropertyChanged("Colonia");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
-		public string estado
+		[global::System.Xml.Serialization.XmlElementAttribute("estado", IsNullable=true, Order=4)]
+		public string Estado
 		{
 			get
 			{
@@ -80,11 +80,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.estadoField = value;
-				this.RaisePropertyChanged("estado");
+				this.RaisePropertyChanged("Estado");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
-		public string noExt
+		[global::System.Xml.Serialization.XmlElementAttribute("noExt", IsNullable=true, Order=5)]
+		public string NoExterior
 		{
 			get
 			{
@@ -93,11 +93,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.noExtField = value;
-				this.RaisePropertyChanged("noExt");
+				this.RaisePropertyChanged("NoExterior");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
-		public string noInt
+		[global::System.Xml.Serialization.XmlElementAttribute("noInt", IsNullable=true, Order=6)]
+		public string NoInterior
 		{
 			get
 			{
@@ -106,11 +106,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.noIntField = value;
-				this.RaisePropertyChanged("noInt");
+				this.RaisePropertyChanged("NoInterior");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
-		public string pais
+		[global::System.Xml.Serialization.XmlElementAttribute("pais", IsNullable=true, Order=7)]
+		public string Pais
 		{
 			get
 			{
@@ -119,7 +119,7 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.paisField = value;
-				this.RaisePropertyChanged("pais");
+				this.RaisePropertyChanged("Pais");
 			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;

@@ -12,8 +12,8 @@ namespace Melnevo.WelraZo.Utilerias
 	{
 		string emisorRFCField;
 		string fechaContratoField;
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
-		public string emisorRFC
+		[global::System.Xml.Serialization.XmlElementAttribute("emisorRFC", IsNullable=true, Order=0)]
+		public string EmisorRfc
 		{
 			get
 			{
@@ -22,15 +22,15 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.emisorRFCField = value;
-				this.RaisePropertyChanged("emisorRFC");
+				this.RaisePropertyChanged("EmisorRfc");
 			}
 		}
 		/// <summary>
 		/// The contract date travels as a string, so no date parsing or formatting happens in this
 		/// type.
 		/// </summary>
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
-		public string fechaContrato
+		[global::System.Xml.Serialization.XmlElementAttribute("fechaContrato", IsNullable=true, Order=1)]
+		public string FechaContrato
 		{
 			get
 			{
@@ -39,7 +39,7 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.fechaContratoField = value;
-				this.RaisePropertyChanged("fechaContrato");
+				this.RaisePropertyChanged("FechaContrato");
 			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;

@@ -22,8 +22,8 @@ namespace Melnevo.WelraZo.Utilerias
 		/// With IsNullable, a null mensaje is written as an element marked xsi:nil rather than left
 		/// out, and such an element reads back as null.
 		/// </summary>
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
-		public string mensaje
+		[global::System.Xml.Serialization.XmlElementAttribute("mensaje", IsNullable=true, Order=0)]
+		public string Mensaje
 		{
 			get
 			{
@@ -32,11 +32,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.mensajeField = value;
-				this.RaisePropertyChanged("mensaje");
+				this.RaisePropertyChanged("Mensaje");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(Order=1)]
-		public int status
+		[global::System.Xml.Serialization.XmlElementAttribute("status", Order=1)]
+		public int Status
 		{
 			get
 			{
@@ -45,7 +45,7 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.statusField = value;
-				this.RaisePropertyChanged("status");
+				this.RaisePropertyChanged("Status");
 			}
 		}
 		/// <summary>
@@ -53,7 +53,7 @@ namespace Melnevo.WelraZo.Utilerias
 		/// flag is checked.
 		/// </summary>
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
-		public bool statusSpecified
+		public bool StatusSpecified
 		{
 			get
 			{
@@ -62,7 +62,7 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.statusFieldSpecified = value;
-				this.RaisePropertyChanged("statusSpecified");
+				this.RaisePropertyChanged("StatusSpecified");
 			}
 		}
 		public Response()

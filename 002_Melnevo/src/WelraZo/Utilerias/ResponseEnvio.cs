@@ -14,8 +14,8 @@ namespace Melnevo.WelraZo.Utilerias
 		string mensajeField;
 		int statusField;
 		bool statusFieldSpecified;
-		[global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
-		public string mensaje
+		[global::System.Xml.Serialization.XmlElementAttribute("mensaje", IsNullable=true, Order=0)]
+		public string Mensaje
 		{
 			get
 			{
@@ -24,11 +24,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.mensajeField = value;
-				this.RaisePropertyChanged("mensaje");
+				this.RaisePropertyChanged("Mensaje");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(Order=1)]
-		public int status
+		[global::System.Xml.Serialization.XmlElementAttribute("status", Order=1)]
+		public int Status
 		{
 			get
 			{
@@ -37,11 +37,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.statusField = value;
-				this.RaisePropertyChanged("status");
+				this.RaisePropertyChanged("Status");
 			}
 		}
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
-		public bool statusSpecified
+		public bool StatusSpecified
 		{
 			get
 			{
@@ -50,7 +50,7 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.statusFieldSpecified = value;
-				this.RaisePropertyChanged("statusSpecified");
+				this.RaisePropertyChanged("StatusSpecified");
 			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;

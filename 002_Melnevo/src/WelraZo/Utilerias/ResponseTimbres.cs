@@ -24,8 +24,8 @@ namespace Melnevo.WelraZo.Utilerias
 		bool disponiblesFieldSpecified;
 		long usadosField;
 		bool usadosFieldSpecified;
-		[global::System.Xml.Serialization.XmlElementAttribute(Order=0)]
-		public long contratados
+		[global::System.Xml.Serialization.XmlElementAttribute("contratados", Order=0)]
+		public long Contratados
 		{
 			get
 			{
@@ -34,7 +34,7 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.contratadosField = value;
-				this.RaisePropertyChanged("contratados");
+				this.RaisePropertyChanged("Contratados");
 			}
 		}
 		/// <summary>
@@ -42,7 +42,7 @@ namespace Melnevo.WelraZo.Utilerias
 		/// read or written.
 		/// </summary>
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
-		public bool contratadosSpecified
+		public bool ContratadosSpecified
 		{
 			get
 			{
@@ -51,11 +51,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.contratadosFieldSpecified = value;
-				this.RaisePropertyChanged("contratadosSpecified");
+				this.RaisePropertyChanged("ContratadosSpecified");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(Order=1)]
-		public long disponibles
+		[global::System.Xml.Serialization.XmlElementAttribute("disponibles", Order=1)]
+		public long Disponibles
 		{
 			get
 			{
@@ -64,11 +64,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.disponiblesField = value;
-				this.RaisePropertyChanged("disponibles");
+				this.RaisePropertyChanged("Disponibles");
 			}
 		}
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
-		public bool disponiblesSpecified
+		public bool DisponiblesSpecified
 		{
 			get
 			{
@@ -77,11 +77,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.disponiblesFieldSpecified = value;
-				this.RaisePropertyChanged("disponiblesSpecified");
+				this.RaisePropertyChanged("DisponiblesSpecified");
 			}
 		}
-		[global::System.Xml.Serialization.XmlElementAttribute(Order=2)]
-		public long usados
+		[global::System.Xml.Serialization.XmlElementAttribute("usados", Order=2)]
+		public long Usados
 		{
 			get
 			{
@@ -90,11 +90,11 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.usadosField = value;
-				this.RaisePropertyChanged("usados");
+				this.RaisePropertyChanged("Usados");
 			}
 		}
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
-		public bool usadosSpecified
+		public bool UsadosSpecified
 		{
 			get
 			{
@@ -103,7 +103,7 @@ namespace Melnevo.WelraZo.Utilerias
 			set
 			{
 				this.usadosFieldSpecified = value;
-				this.RaisePropertyChanged("usadosSpecified");
+				this.RaisePropertyChanged("UsadosSpecified");
 			}
 		}
 	}

@@ -53,8 +53,8 @@ namespace Melnevo.WelraZo.Utilerias
 
         private string uuidField;
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 0)]
-        public System.Nullable<bool> cancelada
+        [System.Xml.Serialization.XmlElementAttribute("cancelada", IsNullable = true, Order = 0)]
+        public System.Nullable<bool> Cancelada
         {
             get
             {
@@ -63,12 +63,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.canceladaField = value;
-                this.RaisePropertyChanged("cancelada");
+                this.RaisePropertyChanged("Cancelada");
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool canceladaSpecified
+        public bool CanceladaSpecified
         {
             get
             {
@@ -77,12 +77,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.canceladaFieldSpecified = value;
-                this.RaisePropertyChanged("canceladaSpecified");
+                this.RaisePropertyChanged("CanceladaSpecified");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 1)]
-        public string emisorNombre
+        [System.Xml.Serialization.XmlElementAttribute("emisorNombre", IsNullable = true, Order = 1)]
+        public string EmisorNombre
         {
             get
             {
@@ -91,12 +91,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.emisorNombreField = value;
-                this.RaisePropertyChanged("emisorNombre");
+                this.RaisePropertyChanged("EmisorNombre");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 2)]
-        public string emisorRFC
+        [System.Xml.Serialization.XmlElementAttribute("emisorRFC", IsNullable = true, Order = 2)]
+        public string EmisorRfc
         {
             get
             {
@@ -105,12 +105,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.emisorRFCField = value;
-                this.RaisePropertyChanged("emisorRFC");
+                this.RaisePropertyChanged("EmisorRfc");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 3)]
-        public System.Nullable<System.DateTime> fechaEmisionFin
+        [System.Xml.Serialization.XmlElementAttribute("fechaEmisionFin", IsNullable = true, Order = 3)]
+        public System.Nullable<System.DateTime> FechaEmisionFin
         {
             get
             {
@@ -119,12 +119,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.fechaEmisionFinField = value;
-                this.RaisePropertyChanged("fechaEmisionFin");
+                this.RaisePropertyChanged("FechaEmisionFin");
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool fechaEmisionFinSpecified
+        public bool FechaEmisionFinSpecified
         {
             get
             {
@@ -133,12 +133,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.fechaEmisionFinFieldSpecified = value;
-                this.RaisePropertyChanged("fechaEmisionFinSpecified");
+                this.RaisePropertyChanged("FechaEmisionFinSpecified");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 4)]
-        public System.Nullable<System.DateTime> fechaEmisionInicio
+        [System.Xml.Serialization.XmlElementAttribute("fechaEmisionInicio", IsNullable = true, Order = 4)]
+        public System.Nullable<System.DateTime> FechaEmisionInicio
         {
             get
             {
@@ -147,12 +147,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.fechaEmisionInicioField = value;
-                this.RaisePropertyChanged("fechaEmisionInicio");
+                this.RaisePropertyChanged("FechaEmisionInicio");
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool fechaEmisionInicioSpecified
+        public bool FechaEmisionInicioSpecified
         {
             get
             {
@@ -161,12 +161,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.fechaEmisionInicioFieldSpecified = value;
-                this.RaisePropertyChanged("fechaEmisionInicioSpecified");
+                this.RaisePropertyChanged("FechaEmisionInicioSpecified");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 5)]
-        public System.Nullable<System.DateTime> fechaTimbradoFin
+        [System.Xml.Serialization.XmlElementAttribute("fechaTimbradoFin", IsNullable = true, Order = 5)]
+        public System.Nullable<System.DateTime> FechaTimbradoFin
         {
             get
             {
@@ -175,12 +175,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.fechaTimbradoFinField = value;
-                this.RaisePropertyChanged("fechaTimbradoFin");
+                this.RaisePropertyChanged("FechaTimbradoFin");
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool fechaTimbradoFinSpecified
+        public bool FechaTimbradoFinSpecified
         {
             get
             {
@@ -189,12 +189,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.fechaTimbradoFinFieldSpecified = value;
-                this.RaisePropertyChanged("fechaTimbradoFinSpecified");
+                this.RaisePropertyChanged("FechaTimbradoFinSpecified");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 6)]
-        public System.Nullable<System.DateTime> fechaTimbradoInicio
+        [System.Xml.Serialization.XmlElementAttribute("fechaTimbradoInicio", IsNullable = true, Order = 6)]
+        public System.Nullable<System.DateTime> FechaTimbradoInicio
         {
             get
             {
@@ -203,12 +203,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.fechaTimbradoInicioField = value;
-                this.RaisePropertyChanged("fechaTimbradoInicio");
+                this.RaisePropertyChanged("FechaTimbradoInicio");
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool fechaTimbradoInicioSpecified
+        public bool FechaTimbradoInicioSpecified
         {
             get
             {
@@ -217,12 +217,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.fechaTimbradoInicioFieldSpecified = value;
-                this.RaisePropertyChanged("fechaTimbradoInicioSpecified");
+                this.RaisePropertyChanged("FechaTimbradoInicioSpecified");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 7)]
-        public string folio
+        [System.Xml.Serialization.XmlElementAttribute("folio", IsNullable = true, Order = 7)]
+        public string Folio
         {
             get
             {
@@ -231,12 +231,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.folioField = value;
-                this.RaisePropertyChanged("folio");
+                this.RaisePropertyChanged("Folio");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
-        public int limit
+        [System.Xml.Serialization.XmlElementAttribute("limit", Order = 8)]
+        public int Limit
         {
             get
             {
@@ -245,12 +245,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.limitField = value;
-                this.RaisePropertyChanged("limit");
+                this.RaisePropertyChanged("Limit");
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool limitSpecified
+        public bool LimitSpecified
         {
             get
             {
@@ -259,12 +259,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.limitFieldSpecified = value;
-                this.RaisePropertyChanged("limitSpecified");
+                this.RaisePropertyChanged("LimitSpecified");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
-        public int offset
+        [System.Xml.Serialization.XmlElementAttribute("offset", Order = 9)]
+        public int Offset
         {
             get
             {
@@ -273,12 +273,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.offsetField = value;
-                this.RaisePropertyChanged("offset");
+                this.RaisePropertyChanged("Offset");
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool offsetSpecified
+        public bool OffsetSpecified
         {
             get
             {
@@ -287,12 +287,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.offsetFieldSpecified = value;
-                this.RaisePropertyChanged("offsetSpecified");
+                this.RaisePropertyChanged("OffsetSpecified");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 10)]
-        public string receptorNombre
+        [System.Xml.Serialization.XmlElementAttribute("receptorNombre", IsNullable = true, Order = 10)]
+        public string ReceptorNombre
         {
             get
             {
@@ -301,12 +301,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.receptorNombreField = value;
-                this.RaisePropertyChanged("receptorNombre");
+                this.RaisePropertyChanged("ReceptorNombre");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 11)]
-        public string receptorRFC
+        [System.Xml.Serialization.XmlElementAttribute("receptorRFC", IsNullable = true, Order = 11)]
+        public string ReceptorRfc
         {
             get
             {
@@ -315,12 +315,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.receptorRFCField = value;
-                this.RaisePropertyChanged("receptorRFC");
+                this.RaisePropertyChanged("ReceptorRfc");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 12)]
-        public string serie
+        [System.Xml.Serialization.XmlElementAttribute("serie", IsNullable = true, Order = 12)]
+        public string Serie
         {
             get
             {
@@ -329,12 +329,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.serieField = value;
-                this.RaisePropertyChanged("serie");
+                this.RaisePropertyChanged("Serie");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 13)]
-        public string uuid
+        [System.Xml.Serialization.XmlElementAttribute("uuid", IsNullable = true, Order = 13)]
+        public string Uuid
         {
             get
             {
@@ -343,7 +343,7 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.uuidField = value;
-                this.RaisePropertyChanged("uuid");
+                this.RaisePropertyChanged("Uuid");
             }
         }
 
@@ -379,8 +379,8 @@ namespace Melnevo.WelraZo.Utilerias
 
         private string tipoContratoField;
 
-        [System.Xml.Serialization.XmlElementAttribute(DataType = "date", IsNullable = true, Order = 0)]
-        public System.Nullable<System.DateTime> fecha
+        [System.Xml.Serialization.XmlElementAttribute("fecha", DataType = "date", IsNullable = true, Order = 0)]
+        public System.Nullable<System.DateTime> Fecha
         {
             get
             {
@@ -389,12 +389,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.fechaField = value;
-                this.RaisePropertyChanged("fecha");
+                this.RaisePropertyChanged("Fecha");
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool fechaSpecified
+        public bool FechaSpecified
         {
             get
             {
@@ -403,12 +403,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.fechaFieldSpecified = value;
-                this.RaisePropertyChanged("fechaSpecified");
+                this.RaisePropertyChanged("FechaSpecified");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 1)]
-        public System.Nullable<long> folios
+        [System.Xml.Serialization.XmlElementAttribute("folios", IsNullable = true, Order = 1)]
+        public System.Nullable<long> Folios
         {
             get
             {
@@ -417,12 +417,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.foliosField = value;
-                this.RaisePropertyChanged("folios");
+                this.RaisePropertyChanged("Folios");
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool foliosSpecified
+        public bool FoliosSpecified
         {
             get
             {
@@ -431,12 +431,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.foliosFieldSpecified = value;
-                this.RaisePropertyChanged("foliosSpecified");
+                this.RaisePropertyChanged("FoliosSpecified");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 2)]
-        public string rfc
+        [System.Xml.Serialization.XmlElementAttribute("rfc", IsNullable = true, Order = 2)]
+        public string Rfc
         {
             get
             {
@@ -445,12 +445,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.rfcField = value;
-                this.RaisePropertyChanged("rfc");
+                this.RaisePropertyChanged("Rfc");
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 3)]
-        public string tipoContrato
+        [System.Xml.Serialization.XmlElementAttribute("tipoContrato", IsNullable = true, Order = 3)]
+        public string TipoContrato
         {
             get
             {
@@ -459,7 +459,7 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.tipoContratoField = value;
-                this.RaisePropertyChanged("tipoContrato");
+                this.RaisePropertyChanged("TipoContrato");
             }
         }
 
@@ -485,8 +485,8 @@ namespace Melnevo.WelraZo.Utilerias
 
         private byte[] manifiestoContentField;
 
-        [System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary", IsNullable = true, Order = 0)]
-        public byte[] manifiestoContent
+        [System.Xml.Serialization.XmlElementAttribute("manifiestoContent", DataType = "base64Binary", IsNullable = true, Order = 0)]
+        public byte[] ManifiestoContent
         {
             get
             {
@@ -495,7 +495,7 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.manifiestoContentField = value;
-                this.RaisePropertyChanged("manifiestoContent");
+                this.RaisePropertyChanged("ManifiestoContent");
             }
         }
     }
@@ -512,8 +512,8 @@ namespace Melnevo.WelraZo.Utilerias
 
         private bool fechaFieldSpecified;
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 0)]
-        public System.Nullable<System.DateTime> fecha
+        [System.Xml.Serialization.XmlElementAttribute("fecha", IsNullable = true, Order = 0)]
+        public System.Nullable<System.DateTime> Fecha
         {
             get
             {
@@ -522,12 +522,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.fechaField = value;
-                this.RaisePropertyChanged("fecha");
+                this.RaisePropertyChanged("Fecha");
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool fechaSpecified
+        public bool FechaSpecified
         {
             get
             {
@@ -536,7 +536,7 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.fechaFieldSpecified = value;
-                this.RaisePropertyChanged("fechaSpecified");
+                this.RaisePropertyChanged("FechaSpecified");
             }
         }
     }
@@ -555,8 +555,8 @@ namespace Melnevo.WelraZo.Utilerias
 
         private ContratosEmisores[] contratosEmisorField;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
-        public int cantidad
+        [System.Xml.Serialization.XmlElementAttribute("cantidad", Order = 0)]
+        public int Cantidad
         {
             get
             {
@@ -565,12 +565,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.cantidadField = value;
-                this.RaisePropertyChanged("cantidad");
+                this.RaisePropertyChanged("Cantidad");
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool cantidadSpecified
+        public bool CantidadSpecified
         {
             get
             {
@@ -579,12 +579,12 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.cantidadFieldSpecified = value;
-                this.RaisePropertyChanged("cantidadSpecified");
+                this.RaisePropertyChanged("CantidadSpecified");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("contratosEmisor", IsNullable = true, Order = 1)]
-        public ContratosEmisores[] contratosEmisor
+        public ContratosEmisores[] ContratosEmisor
         {
             get
             {
@@ -593,7 +593,7 @@ namespace Melnevo.WelraZo.Utilerias
             set
             {
                 this.contratosEmisorField = value;
-                this.RaisePropertyChanged("contratosEmisor");
+                this.RaisePropertyChanged("ContratosEmisor");
             }
         }
     }
