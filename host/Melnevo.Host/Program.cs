@@ -7,7 +7,8 @@
  *
  * A step is a path from the object: property names or calls Name(arg,...), joined by dots; a step
  * ending in =value sets the last property; a step ending in >file writes its result to that file.
- * Arguments are converted to the parameter's type; @file gives a file's bytes or text. Events the
+ * Arguments are converted to the parameter's type; @file gives a file's bytes or text,
+ * (Name=value;...) an object of the parameter's class with those properties set. Events the
  * object raises are printed as they come. Forms shown by a step close after --close-after ms.
  */
 using System;
@@ -99,7 +100,7 @@ namespace Melnevo.Host
 				var arguments = open < 0 ? null : Split(segment.Substring(open + 1, segment.LastIndexOf(')') - open - 1), ',');
 				if (value != null && i == segments.Count - 1)
 				{
-					var property = FindProperty(current, name, true);
+					var property = FindProperty(current, name, true, value);
 					property.SetValue(current, Convert(value, property.PropertyType));
 					return property.CanRead ? property.GetValue(current) : null;
 				}
@@ -129,10 +130,13 @@ namespace Melnevo.Host
 			return property.GetValue(target);
 		}
 
-		private static PropertyInfo FindProperty(object target, string name, bool write)
+		// A value goes, as through IDispatch, to the first property of that name whose type takes it
+		// (an …Ax interface's string beside a public property of another type).
+		private static PropertyInfo FindProperty(object target, string name, bool write, string value = null)
 		{
 			var properties = Members(target.GetType()).OfType<PropertyInfo>().Where(p => Name(p) == name).ToList();
-			return properties.FirstOrDefault(p => write ? p.CanWrite : p.CanRead) ?? properties.FirstOrDefault()
+			return properties.FirstOrDefault(p => write ? p.CanWrite && Takes(value, p.PropertyType) : p.CanRead)
+				?? properties.FirstOrDefault(p => write ? p.CanWrite : p.CanRead) ?? properties.FirstOrDefault()
 				?? throw new MissingMemberException(target.GetType().FullName, name);
 		}
 
@@ -160,8 +164,33 @@ namespace Melnevo.Host
 			if (type == typeof(string) || type == typeof(object)) return text;
 			if (type == typeof(byte[])) return Encoding.UTF8.GetBytes(text);
 			if (type.IsEnum) return Enum.Parse(type, text, true);
-			if (type.IsArray) return ToArray(Split(text, ';').Select(t => Convert(t, type.GetElementType())).ToArray(), type.GetElementType());
+			if (type.IsArray) return ToArray(text.Length == 0 ? new object[0] : Split(text, ';').Select(t => Convert(t, type.GetElementType())).ToArray(), type.GetElementType());
+			// (Name=value;...) creates the object a parameter takes and sets its properties, as a COM host
+			// creates one by its ProgId and fills it before handing it in.
+			if (text.StartsWith("(") && text.EndsWith(")") && type.IsClass)
+			{
+				var instance = Activator.CreateInstance(type);
+				foreach (var pair in Split(text.Substring(1, text.Length - 2), ';').Where(p => p.Contains("=")))
+				{
+					var property = FindProperty(instance, pair.Substring(0, pair.IndexOf('=')), true, pair.Substring(pair.IndexOf('=') + 1));
+					property.SetValue(instance, Convert(pair.Substring(pair.IndexOf('=') + 1), property.PropertyType));
+				}
+				return instance;
+			}
 			return System.Convert.ChangeType(text, Nullable.GetUnderlyingType(type) ?? type, CultureInfo.InvariantCulture);
+		}
+
+		private static bool Takes(string value, Type type)
+		{
+			try
+			{
+				Convert(value ?? string.Empty, type);
+				return true;
+			}
+			catch (Exception)
+			{
+				return false;
+			}
 		}
 
 		private static Array ToArray(object[] items, Type elementType)
