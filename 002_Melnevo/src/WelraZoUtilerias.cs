@@ -194,8 +194,8 @@ namespace Melnevo
             {
                 Mensaje = resultAr.Mensaje ?? string.Empty,
                 Uuid = resultAr.Uuid ?? string.Empty,
-                FechaRecepcion = resultAr.FechaRecepcion.HasValue ? resultAr.FechaRecepcion.Value.ToString("dd/MM/yyyy hh:mm:ss") : string.Empty,
-                FechaRecepcionLocal = resultAr.FechaRecepcion.HasValue ? resultAr.FechaRecepcion.Value.ToLocalTime().ToString("dd/MM/yyyy hh:mm:ss") : string.Empty,
+                FechaRecepcion = resultAr.FechaRecepcion.HasValue ? resultAr.FechaRecepcion.Value.ToString("dd/MM/yyyy HH:mm:ss") : string.Empty,
+                FechaRecepcionLocal = resultAr.FechaRecepcion.HasValue ? resultAr.FechaRecepcion.Value.ToLocalTime().ToString("dd/MM/yyyy HH:mm:ss") : string.Empty,
                 Digest = resultAr.Digest ?? string.Empty,
                 FechaRecepcionSpecified = resultAr.FechaRecepcionSpecified,
                 StatusSpecified = resultAr.StatusSpecified,
@@ -314,13 +314,13 @@ namespace Melnevo
         string IWelraZoUtileriasAx.GetFecha()
         {
             var fecha = GetFecha();
-            return fecha.HasValue ? fecha.Value.ToString("dd/MM/yyyy hh:mm:ss") : null;
+            return fecha.HasValue ? fecha.Value.ToString("dd/MM/yyyy HH:mm:ss") : null;
         }
 
         string IWelraZoUtileriasAx.GetFechaLocal()
         {
             var fecha = GetFecha();
-            return fecha.HasValue ? fecha.Value.ToLocalTime().ToString("dd/MM/yyyy hh:mm:ss") : null;
+            return fecha.HasValue ? fecha.Value.ToLocalTime().ToString("dd/MM/yyyy HH:mm:ss") : null;
         }
         
         WelraZoUtileriasResponseTimbres IWelraZoUtileriasAx.GetTimbres(string usuario, string password, string rfcEmisor)
