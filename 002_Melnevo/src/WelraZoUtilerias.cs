@@ -82,7 +82,7 @@ namespace Melnevo
             return response;
         }
 
-        WelraZoUtileriasResponse IWelraZoUtileriasAx.AgregarEmisorFirmaFiel(string usuario, string password, WelraZoUtileriasEmisor emisor)
+        private static WelraZo.Utilerias.Emisor ToEmisor(WelraZoUtileriasEmisor emisor)
         {
             var eEmisorfielbase64 = new WelraZo.Utilerias.Emisor
             {
@@ -103,7 +103,12 @@ namespace Melnevo
             eEmisorfielbase64.Direccion.Estado = emisor.DomicilioFiscalAx.Estado;
             eEmisorfielbase64.Direccion.Pais = emisor.DomicilioFiscalAx.Pais;
             eEmisorfielbase64.Direccion.CodigoPostal = emisor.DomicilioFiscalAx.CodigoPostal;
-            var eResponse = AgregarEmisorFirmaFiel(usuario, password,eEmisorfielbase64);
+            return eEmisorfielbase64;
+        }
+
+        WelraZoUtileriasResponse IWelraZoUtileriasAx.AgregarEmisorFirmaFiel(string usuario, string password, WelraZoUtileriasEmisor emisor)
+        {
+            var eResponse = AgregarEmisorFirmaFiel(usuario, password, ToEmisor(emisor));
             var response = new WelraZoUtileriasResponse
             {
                 Status = eResponse.Status,
@@ -260,27 +265,7 @@ namespace Melnevo
 
         WelraZoUtileriasResponseManifiesto IWelraZoUtileriasAx.GenerarManifiesto(string usuario, string password,WelraZoUtileriasEmisor emisor)
         {
-            var eEmisorfielbase64 = new WelraZo.Utilerias.Emisor
-            {
-                CorreoElectronico = emisor.Email,
-               
-                CorreoPruebas = emisor.Email,
-              
-                RazonSocial = emisor.RazonSocial,
-              
-                Rfc = emisor.Rfc
-
-            };
-            eEmisorfielbase64.Direccion.Via = emisor.DomicilioFiscalAx.Calle;
-            eEmisorfielbase64.Direccion.NoExterior = emisor.DomicilioFiscalAx.NoExt;
-            eEmisorfielbase64.Direccion.NoInterior = emisor.DomicilioFiscalAx.NoInt;
-            eEmisorfielbase64.Direccion.Colonia = emisor.DomicilioFiscalAx.Colonia;
-            eEmisorfielbase64.Direccion.Municipio = emisor.DomicilioFiscalAx.Ciudad;
-            eEmisorfielbase64.Direccion.Estado = emisor.DomicilioFiscalAx.Estado;
-            eEmisorfielbase64.Direccion.Pais = emisor.DomicilioFiscalAx.Pais;
-            eEmisorfielbase64.Direccion.CodigoPostal = emisor.DomicilioFiscalAx.CodigoPostal;
-            
-            var eResponse = GenerarManifiesto(usuario, password, eEmisorfielbase64);
+            var eResponse = GenerarManifiesto(usuario, password, ToEmisor(emisor));
             var response = new WelraZoUtileriasResponseManifiesto
             {
                 ManifiestoContent = eResponse.ManifiestoContent,
@@ -323,9 +308,8 @@ namespace Melnevo
             return fecha.HasValue ? fecha.Value.ToLocalTime().ToString("dd/MM/yyyy HH:mm:ss") : null;
         }
         
-        WelraZoUtileriasResponseTimbres IWelraZoUtileriasAx.GetTimbres(string usuario, string password, string rfcEmisor)
+        private static WelraZoUtileriasResponseTimbres ToResponseTimbres(WelraZo.Utilerias.ResponseTimbres eResponse)
         {
-            var eResponse = GetTimbres(usuario, password, rfcEmisor);
             var response = new WelraZoUtileriasResponseTimbres
             {
                 Contratados = eResponse.Contratados,
@@ -341,22 +325,14 @@ namespace Melnevo
             return response;
         }
 
+        WelraZoUtileriasResponseTimbres IWelraZoUtileriasAx.GetTimbres(string usuario, string password, string rfcEmisor)
+        {
+            return ToResponseTimbres(GetTimbres(usuario, password, rfcEmisor));
+        }
+
         WelraZoUtileriasResponseTimbres IWelraZoUtileriasAx.GetTimbresImplementacion(string usuario, string password, int tipoContrato)
         {
-            var eResponse = GetTimbresImplementacion(usuario, password, tipoContrato);
-            var response = new WelraZoUtileriasResponseTimbres
-            {
-                Contratados = eResponse.Contratados,
-                ContratadosSpecified = eResponse.ContratadosSpecified,
-                Usados = eResponse.Usados,
-                UsadosSpecified = eResponse.UsadosSpecified,
-                Disponibles = eResponse.Disponibles,
-                DisponiblesSpecified = eResponse.DisponiblesSpecified,
-                Mensaje = eResponse.Mensaje,
-                Status = eResponse.Status,
-                StatusSpecified = eResponse.StatusSpecified
-            };
-            return response;
+            return ToResponseTimbres(GetTimbresImplementacion(usuario, password, tipoContrato));
         }
 
         WelraZoUtileriasResponse IWelraZoUtileriasAx.RegistraFirmaManifiesto(string usuario, string password, string rfc, ref byte[] certificadoFiel, ref byte[] firma)
