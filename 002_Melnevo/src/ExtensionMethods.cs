@@ -277,5 +277,26 @@ namespace Melnevo
         {
             return string.IsNullOrEmpty(String);
         }
+
+        /// <summary>
+        ///     Cierto si el texto es uno de los valores, sin distinguir mayusculas.
+        /// </summary>
+        [DebuggerStepThrough]
+        internal static bool EsEn(this string String, params string[] valores)
+        {
+            return valores.Any(v => string.Equals(String, v, StringComparison.OrdinalIgnoreCase));
+        }
+
+        [DebuggerStepThrough]
+        internal static bool Contieneiu(this string String, string valor)
+        {
+            return String != null && String.IndexOf(valor, StringComparison.OrdinalIgnoreCase) >= 0;
+        }
+
+        [DebuggerStepThrough]
+        internal static bool IsValidUUID(this string String)
+        {
+            return Guid.TryParse(String, out var uuid) && uuid != Guid.Empty;
+        }
     }
 }

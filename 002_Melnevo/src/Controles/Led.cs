@@ -95,6 +95,21 @@ namespace Melnevo.Controles
 			}
 		}
 
+		/// <summary>
+		/// Parpadea (cada medio segundo) mientras es cierto.
+		/// </summary>
+		public bool HeartBeat
+		{
+			get
+			{
+				return blinkTimer.Enabled;
+			}
+			set
+			{
+				Blink(value ? 500 : 0);
+			}
+		}
+
 		[global::System.Diagnostics.DebuggerStepThrough]
 		protected override void OnPaint(PaintEventArgs e)
 		{

@@ -6,5 +6,7 @@ namespace Core
 	internal static class SingletonHolder1252
 	{
 		internal static Color tfq() => Color.Transparent;
+
+		internal static Color GetColor() => tfq();
 	}
 }

@@ -6,5 +6,7 @@ namespace Core
 	internal static class SingletonHolder1832
 	{
 		internal static Color tke() => Color.LimeGreen;
+
+		internal static Color GetColor() => tke();
 	}
 }

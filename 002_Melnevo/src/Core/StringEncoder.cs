@@ -4,5 +4,7 @@ namespace Core
 	internal static class StringEncoder
 	{
 		internal static string kcx(string value) => value.ToUpperInvariant();
+
+		internal static string Encode(string value) => kcx(value);
 	}
 }

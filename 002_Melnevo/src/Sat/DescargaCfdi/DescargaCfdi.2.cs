@@ -31,7 +31,7 @@ namespace Melnevo.Sat.DescargaCfdi
             SetStatus(String.Format("{0} browser.ReadyState", "DescargaCfdi"), false);
             if (browser.Document == null || DetenerDescarga)
                 return String.Empty;
-            DateTime l_dia = v_decf_parms.fechainicial;
+            DateTime l_dia = v_decf_parms.Inicial;
 
             var filtrofecha = browser.Document.GetElementById("ctl00_MainContent_CldFechaInicial2_DdlMes");
 
@@ -81,7 +81,7 @@ namespace Melnevo.Sat.DescargaCfdi
             if (stracode != $"{l_dia.Second}")
                 throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrosegundo.Id, filtrosegundo.GetAttribute("value"), l_dia.Second));
 
-            DateTime l_diafecha2 = v_decf_parms.fechafinal;
+            DateTime l_diafecha2 = v_decf_parms.Final;
 
             var filtrofecha2 = browser.Document.GetElementById("ctl00_MainContent_CldFechaFinal2_DdlMes");
 
@@ -136,20 +136,20 @@ namespace Melnevo.Sat.DescargaCfdi
             if (ReferenceEquals(buscarpor, null))
                 throw new Exception(String.Format("Elemento no encontrado: {0}", "Filtro fecha:ctl00_MainContent_DdlCriterio"));
 
-            buscarpor.SetAttribute("value", v_decf_parms.buscarpor);
+            buscarpor.SetAttribute("value", v_decf_parms.Estado);
 
-            if (buscarpor.GetAttribute("value") != v_decf_parms.buscarpor)
-                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", buscarpor.Id, buscarpor.GetAttribute("value"), v_decf_parms.buscarpor));
+            if (buscarpor.GetAttribute("value") != v_decf_parms.Estado)
+                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", buscarpor.Id, buscarpor.GetAttribute("value"), v_decf_parms.Estado));
 
             var tipocomprobante = browser.Document.GetElementById("ctl00_MainContent_DdlTipoComprobante");
 
             if (ReferenceEquals(tipocomprobante, null))
                 throw new Exception(String.Format("Elemento no encontrado: {0}", "ctl00_MainContent_DdlTipoComprobante"));
 
-            tipocomprobante.SetAttribute("value", v_decf_parms.tipocomprobante);
+            tipocomprobante.SetAttribute("value", v_decf_parms.Complemento);
 
-            if (tipocomprobante.GetAttribute("value") != v_decf_parms.tipocomprobante)
-                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", tipocomprobante.Id, tipocomprobante.GetAttribute("value"), v_decf_parms.tipocomprobante));
+            if (tipocomprobante.GetAttribute("value") != v_decf_parms.Complemento)
+                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", tipocomprobante.Id, tipocomprobante.GetAttribute("value"), v_decf_parms.Complemento));
 
             var buscar = browser.Document.GetElementById("ctl00_MainContent_BtnBusqueda");
 
@@ -158,10 +158,10 @@ namespace Melnevo.Sat.DescargaCfdi
 
             buscar.InvokeMember("click");
 
-            var fechainicial = v_decf_parms.fechainicial.ToString("yyyy-MM-dd HH:mm:ss").Replace(" 00:00:00", String.Empty);
-            var fechafinal = v_decf_parms.fechafinal.ToString("yyyy-MM-dd HH:mm:ss");
+            var fechainicial = v_decf_parms.Inicial.ToString("yyyy-MM-dd HH:mm:ss").Replace(" 00:00:00", String.Empty);
+            var fechafinal = v_decf_parms.Final.ToString("yyyy-MM-dd HH:mm:ss");
 
-            return String.Format("{0} - {1}", fechainicial, fechafinal.Replace(String.Format("{0}-", v_decf_parms.fechainicial.Year), String.Empty).Replace(" 23:59:59", String.Empty));
+            return String.Format("{0} - {1}", fechainicial, fechafinal.Replace(String.Format("{0}-", v_decf_parms.Inicial.Year), String.Empty).Replace(" 23:59:59", String.Empty));
         }
 
         String BuildReceivedQuery()
@@ -176,110 +176,110 @@ namespace Melnevo.Sat.DescargaCfdi
             if (ReferenceEquals(filtroanio, null))
                 throw new Exception(String.Format("Elemento no encontrado: {0}", "Filtro fecha:ctl00_MainContent_CldFechaFinal2_DdlAnio"));
 
-            filtroanio.SetAttribute("value", v_decf_parms.anio);
+            filtroanio.SetAttribute("value", v_decf_parms.Year);
 
-            if (filtroanio.GetAttribute("value") != v_decf_parms.anio)
-                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtroanio.Id, filtroanio.GetAttribute("value"), v_decf_parms.anio));
+            if (filtroanio.GetAttribute("value") != v_decf_parms.Year)
+                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtroanio.Id, filtroanio.GetAttribute("value"), v_decf_parms.Year));
 
             var filtromes = browser.Document.GetElementById("ctl00_MainContent_CldFechaFinal2_DdlMes");
 
             if (ReferenceEquals(filtromes, null))
                 throw new Exception(String.Format("Elemento no encontrado: {0}", "Filtro fecha:ctl00_MainContent_CldFechaFinal2_DdlMes"));
 
-            filtromes.SetAttribute("value", v_decf_parms.mes);
+            filtromes.SetAttribute("value", v_decf_parms.Month);
 
-            if (filtromes.GetAttribute("value") != v_decf_parms.mes)
-                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtromes.Id, filtromes.GetAttribute("value"), v_decf_parms.mes));
+            if (filtromes.GetAttribute("value") != v_decf_parms.Month)
+                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtromes.Id, filtromes.GetAttribute("value"), v_decf_parms.Month));
 
             var filtrodia = browser.Document.GetElementById("ctl00_MainContent_CldFechaFinal2_DdlDia");
 
             if (ReferenceEquals(filtrodia, null))
                 throw new Exception(String.Format("Elemento no encontrado: {0}", "Filtro fecha:ctl00_MainContent_CldFechaFinal2_DdlDia"));
 
-            filtrodia.SetAttribute("value", v_decf_parms.dia);
+            filtrodia.SetAttribute("value", v_decf_parms.Day);
 
-            if (filtrodia.GetAttribute("value") != v_decf_parms.dia)
-                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrodia.Id, filtrodia.GetAttribute("value"), v_decf_parms.dia));
+            if (filtrodia.GetAttribute("value") != v_decf_parms.Day)
+                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrodia.Id, filtrodia.GetAttribute("value"), v_decf_parms.Day));
 
             var filtrohora = browser.Document.GetElementById("ctl00_MainContent_CldFechaInicial2_DdlHora");
 
             if (ReferenceEquals(filtrohora, null))
                 throw new Exception(String.Format("Elemento no encontrado: {0}", "Filtro fecha:ctl00_MainContent_CldFechaInicial2_DdlHora"));
 
-            filtrohora.SetAttribute("value", v_decf_parms.horainicial);
+            filtrohora.SetAttribute("value", v_decf_parms.InitialHour);
 
-            if (filtrohora.GetAttribute("value") != v_decf_parms.horainicial)
-                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrohora.Id, filtrohora.GetAttribute("value"), v_decf_parms.horainicial));
+            if (filtrohora.GetAttribute("value") != v_decf_parms.InitialHour)
+                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrohora.Id, filtrohora.GetAttribute("value"), v_decf_parms.InitialHour));
 
             var filtrominuto = browser.Document.GetElementById("ctl00_MainContent_CldFechaInicial2_DdlMinuto");
 
             if (ReferenceEquals(filtrominuto, null))
                 throw new Exception(String.Format("Elemento no encontrado: {0}", "Filtro fecha:ctl00_MainContent_CldFechaInicial2_DdlMinuto"));
 
-            filtrominuto.SetAttribute("value", v_decf_parms.minutoinicial);
+            filtrominuto.SetAttribute("value", v_decf_parms.InitialMinute);
 
-            if (filtrominuto.GetAttribute("value") != v_decf_parms.minutoinicial)
-                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrominuto.Id, filtrominuto.GetAttribute("value"), v_decf_parms.minutoinicial));
+            if (filtrominuto.GetAttribute("value") != v_decf_parms.InitialMinute)
+                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrominuto.Id, filtrominuto.GetAttribute("value"), v_decf_parms.InitialMinute));
 
             var filtrosegundo = browser.Document.GetElementById("ctl00_MainContent_CldFechaInicial2_DdlSegundo");
 
             if (ReferenceEquals(filtrosegundo, null))
                 throw new Exception(String.Format("Elemento no encontrado: {0}", "Filtro fecha:ctl00_MainContent_CldFechaInicial2_DdlSegundo"));
 
-            filtrosegundo.SetAttribute("value", v_decf_parms.segundoinicial);
+            filtrosegundo.SetAttribute("value", v_decf_parms.InitialSecond);
 
-            if (filtrosegundo.GetAttribute("value") != v_decf_parms.segundoinicial)
-                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrosegundo.Id, filtrosegundo.GetAttribute("value"), v_decf_parms.segundoinicial));
+            if (filtrosegundo.GetAttribute("value") != v_decf_parms.InitialSecond)
+                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrosegundo.Id, filtrosegundo.GetAttribute("value"), v_decf_parms.InitialSecond));
 
             var filtrohora2 = browser.Document.GetElementById("ctl00_MainContent_CldFechaFinal2_DdlHora");
 
             if (ReferenceEquals(filtrohora2, null))
                 throw new Exception(String.Format("Elemento no encontrado: {0}", "Filtro fecha:ctl00_MainContent_CldFechaFinal2_DdlHora"));
 
-            filtrohora2.SetAttribute("value", v_decf_parms.horafinal);
+            filtrohora2.SetAttribute("value", v_decf_parms.LastHour);
 
-            if (filtrohora2.GetAttribute("value") != v_decf_parms.horafinal)
-                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrohora2.Id, filtrohora2.GetAttribute("value"), v_decf_parms.horafinal));
+            if (filtrohora2.GetAttribute("value") != v_decf_parms.LastHour)
+                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrohora2.Id, filtrohora2.GetAttribute("value"), v_decf_parms.LastHour));
 
             var filtrominuto2 = browser.Document.GetElementById("ctl00_MainContent_CldFechaFinal2_DdlMinuto");
 
             if (ReferenceEquals(filtrominuto2, null))
                 throw new Exception(String.Format("Elemento no encontrado: {0}", "Filtro fecha:ctl00_MainContent_CldFechaFinal2_DdlMinuto"));
 
-            filtrominuto2.SetAttribute("value", v_decf_parms.minutofinal);
+            filtrominuto2.SetAttribute("value", v_decf_parms.LastMinute);
 
-            if (filtrominuto2.GetAttribute("value") != v_decf_parms.minutofinal)
-                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrominuto2.Id, filtrominuto2.GetAttribute("value"), v_decf_parms.minutofinal));
+            if (filtrominuto2.GetAttribute("value") != v_decf_parms.LastMinute)
+                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrominuto2.Id, filtrominuto2.GetAttribute("value"), v_decf_parms.LastMinute));
 
             var filtrosegundo2 = browser.Document.GetElementById("ctl00_MainContent_CldFechaFinal2_DdlSegundo");
 
             if (ReferenceEquals(filtrosegundo2, null))
                 throw new Exception(String.Format("Elemento no encontrado: {0}", "Filtro fecha:ctl00_MainContent_CldFechaFinal2_DdlSegundo"));
 
-            filtrosegundo2.SetAttribute("value", v_decf_parms.segundofinal);
+            filtrosegundo2.SetAttribute("value", v_decf_parms.LastSecond);
 
-            if (filtrosegundo2.GetAttribute("value") != v_decf_parms.segundofinal)
-                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrosegundo2.Id, filtrosegundo2.GetAttribute("value"), v_decf_parms.segundofinal));
+            if (filtrosegundo2.GetAttribute("value") != v_decf_parms.LastSecond)
+                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrosegundo2.Id, filtrosegundo2.GetAttribute("value"), v_decf_parms.LastSecond));
 
             var buscarpor = browser.Document.GetElementById("ctl00_MainContent_DdlCriterio");
 
             if (ReferenceEquals(buscarpor, null))
                 throw new Exception(String.Format("Elemento no encontrado: {0}", "Filtro fecha:ctl00_MainContent_DdlCriterio"));
 
-            buscarpor.SetAttribute("value", v_decf_parms.buscarpor);
+            buscarpor.SetAttribute("value", v_decf_parms.Estado);
 
-            if (buscarpor.GetAttribute("value") != v_decf_parms.buscarpor)
-                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", buscarpor.Id, buscarpor.GetAttribute("value"), v_decf_parms.buscarpor));
+            if (buscarpor.GetAttribute("value") != v_decf_parms.Estado)
+                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", buscarpor.Id, buscarpor.GetAttribute("value"), v_decf_parms.Estado));
 
             var tipocomprobante = browser.Document.GetElementById("ctl00_MainContent_DdlTipoComprobante");
 
             if (ReferenceEquals(tipocomprobante, null))
                 throw new Exception(String.Format("Elemento no encontrado: {0}", "ctl00_MainContent_DdlTipoComprobante"));
 
-            tipocomprobante.SetAttribute("value", v_decf_parms.tipocomprobante);
+            tipocomprobante.SetAttribute("value", v_decf_parms.Complemento);
 
-            if (tipocomprobante.GetAttribute("value") != v_decf_parms.tipocomprobante)
-                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", tipocomprobante.Id, tipocomprobante.GetAttribute("value"), v_decf_parms.tipocomprobante));
+            if (tipocomprobante.GetAttribute("value") != v_decf_parms.Complemento)
+                throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", tipocomprobante.Id, tipocomprobante.GetAttribute("value"), v_decf_parms.Complemento));
 
             var buscar = browser.Document.GetElementById("ctl00_MainContent_BtnBusqueda");
 
@@ -288,18 +288,18 @@ namespace Melnevo.Sat.DescargaCfdi
 
             buscar.InvokeMember("click");
 
-            var mes = !String.IsNullOrEmpty(v_decf_parms.mes) ? CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(Convert.ToInt32(v_decf_parms.mes)) : String.Empty;
-            var dia = !String.IsNullOrEmpty(v_decf_parms.dia) ? String.Format("{0} de ", Convert.ToInt32(v_decf_parms.dia)) : String.Empty;
+            var mes = !String.IsNullOrEmpty(v_decf_parms.Month) ? CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(Convert.ToInt32(v_decf_parms.Month)) : String.Empty;
+            var dia = !String.IsNullOrEmpty(v_decf_parms.Day) ? String.Format("{0} de ", Convert.ToInt32(v_decf_parms.Day)) : String.Empty;
 
             var horario = String.Format("{0:00}:{1:00}:{2:00} - {3:00}:{4:00}:{5:00}",
-                Convert.ToInt32(v_decf_parms.horainicial),
-                Convert.ToInt32(v_decf_parms.minutoinicial),
-                Convert.ToInt32(v_decf_parms.segundoinicial),
-                Convert.ToInt32(v_decf_parms.horafinal),
-                Convert.ToInt32(v_decf_parms.minutofinal),
-                Convert.ToInt32(v_decf_parms.segundofinal)).Replace("00:00:00", String.Empty).Replace("23:59:59", String.Empty).Trim();
+                Convert.ToInt32(v_decf_parms.InitialHour),
+                Convert.ToInt32(v_decf_parms.InitialMinute),
+                Convert.ToInt32(v_decf_parms.InitialSecond),
+                Convert.ToInt32(v_decf_parms.LastHour),
+                Convert.ToInt32(v_decf_parms.LastMinute),
+                Convert.ToInt32(v_decf_parms.LastSecond)).Replace("00:00:00", String.Empty).Replace("23:59:59", String.Empty).Trim();
 
-            return String.Format("{0}{1} {2} {3}", dia, $"{mes}", v_decf_parms.anio, horario);
+            return String.Format("{0}{1} {2} {3}", dia, $"{mes}", v_decf_parms.Year, horario);
         }
 
         public String Password
@@ -480,9 +480,9 @@ namespace Melnevo.Sat.DescargaCfdi
 
         Boolean IsBusy(HtmlElement element)
         {
-            return DetenerDescarga == true;
+            return DetenerDescarga == false;
         }
 
-        Boolean AllResultsMatch(DescargaCfdiResultado resultado) => consulta.results.All(r => r == resultado);
+        Boolean AllResultsMatch(DescargaCfdiResultado resultado) => consulta.results.All(r => r.FolioFiscal != resultado.FolioFiscal);
     }
 }

@@ -10,64 +10,64 @@ namespace Melnevo.Sat.DescargaCfdi
 
     public partial class DescargaCfdi : ILoginSession
     {
-        private async Task DownloadEmittedAsync()
+        internal async Task DownloadEmittedAsync()
         {
             var stopwatch = new Stopwatch();
             stopwatch.Start();
             this.ProgressStart(true);
             var parametrosConsulta = new DescargaCfdiConsultaEmitidos
             {
-                DeFechaDeSubida = Registro.ObtenerFechaInicial(this.AppConfig),
-                HastaFechaDeSubida = Registro.ObtenerFechaFinal(this.AppConfig),
-                ConsultarComprobante = Registro.ObtenerDescargarCfdi(this.AppConfig),
-                ConsultarCancelado = Registro.ObtenerDescargarCanceladosCfdi(this.AppConfig),
-                ConsultarMetadata = Registro.ObtenerDescargarCfdisMetadata(this.AppConfig)
+                Inicial = Registro.ObtenerFechaInicial(this.DescargaCfdiParametros),
+                Final = Registro.ObtenerFechaFinal(this.DescargaCfdiParametros),
+                ConsultarComprobante = Registro.ObtenerDescargarCfdi(this.DescargaCfdiParametros),
+                ConsultarCancelado = Registro.ObtenerDescargarCanceladosCfdi(this.DescargaCfdiParametros),
+                ConsultarMetadata = Registro.ObtenerDescargarCfdisMetadata(this.DescargaCfdiParametros)
             };
             this.consulta = parametrosConsulta;
             this.emitidosConsultas = new List<DescargaCfdiConsultaEmitidos>();
             emitidosConsultas.Add(parametrosConsulta);
 
-            if (parametrosConsulta.DeFechaDeSubida.Equals(parametrosConsulta.HastaFechaDeSubida))
+            if (parametrosConsulta.Inicial.Equals(parametrosConsulta.Final))
             {
-                await this.SaveParametersAsync();
+                await this.RunDownloadFlowAsync();
             }
             else
             {
-                var rangoDias = ElapsedParts.Between(parametrosConsulta.DeFechaDeSubida, parametrosConsulta.HastaFechaDeSubida);
+                var rangoDias = ElapsedParts.Between(parametrosConsulta.Inicial, parametrosConsulta.Final);
                 if (rangoDias.Years < 1)
                 {
-                    await this.ReadPendingAsync();
+                    await this.LoadPendingAsync();
                 }
                 else
                 {
-                    var desde = parametrosConsulta.DeFechaDeSubida;
-                    var hasta = parametrosConsulta.HastaFechaDeSubida;
+                    var desde = parametrosConsulta.Inicial;
+                    var hasta = parametrosConsulta.Final;
 
                     for (var i = desde.Year; i <= hasta.Year; i++)
                     {
                         if (i == desde.Year)
                         {
-                            parametrosConsulta.DeFechaDeSubida = new DateTime(desde.Year, desde.Month, desde.Day, desde.Hour, desde.Minute, desde.Second);
-                            parametrosConsulta.HastaFechaDeSubida = new DateTime(i, 12, 31, 23, 59, 59);
+                            parametrosConsulta.Inicial = new DateTime(desde.Year, desde.Month, desde.Day, desde.Hour, desde.Minute, desde.Second);
+                            parametrosConsulta.Final = new DateTime(i, 12, 31, 23, 59, 59);
                         }
                         else
                         {
-                            parametrosConsulta.DeFechaDeSubida = new DateTime(i, 1, 1, 0, 0, 0);
+                            parametrosConsulta.Inicial = new DateTime(i, 1, 1, 0, 0, 0);
                         }
 
                         if (i == hasta.Year)
                         {
-                            parametrosConsulta.DeFechaDeSubida = new DateTime(i, 1, 1, 0, 0, 0);
-                            parametrosConsulta.HastaFechaDeSubida = new DateTime(hasta.Year, hasta.Month, hasta.Day, hasta.Hour, hasta.Minute, hasta.Second);
+                            parametrosConsulta.Inicial = new DateTime(i, 1, 1, 0, 0, 0);
+                            parametrosConsulta.Final = new DateTime(hasta.Year, hasta.Month, hasta.Day, hasta.Hour, hasta.Minute, hasta.Second);
                         }
                         else
                         {
-                            parametrosConsulta.HastaFechaDeSubida = new DateTime(i, 12, 31, 23, 59, 59);
+                            parametrosConsulta.Final = new DateTime(i, 12, 31, 23, 59, 59);
                         }
 
-                        await this.ReadPendingAsync();
+                        await this.LoadPendingAsync();
 
-                        if (this.KillTask) return;
+                        if (this.DetenerDescarga) return;
                     }
                 }
             }
@@ -97,29 +97,29 @@ namespace Melnevo.Sat.DescargaCfdi
             else
                 strDetalle = string.Empty;
 
-            this.ProgressUpdate(string.Format("Consultas {0}{1} · {2} cfdis{3} · {4}s", emitidosConsultas.Count, strDetalle, intCfdiEnDescarga, strTiempoTranscurrido, stopwatch.Elapsed.Seconds), false);
+            this.SetStatus(string.Format("Consultas {0}{1} · {2} cfdis{3} · {4}s", emitidosConsultas.Count, strDetalle, intCfdiEnDescarga, strTiempoTranscurrido, stopwatch.Elapsed.Seconds), false);
         }
 
         private async Task LoadPendingAsync()
         {
-            await this.SaveParametersAsync();
+            await this.RunDownloadFlowAsync();
 
-            if (this.consulta.TieneSiguiente)
+            if (this.consulta.LimiteRegistros)
             {
-                while (this.consulta.TieneSiguiente && !this.KillTask)
+                while (this.consulta.LimiteRegistros && !this.DetenerDescarga)
                 {
                     var siguienteConsulta = new DescargaCfdiConsultaEmitidos
                     {
-                        DeFechaDeSubida = this.fechaConsulta,
-                        HastaFechaDeSubida = this.consulta.ConsultaPadre.HastaFechaDeSubida,
-                        ConsultarComprobante = this.consulta.ConsultaPadre.ConsultarComprobante,
-                        ConsultarCancelado = this.consulta.ConsultaPadre.ConsultarCancelado,
-                        ConsultarMetadata = this.consulta.ConsultaPadre.ConsultarMetadata
+                        Inicial = this.fechaConsulta,
+                        Final = ToDescargaCfdiConsultaEmitidos(this.consulta).Final,
+                        ConsultarComprobante = ToDescargaCfdiConsultaEmitidos(this.consulta).ConsultarComprobante,
+                        ConsultarCancelado = ToDescargaCfdiConsultaEmitidos(this.consulta).ConsultarCancelado,
+                        ConsultarMetadata = ToDescargaCfdiConsultaEmitidos(this.consulta).ConsultarMetadata
                     };
                     this.consulta = siguienteConsulta;
                     this.emitidosConsultas.Add(siguienteConsulta);
 
-                    await this.SaveParametersAsync();
+                    await this.RunDownloadFlowAsync();
                 }
 
                 this.ResetHeartBeat();
@@ -133,15 +133,15 @@ namespace Melnevo.Sat.DescargaCfdi
             if (!this.SesionValida())
                 throw new Exception("La sesion no es valida.");
 
-            await this.NavigateAsync(new Uri(this.PaginaDescargaCfdiConsultaEmitidos));
-            await this.WaitForPageAsync();
+            await this.Navegar(App.GetUri("ConsultasEmitidos.aspx"));
+            await this.ListadoCfdiListo();
             await this.EnterTextAsync(this.BuildIssuedQuery());
 
-            if (this.consulta.SinResultados) return;
+            if (this.consulta.NoResultados) return;
 
-            this.fechaConsulta = await this.GetDateAsync();
+            this.fechaConsulta = await this.Paginacion();
 
-            if (this.fechaConsulta == this.consulta.ConsultaPadre.DeFechaDeSubida)
+            if (this.fechaConsulta == ToDescargaCfdiConsultaEmitidos(this.consulta).Inicial)
                 this.fechaConsulta = this.fechaConsulta.AddSeconds(1);
 
             await this.ReadPdfAsync();

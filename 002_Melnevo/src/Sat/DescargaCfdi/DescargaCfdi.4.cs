@@ -15,10 +15,10 @@ namespace Melnevo.Sat.DescargaCfdi
         /// </summary>
         public async Task DescargarCfdiAsync()
         {
-            WriteLog(string.Format("Descarga de {0} es iniciado", "Cfdi"), false);
-            SetControlsEnabled(false);
+            SetStatus(string.Format("Descarga de {0} es iniciado", "Cfdi"), false);
+            ProgressStart(true);
 
-            recibidosConsultas = DescargaCfdiConsultaRecibidos.Cargar(Filtro.Rfc, Filtro.Fecha, Filtro.Periodo, Filtro.Estatus, Filtro.Tipo);
+            recibidosConsultas = DescargaCfdiConsultaRecibidos.List(DescargaCfdiParametros.Inicial, DescargaCfdiParametros.Final, DescargaCfdiParametros.Estado, DescargaCfdiParametros.Complemento, DescargaCfdiParametros.Rfc);
 
             DialogResult reemplazarArchivo = DialogResult.OK;
             if (recibidosConsultas.Count > 0)
@@ -34,7 +34,7 @@ namespace Melnevo.Sat.DescargaCfdi
             }
             if (reemplazarArchivo != DialogResult.OK)
             {
-                WriteLog("Se cancela la descarga del Cfdi", false);
+                SetStatus("Se cancela la descarga del Cfdi", false);
                 return;
             }
 
@@ -43,7 +43,7 @@ namespace Melnevo.Sat.DescargaCfdi
             foreach (DescargaCfdiConsultaRecibidos recibidos in recibidosConsultas.ToList())
             {
                 consulta = recibidos;
-                if (recibidos.Contrasena == string.Empty)
+                if (recibidos.Day == string.Empty)
                 {
                     await DownloadRecipientsAsync();
                 }
@@ -54,28 +54,28 @@ namespace Melnevo.Sat.DescargaCfdi
             }
             stopwatch.Stop();
             var total = stopwatch.Elapsed.TotalSeconds <= 0 ? string.Empty : $" ({stopwatch.Elapsed.TotalSeconds} segundos)";
-            var count = recibidosConsultas.SelectMany(x => x.Resultados).Count();
-            var countSuccess = recibidosConsultas.SelectMany(x => x.Resultados)
-                .Count(x => x.Emisor.Estatus == DescargaCfdiEstatus.EXITOSO);
+            var count = recibidosConsultas.SelectMany(x => x.results).Count();
+            var countSuccess = recibidosConsultas.SelectMany(x => x.results)
+                .Count(x => x.Estatus == DescargaCfdiEstatus.EXITOSO);
             string success = countSuccess > 0 ? $"{countSuccess} exitoso" : string.Empty;
-            var countError = recibidosConsultas.SelectMany(x => x.Resultados)
-                .Count(x => x.Emisor.Estatus == DescargaCfdiEstatus.ERROR);
+            var countError = recibidosConsultas.SelectMany(x => x.results)
+                .Count(x => x.Estatus == DescargaCfdiEstatus.ERROR);
             string error = countError > 0 ? $"{countError} error" : string.Empty;
-            var countReady = recibidosConsultas.SelectMany(x => x.Resultados)
-                .Count(x => x.Emisor.Estatus == DescargaCfdiEstatus.LISTO);
+            var countReady = recibidosConsultas.SelectMany(x => x.results)
+                .Count(x => x.Estatus == DescargaCfdiEstatus.LISTO);
             string ready = countReady > 0 ? $"{countReady} listo" : string.Empty;
-            var countPending = recibidosConsultas.SelectMany(x => x.Resultados)
-                .Count(x => x.Emisor.Estatus == DescargaCfdiEstatus.PENDIENTE);
+            var countPending = recibidosConsultas.SelectMany(x => x.results)
+                .Count(x => x.Estatus == DescargaCfdiEstatus.PENDIENTE);
             string pending = countPending > 0 ? $"{countPending} pendiente" : string.Empty;
             string record = string.IsNullOrEmpty(success + error + ready + pending) ? string.Empty : string.Format("2017 (CFDI), {0}, {1}, {2}, {3}", success, error, ready, pending);
             string ms = string.Format("{0} consulta, {2} contribuyente(s) {1}{3} {4}", recibidosConsultas.Count, record, count, total, stopwatch.Elapsed.ToString());
-            WriteLog(ms, false);
+            SetStatus(ms, false);
         }
 
         private async Task LoginAsync()
         {
             await DownloadIssuedAsync();
-            while (consulta.TieneSiguiente)
+            while (consulta.LimiteRegistros)
             {
                 await DownloadIssuedAsync();
             }
@@ -84,31 +84,30 @@ namespace Melnevo.Sat.DescargaCfdi
         private async Task DownloadRecipientsAsync()
         {
             await DownloadIssuedAsync();
-            if (!consulta.TieneSiguiente)
+            if (!consulta.LimiteRegistros)
             {
                 return;
             }
-            int anio = Convert.ToInt32(consulta.Registro.Anio);
-            int mes = Convert.ToInt32(consulta.Registro.Mes);
+            int anio = Convert.ToInt32(ToDescargaCfdiConsultaRecibidos(consulta).Year);
+            int mes = Convert.ToInt32(ToDescargaCfdiConsultaRecibidos(consulta).Month);
             int dia = fechaConsulta.Day;
             DateTime fechaFinal = new DateTime(anio, mes, dia);
             DateTime fecha = fechaFinal;
             while (fecha.Month == fechaFinal.Month)
             {
-                if (fecha > DateTime.Today || CancelacionSolicitada)
+                if (fecha > DateTime.Today || DetenerDescarga)
                 {
                     break;
                 }
                 DescargaCfdiConsultaRecibidos consultaCfdi = new DescargaCfdiConsultaRecibidos();
-                consultaCfdi.Anio = consulta.Registro.Anio;
-                consultaCfdi.Mes = consulta.Registro.Mes;
-                consultaCfdi.Dia = fecha.Day.ToString("D2");
-                consultaCfdi.Rfc = consulta.Registro.Rfc;
-                consultaCfdi.RfcReceptor = consulta.Registro.RfcReceptor;
-                consultaCfdi.RfcTerceros = consulta.Registro.RfcTerceros;
-                consultaCfdi.Estado = consulta.Registro.Estado;
-                consultaCfdi.TipoComprobante = consulta.Registro.TipoComprobante;
-                consultaCfdi.Complemento = consulta.Registro.Complemento;
+                consultaCfdi.Year = ToDescargaCfdiConsultaRecibidos(consulta).Year;
+                consultaCfdi.Month = ToDescargaCfdiConsultaRecibidos(consulta).Month;
+                consultaCfdi.Day = fecha.Day.ToString("D2");
+                consultaCfdi.Rfc = ToDescargaCfdiConsultaRecibidos(consulta).Rfc;
+                consultaCfdi.RfcReceptor = ToDescargaCfdiConsultaRecibidos(consulta).RfcReceptor;
+                consultaCfdi.RfcTerceros = ToDescargaCfdiConsultaRecibidos(consulta).RfcTerceros;
+                consultaCfdi.Estado = ToDescargaCfdiConsultaRecibidos(consulta).Estado;
+                consultaCfdi.Complemento = ToDescargaCfdiConsultaRecibidos(consulta).Complemento;
                 recibidosConsultas.Add(consultaCfdi);
                 consulta = consultaCfdi;
                 await LoginAsync();
@@ -119,15 +118,15 @@ namespace Melnevo.Sat.DescargaCfdi
         private async Task DownloadIssuedAsync()
         {
             ResetHeartBeat();
-            ClearBrowserCache(true);
-            await NavigateAsync(new Uri("https://portalcfdi.example/ConsultaEmisor.aspx"));
-            await WaitForPageAsync();
+            Internet.RefreshProxySettings();
+            await Navegar(new Uri("https://portalcfdi.example/ConsultaEmisor.aspx"));
+            await ListadoCfdiListo();
             await EnterTextAsync(BuildReceivedQuery());
-            if (consulta.Omitir)
+            if (consulta.NoResultados)
             {
                 return;
             }
-            fechaConsulta = await GetDateAsync();
+            fechaConsulta = await Paginacion();
             await ReadPdfAsync();
         }
     }

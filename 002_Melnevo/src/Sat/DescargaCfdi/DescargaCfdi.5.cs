@@ -16,12 +16,12 @@ namespace Melnevo.Sat.DescargaCfdi
     {
         private async Task OpenCfResultadosAsync(string idCfResult, bool esEmitido)
         {
-            LogMethod_("sc_" + "DetailsWindow", false);
+            SetStatus("sc_" + "DetailsWindow", false);
 
             if (string.IsNullOrEmpty(idCfResult)) return;
             if (!Guid.TryParse(idCfResult, out Guid g1)) return;
             idCfResult = g1.ToString().ToUpper();
-            bool registrado = InLogMethod_(false);
+            bool registrado = SesionValida();
             if (string.IsNullOrEmpty(idCfResult)) throw new InvalidOperationException("Guid faltante");
 
             if (esEmitido)
@@ -30,7 +30,7 @@ namespace Melnevo.Sat.DescargaCfdi
                 DescargaCfdiConsultaEmitidos aLoSeleccionado = new DescargaCfdiConsultaEmitidos();
                 this.consulta = aLoSeleccionado;
                 this.emitidosConsultas = new List<DescargaCfdiConsultaEmitidos>() { aLoSeleccionado };
-                await this.NavigateAsync(uriEmitidos);
+                await this.Navegar(uriEmitidos);
             }
             else
             {
@@ -38,10 +38,10 @@ namespace Melnevo.Sat.DescargaCfdi
                 DescargaCfdiConsultaRecibidos aLoSeleccionado = new DescargaCfdiConsultaRecibidos();
                 this.consulta = aLoSeleccionado;
                 this.recibidosConsultas = new List<DescargaCfdiConsultaRecibidos>() { aLoSeleccionado };
-                await this.NavigateAsync(uriRecibidoss);
+                await this.Navegar(uriRecibidoss);
             }
 
-            if (browser.Document == null || IsDestroyed()) return;
+            if (browser.Document == null || DetenerDescarga) return;
 
             HtmlElement goBackElem = browser.Document.GetElementById("idSpanNuevaBusc");
             if (goBackElem == null)
@@ -70,53 +70,53 @@ namespace Melnevo.Sat.DescargaCfdi
 
             await EnterTextAsync(idCfResult);
 
-            if (HasResultados(consulta) == false) return;
+            if (consulta.NoResultados) return;
 
-            DateTime fecha = await GetDateAsync();
+            DateTime fecha = await Paginacion();
             await ReadPdfAsync();
         }
 
         async Task GuardarDescCfdiConsultaEmitidosAsync()
         {
-            int total = consulta.results.Count(v => v.UrlPdf != null);
+            int total = consulta.results.Count(v => v.CanUri != null);
             if (total == 0) return;
 
-            bool flag = Applic.GetOrPutBoolean(Applic.PadLastParm, false);
-            ITransaction t = NHibernateHelper.OpenSession(Applic.PadLastParm).BeginTransaction();
+            bool flag = DbHelper.SqLiteInstance().TestConnection(false);
+            ITransaction t = DbHelper.SqLiteInstance().Session.BeginTransaction();
             try
             {
                 object otra = Registry.CurrentUser.OpenSubKey("Melnevo")?.GetValue("CalibrarPathPdfs", false) ?? false;
                 if (Convert.ToBoolean(otra))
                 {
-                    foreach (var i in this.consulta.results.Where(r => r.UrlPdf != null))
+                    foreach (var i in this.consulta.results.Where(r => r.CanUri != null))
                     {
-                        if (CfdiCan.Exists(i.CfdiId.ToString()))
+                        if (CfdiCan.Exist(i.FolioFiscal.ToString()))
                         {
-                            i.UrlPdf = null;
-                            i.PdfGuardado = true;
+                            i.CanUri = null;
+                            i.HasCan = true;
                         }
                         UpdateHeartBeat();
                     }
 
                     int cnt = 0;
-                    foreach (var ir in this.consulta.results.Where(p => p.UrlPdf != null))
+                    foreach (var ir in this.consulta.results.Where(p => p.CanUri != null))
                     {
                         UpdateHeartBeat();
                         cnt++;
-                        LogMethod_(string.Format("({0}/{1}) {2} {3}", cnt, total, NotaPadre(ir), ir.CfdiId.ToString().ToUpper()), false);
-                        if (IsDestroyed()) continue;
+                        SetStatus(string.Format("({0}/{1}) {2} {3}", cnt, total, ir.ReceptorRfc, ir.FolioFiscal.ToString().ToUpper()), false);
+                        if (DetenerDescarga) continue;
 
-                        byte[] buf = await FetchBytesAsync(ir.UrlPdf, ir.CfdiId);
+                        byte[] buf = await FetchBytesAsync(ir.CanUri, ir.FolioFiscal);
                         if (buf != null)
                         {
-                            ir.UrlPdf = null;
-                            ir.PdfGuardado = true;
-                            ISession session = NHibernateHelper.OpenSession(Applic.PadLastParm);
+                            ir.CanUri = null;
+                            ir.HasCan = true;
+                            ISession session = DbHelper.SqLiteInstance().Session;
                             CfdiCan donloado = new CfdiCan
                             {
-                                CfdiUUID = ir.CfdiId.ToString()
+                                Id = ir.FolioFiscal.ToString()
                             };
-                            donloado.Pdf = buf;
+                            donloado.Bytes = buf;
 
                             object saved = session.Save(donloado);
                         }
@@ -132,46 +132,46 @@ namespace Melnevo.Sat.DescargaCfdi
 
         async Task GuardarDescCfdiConsultaRecibidosAsync()
         {
-            int total = consulta.results.Count(v => v.UrlXml != null);
+            int total = consulta.results.Count(v => v.XmlUri != null);
             if (total == 0) return;
 
-            bool flag = Applic.GetOrPutBoolean(Applic.PadLastParm, false);
-            ITransaction t = NHibernateHelper.OpenSession(Applic.PadLastParm).BeginTransaction();
+            bool flag = DbHelper.SqLiteInstance().TestConnection(false);
+            ITransaction t = DbHelper.SqLiteInstance().Session.BeginTransaction();
             try
             {
                 object otra = Registry.CurrentUser.OpenSubKey("Melnevo")?.GetValue("GuardarEnBaseDatos", false) ?? false;
                 if (Convert.ToBoolean(otra))
                 {
-                    foreach (var i in this.consulta.results.Where(r => r.UrlXml != null))
+                    foreach (var i in this.consulta.results.Where(r => r.XmlUri != null))
                     {
-                        if (CfdiXml.Exists(i.CfdiId.ToString()))
+                        if (CfdiXml.Exist(i.FolioFiscal.ToString()))
                         {
-                            i.UrlXml = null;
-                            i.XmlGuardado = true;
+                            i.XmlUri = null;
+                            i.HasXml = true;
                         }
                         UpdateHeartBeat();
                     }
 
                     int cnt = 0;
-                    foreach (var i in this.consulta.results.Where(p => p.UrlXml != null))
+                    foreach (var i in this.consulta.results.Where(p => p.XmlUri != null))
                     {
                         UpdateHeartBeat();
                         cnt++;
-                        LogMethod_(string.Format("({0}/{1}) {2} {3}", cnt, total, NotaPadre(i), i.CfdiId.ToString().ToUpper()), false);
+                        SetStatus(string.Format("({0}/{1}) {2} {3}", cnt, total, i.ReceptorRfc, i.FolioFiscal.ToString().ToUpper()), false);
 
-                        if (IsDestroyed()) continue;
+                        if (DetenerDescarga) continue;
 
-                        XDocument aBuf = await FetchXmlDocumentAsync(i.UrlXml, i.CfdiId);
+                        XDocument aBuf = await ObtenerCfdiXmlAsync(i.XmlUri, i.FolioFiscal);
                         if (aBuf != null)
                         {
-                            i.UrlXml = null;
-                            i.XmlGuardado = true;
+                            i.XmlUri = null;
+                            i.HasXml = true;
                             CfdiXml refRecibodCfd = new CfdiXml
                             {
-                                CfdiUUID = i.CfdiId.ToString(),
-                                CfdiXmlStr = Convert.ToBase64String(Encoding.UTF8.GetBytes(aBuf.ToString()))
+                                Id = i.FolioFiscal.ToString(),
+                                Bytes = Encoding.UTF8.GetBytes(aBuf.ToString())
                             };
-                            object vkz = NHibernateHelper.OpenSession(Applic.PadLastParm).Save(refRecibodCfd);
+                            object vkz = DbHelper.SqLiteInstance().Session.Save(refRecibodCfd);
                         }
                     }
                 }
@@ -185,45 +185,45 @@ namespace Melnevo.Sat.DescargaCfdi
 
         async Task GuardarCfdiDescargaEmitidosAsync()
         {
-            int total = consulta.results.Count(v => v.UrlRepr != null);
+            int total = consulta.results.Count(v => v.DetUri != null);
             if (total == 0) return;
 
-            bool flag = Applic.GetOrPutBoolean(Applic.PadLastParm, false);
-            ITransaction t = NHibernateHelper.OpenSession(Applic.PadLastParm).BeginTransaction();
+            bool flag = DbHelper.SqLiteInstance().TestConnection(false);
+            ITransaction t = DbHelper.SqLiteInstance().Session.BeginTransaction();
             try
             {
                 object otra = Registry.CurrentUser.OpenSubKey("Melnevo")?.GetValue("GuardarEnBaseDatosRepr", false) ?? false;
                 if (Convert.ToBoolean(otra))
                 {
-                    foreach (var r in this.consulta.results.Where(rrx => rrx.UrlRepr != null))
+                    foreach (var r in this.consulta.results.Where(rrx => rrx.DetUri != null))
                     {
-                        if (CfdiDet.Exists(r.CfdiId.ToString()))
+                        if (CfdiDet.Exist(r.FolioFiscal.ToString()))
                         {
-                            r.UrlRepr = null;
-                            r.ReprGuardado = true;
+                            r.DetUri = null;
+                            r.HasDet = true;
                         }
                         UpdateHeartBeat();
                     }
 
                     int cnt = 0;
-                    foreach (var q in this.consulta.results.Where(rrx => rrx.UrlRepr != null))
+                    foreach (var q in this.consulta.results.Where(rrx => rrx.DetUri != null))
                     {
                         UpdateHeartBeat();
                         cnt++;
-                        LogMethod_(string.Format("({0}/{1}) {2} {3}", cnt, total, NotaPadre(q), q.CfdiId.ToString().ToUpper()), false);
-                        if (IsDestroyed()) continue;
+                        SetStatus(string.Format("({0}/{1}) {2} {3}", cnt, total, q.ReceptorRfc, q.FolioFiscal.ToString().ToUpper()), false);
+                        if (DetenerDescarga) continue;
 
-                        byte[] buf = await FetchDetalleBytesAsync(q.UrlRepr, q.CfdiId);
+                        byte[] buf = await ObtenerArchivoXMLCFDIAsync(q.DetUri, q.FolioFiscal);
                         if (buf != null)
                         {
-                            q.UrlRepr = null;
-                            q.ReprGuardado = true;
-                            ISession session = NHibernateHelper.OpenSession(Applic.PadLastParm);
+                            q.DetUri = null;
+                            q.HasDet = true;
+                            ISession session = DbHelper.SqLiteInstance().Session;
                             CfdiDet refRecibodCfd = new CfdiDet
                             {
-                                CfdiUUID = q.CfdiId.ToString()
+                                Id = q.FolioFiscal.ToString()
                             };
-                            refRecibodCfd.Contenido = buf;
+                            refRecibodCfd.Bytes = buf;
                             object awp = session.Save(refRecibodCfd);
                         }
                     }

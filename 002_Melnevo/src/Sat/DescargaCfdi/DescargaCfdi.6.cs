@@ -20,55 +20,55 @@ namespace Melnevo.Sat.DescargaCfdi
 
         async Task ReadDetalleAsync()
         {
-            int32 iRegistrosAEliminarTotal = consulta.ListaDeDescargas.Count(dcdr => !dcdr.RequiereEliminacion);
+            int32 iRegistrosAEliminarTotal = consulta.results.Count(dcdr => !dcdr.RequiereEliminacion);
             if (iRegistrosAEliminarTotal > 0)
             {
-                ISession session = Melnevo.Sql.Session.SessionFactory.CurrentSession();
+                ISession session = DbHelper.SqLiteInstance().Session;
                 using (ITransaction transaccion = session.BeginTransaction())
                 {
                     using (RegistryKey regConfiguracionUsuario = Registry.CurrentUser.OpenSubKey(Constantes.RegistroTrabajo))
                     {
-                        Boolean bEliminarCancelados = (Boolean)(((regConfiguracionUsuario == null) ? null : regConfiguracionUsuario.GetValue(Constantes.EliminarCancelados, false)) ?? false);
+                        Boolean bEliminarCancelados = Convert.ToBoolean(((regConfiguracionUsuario == null) ? null : regConfiguracionUsuario.GetValue(Constantes.EliminarCancelados, false)) ?? false);
                         if (bEliminarCancelados)
                         {
-                            using (IEnumerator<DescargaCfdiResultado> descargaCfdisAeliminar = consulta.ListaDeDescargas.Where(dcdr => dcdr.RequiereEliminacion).GetEnumerator())
+                            using (IEnumerator<DescargaCfdiResultado> descargaCfdisAeliminar = consulta.results.Where(dcdr => dcdr.RequiereEliminacion).GetEnumerator())
                             {
                                 while (descargaCfdisAeliminar.MoveNext())
                                 {
                                     DescargaCfdiResultado descargaCfdiAeliminar = descargaCfdisAeliminar.Current;
-                                    if (descargaCfdiAeliminar.UUID.ToString().IsValidUUID())
+                                    if (descargaCfdiAeliminar.FolioFiscal.ToString().IsValidUUID())
                                     {
-                                        descargaCfdiAeliminar.Download = null;
+                                        descargaCfdiAeliminar.PdfUri = null;
                                         descargaCfdiAeliminar.Eliminado = false;
                                     }
                                     UpdateHeartBeat();
                                 }
                             }
                             int iActualTotal = 0;
-                            using (IEnumerator<DescargaCfdiResultado> descargaCfdisDescargados = consulta.ListaDeDescargas.Where(dcdr => !dcdr.RequiereEliminacion).GetEnumerator())
+                            using (IEnumerator<DescargaCfdiResultado> descargaCfdisDescargados = consulta.results.Where(dcdr => !dcdr.RequiereEliminacion).GetEnumerator())
                             {
                                 while (descargaCfdisDescargados.MoveNext())
                                 {
                                     DescargaCfdiResultado descargaCfdiDescargado = descargaCfdisDescargados.Current;
                                     UpdateHeartBeat();
                                     ++iActualTotal;
-                                    SetStatusAsync(string.Format("Generando versión impresa {0}/{1} {2} {3}.", iActualTotal, iRegistrosAEliminarTotal, descargaCfdiDescargado.ReceptorRfc, descargaCfdiDescargado.UUID.ToString().ToUpper()), true);
+                                    SetStatusAsync(string.Format("Generando versión impresa {0}/{1} {2} {3}.", iActualTotal, iRegistrosAEliminarTotal, descargaCfdiDescargado.ReceptorRfc, descargaCfdiDescargado.FolioFiscal.ToString().ToUpper()), true);
 
-                                    if (!this.Cancellationtoken.IsCancellationRequested)
+                                    if (!this.DetenerDescarga)
                                     {
-                                        byte[] contenido = await this.FetchPdfBytesAsync(descargaCfdiDescargado.Download, descargaCfdiDescargado.UUID);
+                                        byte[] contenido = await this.FetchPdfBytesAsync(descargaCfdiDescargado.PdfUri, descargaCfdiDescargado.FolioFiscal);
                                         if (contenido != null)
                                         {
-                                            descargaCfdiDescargado.Download = null;
+                                            descargaCfdiDescargado.PdfUri = null;
                                             descargaCfdiDescargado.Eliminado = false;
 
                                             //Después de obtener los archivos los guardo por si el proceso se detiene
                                             //prevenir perder archivos que ya se descargaron.
                                             CfdiPdf pdf = new CfdiPdf();
-                                            pdf.CfdiClave = descargaCfdiDescargado.UUID.ToString();
-                                            pdf.Contenido = contenido;
-                                            ISession sessionIndependiente = Melnevo.Sql.Session.SessionFactory.CurrentSession();
-                                            Object nuevaAdenda = sessionIndependiente.Save(pdf);
+                                            pdf.Id = descargaCfdiDescargado.FolioFiscal.ToString();
+                                            pdf.Bytes = contenido;
+                                            ISession sessionIndependiente = DbHelper.SqLiteInstance().Session;
+                                            Object nuevaAdenda = sessionIndependiente.Merge(pdf);
                                             descargaCfdiDescargado = null;
                                         }
                                     }

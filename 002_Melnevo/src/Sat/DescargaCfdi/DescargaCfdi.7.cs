@@ -14,7 +14,7 @@ namespace Melnevo.Sat.DescargaCfdi
 		private async Task ListadoCfdiListo()
 		{
 			this.SetStatusAsync("DescargaCfdi.ListadoCfdiListo", false);
-			if (this.browser.Document == null || this.CambioVersion)
+			if (this.browser.Document == null || this.DetenerDescarga)
 			{
 				return;
 			}
@@ -24,7 +24,7 @@ namespace Melnevo.Sat.DescargaCfdi
 				throw new Exception("DescargaCfdi.ListadoCfdiListo.mensaje");
 			}
 			element.InvokeMember("value");
-			while (!this.CambioVersion)
+			while (!this.DetenerDescarga)
 			{
 				await DescargaCfdi.DelayAsync(500);
 				this.UpdateHeartBeat();
@@ -49,14 +49,14 @@ namespace Melnevo.Sat.DescargaCfdi
 		private async Task EnterTextAsync(string reference)
 		{
 			this.SetStatusAsync("DescargaCfdi.CuerpoIncidenciaListo", false);
-			if (this.browser.Document == null || this.CambioVersion)
+			if (this.browser.Document == null || this.DetenerDescarga)
 			{
 				return;
 			}
 			this.SetStatusAsync("DescargaCfdi.CuerpoIncidenciaListo.url" + reference, false);
-			while (!this.CambioVersion)
+			while (!this.DetenerDescarga)
 			{
-				if (!this.Activo)
+				if (!this.Conectado)
 				{
 					return;
 				}
@@ -97,16 +97,16 @@ namespace Melnevo.Sat.DescargaCfdi
 				this.UpdateHeartBeat();
 				await DescargaCfdi.DelayAsync(3000);
 			}
-			if (!this.CambioVersion)
+			if (!this.DetenerDescarga)
 			{
-				this.consulta.TieneResultados = this.browser.Document.GetElementById("ctl00_MainContent_CuadroResultados") != null;
+				this.consulta.NoResultados = this.browser.Document.GetElementById("ctl00_MainContent_CuadroResultados") == null;
 			}
 		}
 
 		private async Task<DateTime> Paginacion()
 		{
 			this.SetStatusAsync("DescargaCfdi.Paginacion", false);
-			if (this.browser.Document == null || this.CambioVersion)
+			if (this.browser.Document == null || this.DetenerDescarga)
 			{
 				return default(DateTime);
 			}
@@ -118,7 +118,7 @@ namespace Melnevo.Sat.DescargaCfdi
 				{
 					Contador = 1;
 				}
-				if (this.CambioVersion)
+				if (this.DetenerDescarga)
 				{
 					return default(DateTime);
 				}
@@ -126,15 +126,15 @@ namespace Melnevo.Sat.DescargaCfdi
 				await DescargaCfdi.DelayAsync(500);
 			}
 			HtmlDocument document = this.browser.Document;
-			HtmlElement elem = document?.All.Cast<HtmlElement>().FirstOrDefault((HtmlElement a) => a.GetAttributeValue("id").EsEs("ctl00_MainContent_ModalOperacionExitosa"));
+			HtmlElement elem = document?.All.Cast<HtmlElement>().FirstOrDefault((HtmlElement a) => a.GetAttribute("id").EsEn("ctl00_MainContent_ModalOperacionExitosa"));
 			if (elem == null)
 			{
 				throw new Exception("DescargaCfdi.Paginacion.ctl00_MainContent_ModalOperacionExitosa");
 			}
 			this.SetStatusAsync("DescargaCfdi.Paginacion.ctl00_MainContent_PaginacionContenedorPaginas" + elem, false);
 			List<HtmlElement> source = (from a in elem.Children.Cast<HtmlElement>()
-										where a.GetAttributeValue("text").Esen("Búsqueda Actual:")
-										where !a.Children.Cast<HtmlElement>().Any<HtmlElement>((HtmlElement b) => b.GetAttributeValue("src").Contieneiu("OFF"))
+										where a.GetAttribute("text").EsEn("Búsqueda Actual:")
+										where !a.Children.Cast<HtmlElement>().Any<HtmlElement>((HtmlElement b) => b.GetAttribute("src").Contieneiu("OFF"))
 										select a).ToList();
 			if (!source.Any())
 			{
@@ -142,7 +142,7 @@ namespace Melnevo.Sat.DescargaCfdi
 			}
 			this.SetStatusAsync("DescargaCfdi.Paginacion.ctl00_MainContent_PaginacionContenedorPaginas" + source.Count, false);
 			IEnumerable<HtmlElement> source2 = source.SelectMany((HtmlElement a) => from b in a.Children.Cast<HtmlElement>()
-																					where b.GetAttributeValue("className").EsEn("Informacion", "pagination")
+																					where b.GetAttribute("className").EsEn("Informacion", "pagination")
 																					select b);
 			IList<HtmlElement> list = source2 as IList<HtmlElement> ?? source2.ToList();
 			if (!list.Any())
@@ -157,16 +157,16 @@ namespace Melnevo.Sat.DescargaCfdi
 			}
 			this.SetStatusAsync("DescargaCfdi.Paginacion.elementos" + list.Count, false);
 			IEnumerable<DescargaCfdiResultado> descargaCfdi = list.TakeWhile(this.IsBusy)
-				.Select((HtmlElement a) => DescargaCfdiResultado.Crear(a))
+				.Select((HtmlElement a) => new DescargaCfdiResultado(a))
 				.Where(this.AllResultsMatch);
 			foreach (DescargaCfdiResultado resultado in descargaCfdi)
 			{
-				if (this.CambioVersion)
+				if (this.DetenerDescarga)
 				{
 					return default(DateTime);
 				}
 				this.UpdateHeartBeat();
-				this.consulta.Resultados.Add(resultado);
+				this.consulta.results.Add(resultado);
 				fechaProximaConsulta = resultado.FechaEmision;
 				EventHandler resultadoProcesado = this.changedHandler;
 				if (resultadoProcesado != null)
@@ -181,7 +181,7 @@ namespace Melnevo.Sat.DescargaCfdi
 			}
 			if (string.IsNullOrEmpty(fechaProximaConsulta))
 			{
-				fechaProximaConsulta = this.consulta.Resultados.Last().FechaEmision;
+				fechaProximaConsulta = this.consulta.results.Last().FechaEmision;
 			}
 			return DateTime.Parse(fechaProximaConsulta);
 		}
@@ -191,32 +191,32 @@ namespace Melnevo.Sat.DescargaCfdi
 			this.SetStatusAsync("DescargaCfdi.Navegar.url" + url.ToString(), false);
 			this.browser.Url = url;
 			this.SetStatusAsync("DescargaCfdi.Navegar", false);
-			while (this.browser.ReadyState != WebBrowserReadyState.Complete && !this.CambioVersion)
+			while (this.browser.ReadyState != WebBrowserReadyState.Complete && !this.DetenerDescarga)
 			{
 				await DescargaCfdi.DelayAsync(500);
 				this.UpdateHeartBeat();
 			}
-			if (this.CambioVersion)
+			if (this.DetenerDescarga)
 			{
 				return;
 			}
 			this.SetStatusAsync("DescargaCfdi.Navegar.ReadyState", false);
-			while (this.browser.Url == new Uri("about:blank") && !this.CambioVersion)
+			while (this.browser.Url == new Uri("about:blank") && !this.DetenerDescarga)
 			{
 				await DescargaCfdi.DelayAsync(500);
 				this.UpdateHeartBeat();
 			}
-			if (this.CambioVersion)
+			if (this.DetenerDescarga)
 			{
 				return;
 			}
 			this.SetStatusAsync("DescargaCfdi.Navegar.Document.Url.url", false);
-			while (this.browser.ReadyState != WebBrowserReadyState.Complete && !this.CambioVersion)
+			while (this.browser.ReadyState != WebBrowserReadyState.Complete && !this.DetenerDescarga)
 			{
 				await DescargaCfdi.DelayAsync(500);
 				this.UpdateHeartBeat();
 			}
-			if (this.CambioVersion && !this.Activo)
+			if (this.DetenerDescarga && !this.Conectado)
 			{
 				return;
 			}
@@ -225,7 +225,7 @@ namespace Melnevo.Sat.DescargaCfdi
 			{
 				throw new Exception("DescargaCfdi.Navegar.url" + url.OriginalString);
 			}
-			while (this.browser.Document == null && !this.CambioVersion)
+			while (this.browser.Document == null && !this.DetenerDescarga)
 			{
 				await DescargaCfdi.DelayAsync(500);
 				this.UpdateHeartBeat();

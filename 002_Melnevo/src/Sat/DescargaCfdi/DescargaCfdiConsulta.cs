@@ -57,5 +57,7 @@ namespace Melnevo.Sat.DescargaCfdi
             get => this.noResultados;
             set => this.noResultados = value;
         }
+
+        internal bool Fallida { get; set; }
     }
 }

@@ -123,6 +123,10 @@ namespace Melnevo.Sat.DescargaCfdi
             set => this.lastSecond = value;
         }
 
+        internal string RfcReceptor { get; set; } = string.Empty;
+
+        internal string RfcTerceros { get; set; } = string.Empty;
+
         /// <summary>Lists the specified inicial.</summary>
         /// <param name="inicial">The inicial.</param>
         /// <param name="final">The final.</param>

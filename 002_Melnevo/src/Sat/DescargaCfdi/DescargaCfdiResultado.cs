@@ -34,26 +34,31 @@ namespace Melnevo.Sat.DescargaCfdi
         private string fechaCancelacion;
 
         /// <summary>
+        /// Inicializa una nueva instancia de la clase <see cref="DescargaCfdiResultado" /> con los enlaces del HTML de un renglón.
+        /// </summary>
+        /// <param name="outerHtml">El HTML del renglón de resultados.</param>
+        internal DescargaCfdiResultado( string outerHtml )
+        {
+            Match match = Regex.Match( outerHtml, "AceptacionRechazo\\.Solicitud\\.asp\\?Datos=(.*?)\".*?Eliminar" );
+            if( !match.Value.Equals( String.Empty ) )
+                this.CanUri = Enlace( match );
+            match = Regex.Match( outerHtml, "DescargaAcuseRecepcion\\.aspx\\?datos=(.*?)\".*?Acuse de recibo" );
+            if( !match.Value.Equals( String.Empty ) )
+                this.DetUri = Enlace( match );
+            match = Regex.Match( outerHtml, "DescargaMasivaComprobante\\.do\\?Datos=(.*?)\".*?XML" );
+            if( !match.Value.Equals( String.Empty ) )
+                this.XmlUri = Enlace( match );
+            match = Regex.Match( outerHtml, "DescargaMasivaComprobante\\.do\\?Datos=(.*?)\".*?PDF" );
+            if( !match.Value.Equals( String.Empty ) )
+                this.PdfUri = Enlace( match );
+        }
+
+        /// <summary>
         /// Inicializa una nueva instancia de la clase <see cref="DescargaCfdiResultado" />.
         /// </summary>
         /// <param name="htmlElement">El elemento HTML a partir del cual se obtendrán los resultados.</param>
-        public DescargaCfdiResultado( HtmlElement htmlElement )
+        public DescargaCfdiResultado( HtmlElement htmlElement ) : this( htmlElement.OuterHtml )
         {
-            Match match = Regex.Match( htmlElement.OuterHtml, "AceptacionRechazo\\.Solicitud\\.asp\\?Datos=(.*?)\".*?Eliminar" );
-            if( !match.Value.Equals( String.Empty ) )
-                this.CanUri = new Uri( "https://www.sat.gob.mx/cfdicontrolcanc/" + match.Value );
-            match = Regex.Match( htmlElement.OuterHtml, "DescargaAcuseRecepcion\\.aspx\\?datos=(.*?)\".*?Acuse de recibo" );
-            if( !match.Value.Equals( String.Empty ) )
-                this.DetUri = new Uri( "https://www.sat.gob.mx/cfdicontrolcanc/" +
-                                       match.Value.Substring( 0, match.Value.Length - "\" target=\"_blank\"Acuse de recibo".Length ) );
-            match = Regex.Match( htmlElement.OuterHtml, "DescargaMasivaComprobante\\.do\\?Datos=(.*?)\".*?XML" );
-            if( !match.Value.Equals( String.Empty ) )
-                this.XmlUri = new Uri( "https://www.sat.gob.mx/cfdicontrolcanc/" + match.Value );
-            match = Regex.Match( htmlElement.OuterHtml, "DescargaMasivaComprobante\\.do\\?Datos=(.*?)\".*?PDF" );
-            if( !match.Value.Equals( String.Empty ) )
-                this.PdfUri = new Uri( "https://www.sat.gob.mx/cfdicontrolcanc/" +
-                                       match.Value.Substring( 0,
-                                                              match.Value.Length - "\" target=\"_blank\"PDF".Length ) );
             int column = 0;
             foreach( HtmlElement child in htmlElement.Children.Cast<HtmlElement>().Where(
                          b => ( b.Id ?? String.Empty ).Contains( "ctl00" ) ) )
@@ -100,6 +105,13 @@ namespace Melnevo.Sat.DescargaCfdi
                         break;
                 }
             }
+        }
+
+        // El enlace de descarga: la página y sus Datos, sin el resto del renglón que sigue a la comilla.
+        private static Uri Enlace( Match match )
+        {
+            return new Uri( "https://www.sat.gob.mx/cfdicontrolcanc/" +
+                            match.Value.Substring( 0, match.Groups[1].Index + match.Groups[1].Length - match.Index ) );
         }
 
         /// <summary>Gets the can URI.</summary>
@@ -261,5 +273,20 @@ namespace Melnevo.Sat.DescargaCfdi
             get => this.fechaCancelacion;
             set => this.fechaCancelacion = value;
         }
+
+        /// <summary>Estado de la descarga de los archivos del resultado.</summary>
+        internal DescargaCfdiEstatus Estatus { get; set; } = DescargaCfdiEstatus.PENDIENTE;
+
+        internal bool RequiereEliminacion { get; set; }
+
+        internal bool Eliminado { get; set; }
+
+        internal bool EnParalela { get; set; }
+
+        internal bool EnInsoluto { get; set; }
+
+        internal bool EnMetadata { get; set; }
+
+        internal bool EnCancelado { get; set; }
     }
 }

@@ -57,7 +57,7 @@ namespace Melnevo.Sat.DescargaCfdi
             global::Melnevo.Controles.Led licencia;
             licencia = new global::Melnevo.Controles.Led();
             licencia.Size = new global::System.Drawing.Size(ResourceLoader.GetInt32(30624), ResourceLoader.GetInt32(30628));
-            licencia.BlinkOnColor = SingletonHolder399.GetColor();
+            licencia.Color = SingletonHolder399.GetColor();
             licencia.HeartBeat = ResourceLoader.GetInt32(30632) != 0;
             this.ledLicencia = licencia;
             global::Melnevo.Controles.Led conexion;
@@ -200,9 +200,9 @@ namespace Melnevo.Sat.DescargaCfdi
         }}
         
         public string GuardarEn { get {
-            return this.descarga.Parametros.GuardarEn;
+            return this.descarga.DescargaCfdiParametros.GuardarEn;
         } set {
-            this.descarga.Parametros.GuardarEn = value;
+            this.descarga.DescargaCfdiParametros.GuardarEn = value;
         }}
         
         public override string Text { get {
@@ -270,7 +270,7 @@ namespace Melnevo.Sat.DescargaCfdi
             }
             this.consultaGridView.Enabled = ResourceLoader.GetInt32(30236) != 0;
             foreach (global::System.Data.DataRow fila in this.nuevasFilas) {
-                this.consultaGridView.Tabla.Rows.Add(fila);
+                this.consultaGridView.DataTable.Rows.Add(fila);
             }
             this.consultaGridView.Enabled = ResourceLoader.GetInt32(30240) != 0;
         }
@@ -278,23 +278,23 @@ namespace Melnevo.Sat.DescargaCfdi
         [global::System.Diagnostics.DebuggerStepThrough]
         private void OnHeartBeat(string estado) {
             if (global::System.String.IsNullOrEmpty(estado)) {
-                this.ledConexion.BlinkOnColor = SingletonHolder1832.GetColor();
+                this.ledConexion.Color = SingletonHolder1832.GetColor();
                 this.ledActividad.HeartBeat = ResourceLoader.GetInt32(30244) != 0;
                 return;
             }
-            this.ledConexion.BlinkOnColor = SingletonHolder1322.GetColor();
+            this.ledConexion.Color = SingletonHolder1322.GetColor();
             this.ledActividad.HeartBeat = ResourceLoader.GetInt32(30248) != 0;
-            this.ledActividad.BlinkOnColor = estado == SecondaryResourceLoader.GetString(17053) ? SingletonHolder1832.GetColor() : SingletonHolder1252.GetColor();
+            this.ledActividad.Color = estado == SecondaryResourceLoader.GetString(17053) ? SingletonHolder1832.GetColor() : SingletonHolder1252.GetColor();
         }
         
         private void OnCfdiChanged(object sender, global::System.EventArgs e) {
             SenderFilter filtroFila = new SenderFilter();
             filtroFila.Sender = sender;
-            if (global::System.Linq.Enumerable.Any(global::System.Linq.Enumerable.Cast<global::System.Data.DataRow>(this.consultaGridView.Tabla.Rows), new global::System.Func<global::System.Data.DataRow, bool>(filtroFila.Matches))) {
+            if (global::System.Linq.Enumerable.Any(global::System.Linq.Enumerable.Cast<global::System.Data.DataRow>(this.consultaGridView.DataTable.Rows), new global::System.Func<global::System.Data.DataRow, bool>(filtroFila.Matches))) {
                 return;
             }
             global::System.Data.DataRow fila;
-            fila = this.consultaGridView.Tabla.NewRow();
+            fila = this.consultaGridView.DataTable.NewRow();
             var cfdi = SenderCast.ToCfdi(filtroFila.Sender);
             fila[SecondaryResourceLoader.GetString(65874)] = SingletonHolder1402.GetValue(cfdi);
             fila[SecondaryResourceLoader.GetString(65922)] = SingletonHolder1412.GetValue(cfdi);
@@ -332,11 +332,11 @@ namespace Melnevo.Sat.DescargaCfdi
             var texto = boton.Text;
             if (texto == SecondaryResourceLoader.GetString(74154)) {
                 boton.Text = SecondaryResourceLoader.GetString(72848);
-                this.descarga.Parametros.FechaInicial = this.filtro.StartDatePicker.Value;
-                this.descarga.Parametros.FechaFinal = this.filtro.EndDatePicker.Value;
-                this.descarga.Parametros.Busqueda = this.filtro.SearchTextBox.Text;
-                this.descarga.Parametros.Complemento = SingletonHolder1102.Parse(global::System.Convert.ToString(this.filtro.ComplementComboBox.SelectedItem));
-                this.descarga.Parametros.Estatus = InstanceHolder394.Parse(global::System.Convert.ToString(this.filtro.StatusComboBox.SelectedItem));
+                this.descarga.DescargaCfdiParametros.Inicial = this.filtro.StartDatePicker.Value;
+                this.descarga.DescargaCfdiParametros.Final = this.filtro.EndDatePicker.Value;
+                this.descarga.DescargaCfdiParametros.Rfc = this.filtro.SearchTextBox.Text;
+                this.descarga.DescargaCfdiParametros.Complemento = SingletonHolder1102.Parse(global::System.Convert.ToString(this.filtro.ComplementComboBox.SelectedItem));
+                this.descarga.DescargaCfdiParametros.Estado = InstanceHolder394.Parse(global::System.Convert.ToString(this.filtro.StatusComboBox.SelectedItem));
                 this.descarga.Cmes_txt_codigo = SecondaryResourceLoader.GetString(67435);
             } else {
                 if (texto == SecondaryResourceLoader.GetString(72848)) {
@@ -345,18 +345,18 @@ namespace Melnevo.Sat.DescargaCfdi
                 return;
             }
             try {
-                this.consultaGridView.Tabla.Clear();
-                if (! this.descarga.Autenticado) {
+                this.consultaGridView.DataTable.Clear();
+                if (! this.descarga.SesionValida()) {
                     this.descarga.Login();
                 }
-                if (! this.descarga.Autenticado) {
+                if (! this.descarga.SesionValida()) {
                     global::System.Windows.Forms.MessageBox.Show(this, SecondaryResourceLoader.GetString(104185), SecondaryResourceLoader.GetString(104246), (global::System.Windows.Forms.MessageBoxButtons)ResourceLoader.GetInt32(44656), (global::System.Windows.Forms.MessageBoxIcon)ResourceLoader.GetInt32(44660));
                 } else {
                     this.SetBotonesEnabled(ResourceLoader.GetInt32(44664) != 0);
                     if (this.filtro.EmittedRadioButton.Checked) {
-                        await this.descarga.MonitorNetworkAsync();
+                        await this.descarga.DownloadEmittedAsync();
                     } else {
-                        await this.descarga.ConnectAsync();
+                        await this.descarga.DescargarCfdiAsync();
                     }
                     this.SetBotonesEnabled(ResourceLoader.GetInt32(44684) != 0);
                 }
@@ -410,9 +410,9 @@ namespace Melnevo.Sat.DescargaCfdi
         
         private async void DescargarClick(global::System.Object sender, global::System.EventArgs e) {
             this.consultarButton.Enabled = ResourceLoader.GetInt32(44708) != 0;
-            this.consultaGridView.Tabla.Clear();
+            this.consultaGridView.DataTable.Clear();
             this.descarga.Cmes_txt_codigo = SecondaryResourceLoader.GetString(67435);
-            if (!this.descarga.Autenticado) this.descarga.Login();
+            if (!this.descarga.SesionValida()) this.descarga.Login();
             if (this.filtro.EmittedRadioButton.Checked) {
                 await this.descarga.SetStatusAsync(MessageBuilder.Build(SecondaryResourceLoader.GetString(104275), SecondaryResourceLoader.GetString(65897), ResourceLoader.GetInt32(44712) != 0, ""), ResourceLoader.GetInt32(44716) != 0);
             } else {
@@ -601,6 +601,11 @@ namespace Melnevo.Sat.DescargaCfdi
 		
 		private sealed partial class SenderFilter {
 			public object Sender;
+			
+			// Cierto si la fila ya es la del resultado (el mismo folio fiscal).
+			public bool Matches(global::System.Data.DataRow fila) {
+				return global::System.Convert.ToString(fila[SecondaryResourceLoader.GetString(65874)]) == SingletonHolder1402.GetValue(SenderCast.ToCfdi(this.Sender));
+			}
 		}
     }
 }

@@ -1,0 +1,10 @@
+using Melnevo.Sat.DescargaCfdi;
+
+namespace Core
+{
+	[System.Runtime.InteropServices.ComVisible(false)]
+	internal static class SingletonHolder1362
+	{
+		internal static string GetValue(DescargaCfdiResultado cfdi) => cfdi.PacRfc;
+	}
+}

@@ -1,0 +1,11 @@
+using System.Drawing;
+
+namespace Core
+{
+	[System.Runtime.InteropServices.ComVisible(false)]
+	internal static class SingletonHolder399
+	{
+		// El color de la luz de la licencia.
+		internal static Color GetColor() => Color.Gold;
+	}
+}

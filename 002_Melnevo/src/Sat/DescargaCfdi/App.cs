@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Melnevo.Sat.DescargaCfdi
+{
+	[ComVisible(false)]
+	internal static class App
+	{
+		/// <summary>
+		/// La dirección de una página del portal.
+		/// </summary>
+		internal static Uri GetUri(string pagina)
+		{
+			return new Uri(new Uri(Constantes.UrlPortal), pagina);
+		}
+	}
+}

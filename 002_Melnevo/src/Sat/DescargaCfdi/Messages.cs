@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace Melnevo.Sat.DescargaCfdi
+{
+	[ComVisible(false)]
+	internal static class Messages
+	{
+		internal const string DescargandoCfdiPdf = "Descargando el CFDI ";
+	}
+}
