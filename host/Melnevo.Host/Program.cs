@@ -115,7 +115,7 @@ namespace Melnevo.Host
 			var count = arguments == null || (arguments.Count == 1 && arguments[0].Length == 0) ? 0 : arguments.Count;
 			var methods = Dispatch(target.GetType()).OfType<MethodInfo>().Where(m => Name(m) == name)
 				.Where(m => m.GetParameters().Length == count || (arguments != null && count == 0 && m.GetParameters().Length == 1))
-				.OrderBy(m => m.GetParameters().Length).ToList();
+				.Distinct().OrderBy(m => m.GetParameters().Length).ToList();
 			// Among overloads, the first whose arguments convert.
 			foreach (var method in methods)
 			{
@@ -128,7 +128,11 @@ namespace Melnevo.Host
 				{
 					continue;
 				}
-				return method.Invoke(target, values);
+				var result = method.Invoke(target, values);
+				// What the call hands back through its out and ref parameters, as a COM caller gets it.
+				foreach (var parameter in method.GetParameters().Where(p => p.ParameterType.IsByRef))
+					Console.WriteLine("  " + parameter.Name + " = " + System.Convert.ToString(values[parameter.Position], CultureInfo.InvariantCulture));
+				return result;
 			}
 			var property = FindProperty(target, name, false);
 			if (property.GetIndexParameters().Length > 0)
@@ -150,11 +154,12 @@ namespace Melnevo.Host
 				.Concat(type.GetInterfaces().SelectMany(i => i.GetMembers()));
 		}
 
-		// As IDispatch sees the object: the members of its IDispatch (…Ax) interfaces before the others.
+		// As IDispatch sees the object: the members of its IDispatch (…Ax) interfaces before the others,
+		// those the class itself lists (its default interface is one of them) before those of its base classes.
 		private static IEnumerable<MemberInfo> Dispatch(Type type)
 		{
 			return type.GetInterfaces().Where(i => ((InterfaceTypeAttribute)Attribute.GetCustomAttribute(i, typeof(InterfaceTypeAttribute)))?.Value == ComInterfaceType.InterfaceIsIDispatch)
-				.SelectMany(i => i.GetMembers()).Concat(Members(type));
+				.OrderBy(i => type.BaseType != null && i.IsAssignableFrom(type.BaseType)).SelectMany(i => i.GetMembers()).Concat(Members(type));
 		}
 
 		private static string Name(MemberInfo member)

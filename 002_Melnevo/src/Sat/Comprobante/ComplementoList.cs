@@ -23,7 +23,12 @@ namespace Melnevo.Sat.Comprobante
             _namespaces.Add(prefix, Root.Namespace);
         }
 
-        private XmlElement[] Elements => List.Where(e => e.LocalName == Root.ElementName && e.NamespaceURI == Root.Namespace).ToArray();
+        private XmlElement[] Elements => List.Where(e => e.LocalName == Root.ElementName && e.NamespaceURI == Root.Namespace && Incluye(e)).ToArray();
+
+        /// <summary>
+        /// Si el nodo es de esta lista, cuando otra versión del complemento tiene el mismo elemento raíz
+        /// </summary>
+        protected virtual bool Incluye(XmlElement element) => true;
 
         public override bool Any => Elements.Any();
 

@@ -19,7 +19,6 @@ namespace Melnevo.Sat.Comprobante
     using NHibernate;
     using FluentNHibernate.Mapping;
     using Melnevo;
-    using Melnevo.Common;
 
     #region private enums
     internal enum Comprobante32CampoAddendaSelect
@@ -168,16 +167,6 @@ namespace Melnevo.Sat.Comprobante
         PIS = 2, // valor: "PIS"
         [XmlEnum("NA")]
         NA = 3, // valor: "NA"
-    }
-    // Enumeration for enu: Comprobante32TipoDeComprobante
-    public enum Comprobante32TipoDeComprobante
-    {
-        [XmlEnum("ingreso")]
-        ingreso = 0, // valor: "ingreso"
-        [XmlEnum("egreso")]
-        egreso = 1, // valor: "egreso"
-        [XmlEnum("traslado")]
-        traslado = 2, // valor: "traslado"
     }
     #endregion public enums
 

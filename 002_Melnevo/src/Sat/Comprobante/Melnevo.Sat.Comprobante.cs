@@ -15,6 +15,8 @@ namespace Melnevo.Sat.Comprobante
     [ComVisible(true)]
     public sealed class Comprobante32Receptor : NotifyPropertyChanged, IComprobante32ReceptorAx, IComprobante32Receptor
     {
+        private const string ApNombre = nameof(Nombre);
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         private Comprobante32Ubicacion _domicilio;
 
@@ -34,7 +36,16 @@ namespace Melnevo.Sat.Comprobante
         }
 
         [XmlElement(Order = 0)]
-        public Comprobante32Ubicacion Domicilio => _domicilio ?? (_domicilio = new Comprobante32Ubicacion());
+        public Comprobante32Ubicacion Domicilio
+        {
+            get => _domicilio ?? (_domicilio = new Comprobante32Ubicacion());
+            set => _domicilio = value;
+        }
+
+        public bool ShouldSerializeDomicilio()
+        {
+            return _domicilio != null;
+        }
 
         [XmlAttribute(AttributeName = "nombre")]
         public string Nombre
@@ -64,7 +75,23 @@ namespace Melnevo.Sat.Comprobante
         [StringLength(13, MinimumLength = 12)]
         [RegularExpression("[A-Z,Ñ,&]{3,4}[0-9]{2}[0-1][0-9][0-3][0-9][A-Z,0-9]?[A-Z,0-9]?[0-9,A-Z]?")]
         [XmlAttribute(AttributeName = "rfc")]
-        public string Rfc => _rfc ?? (_rfc = string.Empty);
+        public string Rfc
+        {
+            get => _rfc ?? (_rfc = string.Empty);
+            set
+            {
+                if (_rfc == value)
+                {
+                    return;
+                }
+                if (value == null)
+                {
+                    return;
+                }
+                _rfc = value;
+                OnPropertyChanged(nameof(Rfc));
+            }
+        }
 
         public bool ShouldSerializeRfc()
         {
@@ -127,6 +154,8 @@ namespace Melnevo.Sat.Comprobante
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class Comprobante32RegimenFiscal : NotifyPropertyChanged, IComprobante32RegimenFiscalAx, IComprobante32RegimenFiscal
     {
+        private const string ApRegimen = nameof(Regimen);
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         private string _regimen = string.Empty;
 
@@ -171,6 +200,8 @@ namespace Melnevo.Sat.Comprobante
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class Comprobante32Retencion : NotifyPropertyChanged, IComprobante32RetencionAx, IComprobante32Retencion
     {
+        private const string Ab1 = "ISR", Ab2 = "IVA", ApImporte = nameof(Importe), Ac9 = nameof(Impuesto);
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         private decimal _importe;
 
@@ -255,6 +286,8 @@ namespace Melnevo.Sat.Comprobante
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class Comprobante32Traslado : NotifyPropertyChanged, IComprobante32TrasladoAx, IComprobante32Traslado
     {
+        private const string Ab1 = "IEPS", Ab3 = "IVA", ApImporte = nameof(Importe), ApTasa = nameof(Tasa), Ac9 = nameof(Impuesto);
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         private decimal _importe;
 

@@ -34,7 +34,7 @@ namespace Melnevo.Sat.Xsd
             while (_xmlReader.Read())
             {
                 if (!_xmlReader.IsStartElement()) continue;
-                if (string.Equals(_xmlReader.Name, "xs:schema")) continue;
+                if (!string.Equals(_xmlReader.Name, "xs:schema")) continue;
                 NameSpace = _xmlReader.GetAttribute("targetNamespace");
                 break;
             }

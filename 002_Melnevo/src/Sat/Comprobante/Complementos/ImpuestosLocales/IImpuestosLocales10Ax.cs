@@ -1,7 +1,6 @@
 namespace Melnevo.Sat.Comprobante.Complementos.ImpuestosLocales {
     using System;
     using System.Runtime.InteropServices;
-    using Melnevo.Common;
 
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IImpuestosLocales10Ax {

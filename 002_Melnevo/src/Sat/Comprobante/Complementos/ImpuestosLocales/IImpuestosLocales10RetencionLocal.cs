@@ -1,7 +1,6 @@
 namespace Melnevo.Sat.Comprobante.Complementos.ImpuestosLocales {
     using System.Runtime.InteropServices;
     using System.Xml.Serialization;
-    using Melnevo.Common;
 
     [ComVisible(false)]
     public interface IImpuestosLocales10RetencionLocal {

@@ -1,6 +1,5 @@
 namespace Melnevo.Sat.Comprobante.Complementos.ImpuestosLocales {
     using System.Runtime.InteropServices;
-    using Melnevo.Common;
 
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IImpuestosLocales10RetencionLocalAx {

@@ -2,7 +2,6 @@ namespace Melnevo.Sat.Comprobante.Complementos.Ine {
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.InteropServices;
     using System.Xml.Serialization;
-    using Melnevo.Common;
 
     [ComVisible(false)]
     public interface IIne11Entidad {

@@ -1,6 +1,7 @@
 namespace Melnevo.Sat.Comprobante.Complementos.Ine {
-    using Melnevo.Common;
+    using System.Runtime.InteropServices;
 
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IIne11EntidadAx {
         string Ambito { get; set; }
 

@@ -1,6 +1,7 @@
 namespace Melnevo.Sat.Comprobante.Complementos.Ine {
-    using Melnevo.Common;
+    using System.Runtime.InteropServices;
 
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IIne11EntidadContabilidadAx {
         int IdContabilidad { get; set; }
 

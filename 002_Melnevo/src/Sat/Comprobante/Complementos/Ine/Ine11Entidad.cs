@@ -19,16 +19,16 @@ namespace Melnevo.Sat.Comprobante.Complementos.Ine
 
         string IIne11EntidadAx.Ambito
         {
-            get => Ambito.GetAttributeValue<XmlEnumAttribute, string>(v => v.Name); set
+            get => Ambito.ToXmlEnum(); set
             {
                 value = value.ToUpper();
                 switch (value)
                 {
                     case "01":
-                        Ambito = Ine11EntidadAmbito.PoderEjecutivoFederal;
+                        Ambito = Ine11EntidadAmbito.Federal;
                         break;
                     case "02":
-                        Ambito = Ine11EntidadAmbito.PoderEjecutivoElLocal;
+                        Ambito = Ine11EntidadAmbito.Local;
                         break;
                     default:
                         throw new NotSupportedException();
@@ -48,100 +48,100 @@ namespace Melnevo.Sat.Comprobante.Complementos.Ine
                 switch (value)
                 {
                     case "AS":
-                        ClaveEntidad = Ine11ClaveEntidad.AS;
+                        ClaveEntidad = Ine11ClaveEntidad.Agu;
                         break;
                     case "BC":
-                        ClaveEntidad = Ine11ClaveEntidad.BC;
+                        ClaveEntidad = Ine11ClaveEntidad.Bcn;
                         break;
                     case "BCS":
-                        ClaveEntidad = Ine11ClaveEntidad.BCS;
+                        ClaveEntidad = Ine11ClaveEntidad.Bcs;
                         break;
                     case "CC":
-                        ClaveEntidad = Ine11ClaveEntidad.CC;
+                        ClaveEntidad = Ine11ClaveEntidad.Cam;
                         break;
                     case "CL":
-                        ClaveEntidad = Ine11ClaveEntidad.CL;
+                        ClaveEntidad = Ine11ClaveEntidad.Coa;
                         break;
                     case "CM":
-                        ClaveEntidad = Ine11ClaveEntidad.CM;
+                        ClaveEntidad = Ine11ClaveEntidad.Col;
                         break;
                     case "CS":
-                        ClaveEntidad = Ine11ClaveEntidad.CS;
+                        ClaveEntidad = Ine11ClaveEntidad.Chp;
                         break;
                     case "CH":
-                        ClaveEntidad = Ine11ClaveEntidad.CH;
+                        ClaveEntidad = Ine11ClaveEntidad.Chh;
                         break;
                     case "DF":
-                        ClaveEntidad = Ine11ClaveEntidad.DF;
+                        ClaveEntidad = Ine11ClaveEntidad.Dif;
                         break;
                     case "DG":
-                        ClaveEntidad = Ine11ClaveEntidad.DG;
+                        ClaveEntidad = Ine11ClaveEntidad.Dur;
                         break;
                     case "GT":
-                        ClaveEntidad = Ine11ClaveEntidad.GT;
+                        ClaveEntidad = Ine11ClaveEntidad.Gua;
                         break;
                     case "GR":
-                        ClaveEntidad = Ine11ClaveEntidad.GR;
+                        ClaveEntidad = Ine11ClaveEntidad.Gro;
                         break;
                     case "HG":
-                        ClaveEntidad = Ine11ClaveEntidad.HG;
+                        ClaveEntidad = Ine11ClaveEntidad.Hid;
                         break;
                     case "JC":
-                        ClaveEntidad = Ine11ClaveEntidad.JC;
+                        ClaveEntidad = Ine11ClaveEntidad.Jal;
                         break;
                     case "MC":
-                        ClaveEntidad = Ine11ClaveEntidad.MC;
+                        ClaveEntidad = Ine11ClaveEntidad.Mex;
                         break;
                     case "MN":
-                        ClaveEntidad = Ine11ClaveEntidad.MN;
+                        ClaveEntidad = Ine11ClaveEntidad.Mic;
                         break;
                     case "MS":
-                        ClaveEntidad = Ine11ClaveEntidad.MS;
+                        ClaveEntidad = Ine11ClaveEntidad.Mor;
                         break;
                     case "NT":
-                        ClaveEntidad = Ine11ClaveEntidad.NT;
+                        ClaveEntidad = Ine11ClaveEntidad.Nay;
                         break;
                     case "NL":
-                        ClaveEntidad = Ine11ClaveEntidad.NL;
+                        ClaveEntidad = Ine11ClaveEntidad.Nle;
                         break;
                     case "OC":
-                        ClaveEntidad = Ine11ClaveEntidad.OC;
+                        ClaveEntidad = Ine11ClaveEntidad.Oax;
                         break;
                     case "PL":
-                        ClaveEntidad = Ine11ClaveEntidad.PL;
+                        ClaveEntidad = Ine11ClaveEntidad.Pue;
                         break;
                     case "QT":
-                        ClaveEntidad = Ine11ClaveEntidad.QT;
+                        ClaveEntidad = Ine11ClaveEntidad.Que;
                         break;
                     case "QR":
-                        ClaveEntidad = Ine11ClaveEntidad.QR;
+                        ClaveEntidad = Ine11ClaveEntidad.Roo;
                         break;
                     case "SP":
-                        ClaveEntidad = Ine11ClaveEntidad.SP;
+                        ClaveEntidad = Ine11ClaveEntidad.Slp;
                         break;
                     case "SL":
-                        ClaveEntidad = Ine11ClaveEntidad.SL;
+                        ClaveEntidad = Ine11ClaveEntidad.Sin;
                         break;
                     case "SR":
-                        ClaveEntidad = Ine11ClaveEntidad.SR;
+                        ClaveEntidad = Ine11ClaveEntidad.Son;
                         break;
                     case "TC":
-                        ClaveEntidad = Ine11ClaveEntidad.TC;
+                        ClaveEntidad = Ine11ClaveEntidad.Tab;
                         break;
                     case "TS":
-                        ClaveEntidad = Ine11ClaveEntidad.TS;
+                        ClaveEntidad = Ine11ClaveEntidad.Tam;
                         break;
                     case "TL":
-                        ClaveEntidad = Ine11ClaveEntidad.TL;
+                        ClaveEntidad = Ine11ClaveEntidad.Tla;
                         break;
                     case "VZ":
-                        ClaveEntidad = Ine11ClaveEntidad.VZ;
+                        ClaveEntidad = Ine11ClaveEntidad.Ver;
                         break;
                     case "YN":
-                        ClaveEntidad = Ine11ClaveEntidad.YN;
+                        ClaveEntidad = Ine11ClaveEntidad.Yuc;
                         break;
                     case "ZS":
-                        ClaveEntidad = Ine11ClaveEntidad.ZS;
+                        ClaveEntidad = Ine11ClaveEntidad.Zac;
                         break;
                     default:
                         throw new NotSupportedException();
@@ -166,7 +166,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Ine
         [XmlAttribute(AttributeName = "Ambito")]
         public Ine11EntidadAmbito Ambito
         {
-            get => _ambito ?? Ine11EntidadAmbito.PoderEjecutivoFederal;
+            get => _ambito ?? Ine11EntidadAmbito.Federal;
             set
             {
                 if (!_ambito.Equals(value))
@@ -192,7 +192,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Ine
         private bool _shouldSerializeAmbito;
         public virtual bool ShouldSerializeAmbito()
         {
-            return _shouldSerializeAmbito ? true : !_ambito.HasValue ? false : _ambito.Value != Ine11EntidadAmbito.PoderEjecutivoFederal ? true : _ambito != null;
+            return _shouldSerializeAmbito ? true : !_ambito.HasValue ? false : _ambito.Value != Ine11EntidadAmbito.Federal ? true : _ambito != null;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         private Ine11ClaveEntidad _claveEntidad;
@@ -221,7 +221,11 @@ namespace Melnevo.Sat.Comprobante.Complementos.Ine
         [EditorBrowsable(EditorBrowsableState.Never)]
         private ObservableCollection<Ine11EntidadContabilidad> _contabilidad = new ObservableCollection<Ine11EntidadContabilidad>();
         [XmlElement("Contabilidad", Order = 0)]
-        public ObservableCollection<Ine11EntidadContabilidad> Contabilidad => _contabilidad;
+        public ObservableCollection<Ine11EntidadContabilidad> Contabilidad
+        {
+            get => _contabilidad;
+            set => _contabilidad = value;
+        }
 
         public virtual bool ShouldSerializeContabilidad()
         {

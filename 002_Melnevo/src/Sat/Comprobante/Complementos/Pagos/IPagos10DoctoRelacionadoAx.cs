@@ -1,10 +1,9 @@
 using System.Runtime.InteropServices;
-using Melnevo.Sat.Comprobante.TimbreFiscalDigital;
 using System.Xml.Serialization;
-using Melnevo.Sat.Catalogos.CfdiCatalogos;
 
 namespace Melnevo.Sat.Comprobante.Complementos.Pagos
 {
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IPagos10DoctoRelacionadoAx
 	{
 		string Folio { get; set; }

@@ -1,7 +1,5 @@
-using Melnevo.Sat.Comprobante.TimbreFiscalDigital;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
-using Melnevo.Sat.Catalogos.CfdiCatalogos;
 
 namespace Melnevo.Sat.Comprobante.Complementos.Pagos
 {

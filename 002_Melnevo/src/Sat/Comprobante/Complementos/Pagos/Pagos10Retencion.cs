@@ -31,15 +31,16 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
                 switch (value.Trim().ToUpper())
                 {
                     case @"002":
-                    case nameof(Pagos10Impuesto.IVA):
-                        Impuesto = Pagos10Impuesto.IVA;
+                    case @"IVA":
+                        Impuesto = Pagos10Impuesto.Iva;
                         break;
                     case @"003":
-                    case nameof(Pagos10Impuesto.IEPS):
-                        Impuesto = Pagos10Impuesto.IEPS;
+                    case @"IEPS":
+                        Impuesto = Pagos10Impuesto.Ieps;
                         break;
+                    case @"001":
                     case @"ISR":
-                        Impuesto = Pagos10Impuesto.ISR;
+                        Impuesto = Pagos10Impuesto.Isr;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException(nameof(value));
@@ -63,7 +64,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
             }
         }
 
-        public bool ShouldSerializeImporte() => false;
+        public bool ShouldSerializeImporte() => true;
 
         [XmlAttribute(AttributeName = nameof(Impuesto))]
         public Pagos10Impuesto Impuesto
@@ -77,6 +78,6 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
             }
         }
 
-        public bool ShouldSerializeImpuesto() => false;
+        public bool ShouldSerializeImpuesto() => true;
     }
 }

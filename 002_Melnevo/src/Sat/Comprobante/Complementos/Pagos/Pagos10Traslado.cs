@@ -37,15 +37,16 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
                 switch (value.Trim().ToUpper())
                 {
                     case @"002":
-                    case nameof(Pagos10Impuesto.IVA):
-                        Impuesto = Pagos10Impuesto.IVA;
+                    case @"IVA":
+                        Impuesto = Pagos10Impuesto.Iva;
                         break;
                     case @"003":
-                    case nameof(Pagos10Impuesto.IEPS):
-                        Impuesto = Pagos10Impuesto.IEPS;
+                    case @"IEPS":
+                        Impuesto = Pagos10Impuesto.Ieps;
                         break;
+                    case @"001":
                     case @"ISR":
-                        Impuesto = Pagos10Impuesto.ISR;
+                        Impuesto = Pagos10Impuesto.Isr;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException(nameof(value));
@@ -56,71 +57,13 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
         string IPagos10TrasladoAx.TasaOCuota
         {
             get => TasaOCuota.GetAttributeValue<XmlEnumAttribute, string>(o => o.Name);
-            set
-            {
-                switch (value)
-                {
-                    case nameof(Pagos10TasaOCuota._0_000000):
-                        TasaOCuota = Pagos10TasaOCuota._0_000000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_160000):
-                        TasaOCuota = Pagos10TasaOCuota._0_160000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_080000):
-                        TasaOCuota = Pagos10TasaOCuota._0_080000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_060000):
-                        TasaOCuota = Pagos10TasaOCuota._0_060000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_265000):
-                        TasaOCuota = Pagos10TasaOCuota._0_265000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_300000):
-                        TasaOCuota = Pagos10TasaOCuota._0_300000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_500000):
-                        TasaOCuota = Pagos10TasaOCuota._0_500000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_530000):
-                        TasaOCuota = Pagos10TasaOCuota._0_530000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_600000):
-                        TasaOCuota = Pagos10TasaOCuota._0_600000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_625000):
-                        TasaOCuota = Pagos10TasaOCuota._0_625000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_640000):
-                        TasaOCuota = Pagos10TasaOCuota._0_640000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_650000):
-                        TasaOCuota = Pagos10TasaOCuota._0_650000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_790000):
-                        TasaOCuota = Pagos10TasaOCuota._0_790000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_800000):
-                        TasaOCuota = Pagos10TasaOCuota._0_800000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_830000):
-                        TasaOCuota = Pagos10TasaOCuota._0_830000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_880000):
-                        TasaOCuota = Pagos10TasaOCuota._0_880000;
-                        break;
-                    case nameof(Pagos10TasaOCuota._0_900000):
-                        TasaOCuota = Pagos10TasaOCuota._0_900000;
-                        break;
-                    default:
-                        throw new ArgumentOutOfRangeException(nameof(value));
-                }
-            }
+            set => TasaOCuota = value.ParseXmlEnum<Pagos10TasaOCuota>();
         }
 
         [XmlAttribute(AttributeName = nameof(TipoFactor))]
         string IPagos10TrasladoAx.TipoFactor
         {
-            get => TipoFactor.GetAttributeValue<XmlEnumAttribute, string>(o => o.Name);
+            get => TipoFactor.ToXmlEnum();
             set
             {
                 switch (value.Trim().ToUpper())
@@ -156,7 +99,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
             }
         }
 
-        public bool ShouldSerializeImporte() => false;
+        public bool ShouldSerializeImporte() => true;
 
         [XmlAttribute(AttributeName = nameof(Impuesto))]
         public Pagos10Impuesto Impuesto
@@ -170,7 +113,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
             }
         }
 
-        public bool ShouldSerializeImpuesto() => false;
+        public bool ShouldSerializeImpuesto() => true;
 
         [XmlAttribute(AttributeName = nameof(TasaOCuota))]
         public Pagos10TasaOCuota TasaOCuota
@@ -184,7 +127,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
             }
         }
 
-        public bool ShouldSerializeTasaOCuota() => false;
+        public bool ShouldSerializeTasaOCuota() => true;
 
         [XmlAttribute(AttributeName = nameof(TipoFactor))]
         public Pagos10TipoFactor TipoFactor
@@ -198,6 +141,6 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
             }
         }
 
-        public bool ShouldSerializeTipoFactor() => false;
+        public bool ShouldSerializeTipoFactor() => true;
     }
 }

@@ -1,25 +1,7 @@
 using System.Runtime.InteropServices;
-using Melnevo.Sat.Comprobante.DocumentosRelacionados;
-using System.Xml.Serialization;
-using Melnevo.Sat.Comprobante.Conceptos;
-using Melnevo.Sat.Comprobante.Impuestos;
 
 namespace Melnevo.Sat.Comprobante.Complementos.Pagos
 {
-	[ComVisible(false)]
-	public interface IPagos10Retencion
-	{
-		decimal Importe { get; set; }
-
-		bool ShouldSerializeImporte();
-
-		Pagos10Impuesto Impuesto { get; set; }
-
-		bool ShouldSerializeImpuesto();
-
-		Pagos10Retencion Clone();
-	}
-
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IPagos10RetencionAx
 	{

@@ -1,6 +1,0 @@
-namespace Melnevo.Sat.Comprobante {
-	#region Interfaces de Comprobante32Emisor
-
-
-	#endregion
-}
