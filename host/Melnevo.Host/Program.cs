@@ -14,6 +14,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -129,7 +130,11 @@ namespace Melnevo.Host
 				{
 					continue;
 				}
-				return method.Invoke(target, values);
+				var result = method.Invoke(target, values);
+				// What the call hands back through its out parameters, as a COM caller gets it.
+				foreach (var parameter in method.GetParameters().Where(p => p.IsOut))
+					Console.WriteLine("  " + parameter.Name + " = " + System.Convert.ToString(values[parameter.Position], CultureInfo.InvariantCulture));
+				return result;
 			}
 			var property = FindProperty(target, name, false);
 			if (property.GetIndexParameters().Length > 0)
@@ -154,7 +159,8 @@ namespace Melnevo.Host
 				.Concat(type.GetInterfaces().SelectMany(i => i.GetMembers()));
 		}
 
-		// As IDispatch sees the object: the members of its IDispatch (…Ax) interfaces before the others.
+		// As IDispatch sees the object: the members of its IDispatch (…Ax) interfaces before the others,
+		// those the class itself lists (its default interface is one of them) before those of its base classes.
 		private static IEnumerable<MemberInfo> Dispatch(Type type)
 		{
 			return type.GetInterfaces().Where(i => ((InterfaceTypeAttribute)Attribute.GetCustomAttribute(i, typeof(InterfaceTypeAttribute)))?.Value == ComInterfaceType.InterfaceIsIDispatch)
@@ -286,9 +292,10 @@ namespace Melnevo.Host
 				{
 					if (screenshot != null && form.Visible)
 					{
-						using (var bitmap = new System.Drawing.Bitmap(form.Width, form.Height))
+						var area = Rectangle.Intersect(form.Bounds, Screen.PrimaryScreen.Bounds);
+						using (var bitmap = new Bitmap(area.Width, area.Height))
 						{
-							form.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, form.Width, form.Height));
+							using (var graphics = Graphics.FromImage(bitmap)) graphics.CopyFromScreen(area.Location, Point.Empty, area.Size);
 							bitmap.Save(screenshot, System.Drawing.Imaging.ImageFormat.Png);
 						}
 						screenshot = null;
