@@ -43,6 +43,7 @@ namespace Melnevo.Tests
 			// Del 30 de enero al 31 de marzo: dos dias de enero, febrero y marzo enteros.
 			var rango = DescargaCfdiConsultaRecibidos.List(new DateTime(2020, 1, 30), new DateTime(2020, 3, 31, 23, 59, 59), "Vigente", "Todos", "");
 			Assert.Equal(new[] { "1/30", "1/31", "2/", "3/" }, rango.Select(c => c.Month + "/" + c.Day));
+			Assert.Equal(new[] { "0", "0", "0", "23", "59", "59" }, new[] { rango[2].InitialHour, rango[2].InitialMinute, rango[2].InitialSecond, rango[2].LastHour, rango[2].LastMinute, rango[2].LastSecond });
 		}
 
 		[Fact]

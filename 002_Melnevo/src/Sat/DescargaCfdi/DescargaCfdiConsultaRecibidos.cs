@@ -42,7 +42,7 @@ namespace Melnevo.Sat.DescargaCfdi
             this.InitialHour = "0";
             this.InitialMinute = "0";
             this.InitialSecond = "0";
-            this.LastHour = "59";
+            this.LastHour = "23";
             this.LastMinute = "59";
             this.LastSecond = "59";
             now = DateTime.Now;

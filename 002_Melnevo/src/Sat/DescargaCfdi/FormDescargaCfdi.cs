@@ -102,6 +102,8 @@ namespace Melnevo.Sat.DescargaCfdi
             this.descarga.AddFailedHandler(new global::System.EventHandler(this.OnCfdiListReady));
             this.descarga.HeartBeat += new HeartBeatEventArgs(this.OnHeartBeat);
             this.descarga.AddStatusHandler(new global::System.EventHandler(this.OnResetCfdi));
+            global::System.Windows.Forms.Application.ThreadException += new global::System.Threading.ThreadExceptionEventHandler(this.OnThreadException);
+            global::System.AppDomain.CurrentDomain.UnhandledException += new global::System.UnhandledExceptionEventHandler(this.OnUnhandledException);
             this.BuildToolStrip();
             global::System.Version version;
             version = global::System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
@@ -429,6 +431,8 @@ namespace Melnevo.Sat.DescargaCfdi
         
         protected override void Dispose(global::System.Boolean disposing) {
             if(disposing) {
+                global::System.Windows.Forms.Application.ThreadException -= new global::System.Threading.ThreadExceptionEventHandler(this.OnThreadException);
+                global::System.AppDomain.CurrentDomain.UnhandledException -= new global::System.UnhandledExceptionEventHandler(this.OnUnhandledException);
                 if (this.components != null) {
                     this.components.Dispose();
                 }
