@@ -88,6 +88,8 @@ namespace Melnevo.Tests
 			Assert.Throws<ClaveIncorrectaException>(() => ip.GetPublicIp());
 			INtpDateTime ntp = new NtpDateTime { Key = "CLAVE-AJENA", NtpServer = "127.0.0.1" };
 			Assert.Throws<ClaveIncorrectaException>(() => ntp.Consultar());
+			IBanamexUsd usd = new BanamexUsd { Key = "CLAVE-AJENA" };
+			Assert.Throws<ClaveIncorrectaException>(() => usd.Consultar());
 		}
 	}
 }
