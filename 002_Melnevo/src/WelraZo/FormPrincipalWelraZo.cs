@@ -8,11 +8,8 @@
  * in the row headers.
  */
 using Core;
-using LanraTia;
 using Melnevo.DataBase;
-using Melnevo.DataBase.Clases;
-using Melnevo.ResourceCommons;
-using Melnevo.WelraZo.Dialogos;
+using Melnevo.Sat.DescargaCfdi;
 using Melnevo.WelraZo.Filtro;
 using Melnevo.WelraZo.Properties;
 using NHibernate;
@@ -84,35 +81,36 @@ namespace Melnevo.WelraZo
 																					FontStyle.Regular);
 			// Binds the result of a query restricted to Id 0 so the grid generates its columns
 			// from CfdiInf before the first real load. The loop below needs those columns.
-			dataGridViewWelraZo.DataSource =  MySession.GetSessionFactory ()
-													  .OpenSession ()
+			dataGridViewWelraZo.DataSource =  DbHelper.SqLiteInstance ().Session
 													  .QueryOver<CfdiInf> ()
-													 .Where(p => p.Id == 0)
+													 .Where(p => p.Id == "0")
 													 .List ()													   											 
 													;
 			// Each column becomes a Columna keyed by the grid column's Name and described by its
 			// header text, which is what EsColumnaActual matches against later.
 			this.filtro = new FilterDefinition ();
 			var listaColumnas = this.dataGridViewWelraZo.Columns.Cast<DataGridViewColumn> ()														
-															.Select (b => new Columna { ColumnDescription = b.HeaderText, ColumnName = b.Name })
+															.Select (b => new Columna { Description = b.HeaderText, Name = b.Name, Type = b.ValueType })
 															.GetEnumerator ();
 			while (listaColumnas.MoveNext ()) {
-				this.filtro.ListaColumnas.Add (listaColumnas.Current);
+				this.filtro.Columnas.Add (listaColumnas.Current);
 			}
-			// Presets the Fecha entry to the current month so far: day 14 gives day 1 at 00:00:00
-			// through day 14 at 23:59:59. Without a Fecha column the constructor ends here.
-			var item = this.filtro.ListaColumnas.FirstOrDefault (b => b.ColumnName == "Fecha");
+			// Presets the Fecha entry (the Certificacion column, filtered by a date range) to the
+			// current month so far: day 14 gives day 1 at 00:00:00 through day 14 at 23:59:59.
+			// Without a Fecha column the constructor ends here.
+			var item = this.filtro.Columnas.FirstOrDefault (b => b.Name == "Certificacion");
 			if(item == null){
 				return;
 			}
+			item.Type = typeof (DateTimePicker);
 			Columna momento = item;
-			momento.Value1 = new DateTime (DateTime.Now.Year, DateTime.Now.Month, 1,0,0,0);
+			momento.DateTimeInicial = new DateTime (DateTime.Now.Year, DateTime.Now.Month, 1,0,0,0);
 			momento = item;
-			momento.Value2 = new DateTime (DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day,23,59,59);
-			// CargarCfdis only reads entries whose coresponsabilidad is true, so while this stays
+			momento.DateTimeFinal = new DateTime (DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day,23,59,59);
+			// CargarCfdis only reads entries whose Selected is true, so while this stays
 			// false the preset range is not applied to the query.
-			item.coresponsabilidad = false;
-			item.limited = false;			
+			item.Selected = false;
+			item.Enabled = false;			
 		}
         #endregion FormPrincipalWelraZo ...
         #endregion 2 ...
@@ -180,7 +178,7 @@ namespace Melnevo.WelraZo
         /// </summary>
         void toolStripButtonDownloadCfdiWelraZo_Click (object sender, EventArgs e)
         {
-            using (FormDescargaCfdiWelraZo ux = new FormDescargaCfdiWelraZo ()) {
+            using (FormDescargaCfdi ux = new FormDescargaCfdi ()) {
                 DialogResult result = ux.ShowDialog ();
             }
             this.CargarCfdis ();
@@ -193,8 +191,7 @@ namespace Melnevo.WelraZo
         /// </summary>
         private void CargarCfdis ()
         {
-            IQueryOver<CfdiInf, CfdiInf> misCfdi = MySession.GetSessionFactory ()
-                                                            .OpenSession ()
+            IQueryOver<CfdiInf, CfdiInf> misCfdi = DbHelper.SqLiteInstance ().Session
                                                             .QueryOver<CfdiInf> ()
                                                             .OrderBy (b => b.Certificacion).Desc ();
             // One bold style is shared by every filtered column. This method never resets a column
@@ -202,29 +199,27 @@ namespace Melnevo.WelraZo
             DataGridViewCellStyle celda = new DataGridViewCellStyle ();
             celda.Font = new Font (this.dataGridViewWelraZo.DefaultCellStyle.Font.Name, this.dataGridViewWelraZo.DefaultCellStyle.Font.Size, FontStyle.Bold);
 
-            foreach (Columna item in this.filtro.ListaColumnas.Where (c => c.coresponsabilidad)) {
+            foreach (Columna item in this.filtro.Columnas.Where (c => c.Selected)) {
                 var newColum = this.dataGridViewWelraZo.Columns.Cast<DataGridViewColumn> ()
-                                                                .FirstOrDefault (a => a.Name == item.ColumnName);
+                                                                .FirstOrDefault (a => a.Name == item.Name);
 
-                // Column index 0 is never bolded. Other flagged columns are bolded when Value1 is
-                // set or Value2 or Value3 differs from DateTime.MinValue.
+                // Column index 0 is never bolded. Other flagged columns are bolded when StringValue is
+                // set or DateTimeInicial or DateTimeFinal differs from DateTime.MinValue.
                 if (newColum != null && newColum.Index != 0) {
-                    if (item.Value1 != null || item.Value2 != DateTime.MinValue || item.Value3 != DateTime.MinValue)
+                    if (item.StringValue != null || item.DateTimeInicial != DateTime.MinValue || item.DateTimeFinal != DateTime.MinValue)
                         newColum.DefaultCellStyle = celda;
                 }
                 // QueryOver.Where adds to the same misCfdi query, so restrictions accumulate.
                 // Serie adds nothing, and other column names match no case.
-                switch (item.ColumnName) {
-                    case "Fecha":
-                    // The LIKE on Certificacion, using StringValue and StringMatchMode, is added
-                    // only when Value1 is null. A set Value1 adds no restriction here.
-                    if (item.Value1 == null) {
-                            misCfdi.Where (c => c.Certificacion.IsLike (item.StringValue, item.StringMatchMode));
-                        }
+                switch (item.Name) {
+                    case "Certificacion":
+                    // The Fecha column: the range of DateRangeForm, compared as the store keeps
+                    // its dates (aaaa-mm-ddThh:mm:ss text).
+                    misCfdi.Where (c => c.Certificacion.IsBetween (item.DateTimeInicial.ToString ("s")).And (item.DateTimeFinal.ToString ("s")));
                     break;
-                    case "Folio":
-                    // The Folio column restricts the Efecto property with a LIKE and is skipped
-                    // when StringValue is null.
+                    case "Efecto":
+                    // The Folio column: a LIKE on the Efecto property, skipped when StringValue
+                    // is null.
                     if (item.StringValue != null) {
                         misCfdi.Where (c => c.Efecto.IsLike (item.StringValue, item.StringMatchMode));
                     }
@@ -253,19 +248,19 @@ namespace Melnevo.WelraZo
         /// </summary>
         private void FiltrarColumnaActual ()
         {
-            Columna item = this.filtro.ListaColumnas.FirstOrDefault (this.EsColumnaActual);
+            Columna item = this.filtro.Columnas.FirstOrDefault (this.EsColumnaActual);
             if (item == null)
                 return;
             Form a = new Form ();
 
             // The string case compares type names, while the DateTimePicker case compares the Type
             // objects themselves.
-            if ((typeof (string)).Name.Equals (item.ControlType.Name))
+            if ((typeof (string)).Name.Equals (item.Type.Name))
                 using (MatchModeForm x = new MatchModeForm (ref item)) {
                     DialogResult xd = x.ShowDialog ();
                     a = x;
                 }
-            if ((typeof (DateTimePicker)).Equals (item.ControlType))
+            if ((typeof (DateTimePicker)).Equals (item.Type))
                 using (DateRangeForm x = new DateRangeForm (ref item, false)) {
                     DialogResult xd = x.ShowDialog ();
                     a = x;
@@ -286,6 +281,14 @@ namespace Melnevo.WelraZo
         void toolStripButtonOpenCfdis_Click (object sender, EventArgs e)
         {
             this.Refrescar ();
+        }
+
+        /// <summary>
+        /// Reloads the list, as Actualizar and F5 do.
+        /// </summary>
+        private void Refrescar ()
+        {
+            CargarCfdis ();
         }
         #endregion 1 toolStripButtonOpenCfdis_Click ...
 
@@ -344,13 +347,13 @@ namespace Melnevo.WelraZo
 		#endregion 1 toolStripButtonFilter_Click ...
 
 		/// <summary>
-		/// Matches by the grid column's Name, which the constructor stored as ColumnName. Returns
+		/// Matches by the grid column's Name, which the constructor stored as Name. Returns
 		/// false whenever the grid has no current cell.
 		/// </summary>
 		private bool EsColumnaActual (Columna b)
 		{
 			return this.dataGridViewWelraZo.CurrentCell != null
-				&& b.ColumnName.Equals (this.dataGridViewWelraZo.Columns [this.dataGridViewWelraZo.CurrentCell.ColumnIndex].Name);
+				&& b.Name.Equals (this.dataGridViewWelraZo.Columns [this.dataGridViewWelraZo.CurrentCell.ColumnIndex].Name);
 		}
 
 		#region 2 Dispose ...

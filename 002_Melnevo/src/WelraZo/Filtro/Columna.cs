@@ -26,6 +26,16 @@ namespace Melnevo.WelraZo.Filtro
 				name = value;
 			}
 		}
+		private string description;
+		public string Description
+		{
+			get {
+				return description;
+			}
+			set {
+				description = value;
+			}
+		}
 		private System.Type type;
 		public Type Type
 		{

@@ -1,0 +1,11 @@
+namespace Core
+{
+	/// <summary>
+	/// Tamaño en puntos de la letra de los encabezados de columna.
+	/// </summary>
+	[System.Runtime.InteropServices.ComVisible(false)]
+	internal static class FontSize
+	{
+		internal const float Denominador = 9F;
+	}
+}
