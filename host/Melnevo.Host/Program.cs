@@ -5,6 +5,8 @@
  *
  *   Melnevo.Host.exe [--close-after MS] [--screenshot FILE.png] ClassName step [step ...]
  *
+ * A step +ClassName creates another object in the same process and the steps after it run on that
+ * one; a step - goes back to the object before it.
  * A step is a path from the object: property names or calls Name(arg,...), joined by dots; a step
  * ending in =value sets the last property; a step ending in >file writes its result to that file.
  * Arguments are converted to the parameter's type; @file gives a file's bytes or text,
@@ -48,8 +50,7 @@ namespace Melnevo.Host
 				return 2;
 			}
 			var assembly = Assembly.Load("Melnevo");
-			var type = assembly.GetType(rest[0]) ?? assembly.GetTypes().FirstOrDefault(t =>
-				t.GetCustomAttributes(typeof(ProgIdAttribute), false).Cast<ProgIdAttribute>().Any(p => p.Value == rest[0]));
+			var type = Find(assembly, rest[0]);
 			if (type == null)
 			{
 				Console.Error.WriteLine("Clase no encontrada: " + rest[0]);
@@ -60,9 +61,24 @@ namespace Melnevo.Host
 			{
 				var target = Activator.CreateInstance(type);
 				SinkEvents(target);
+				var held = new Stack<object>();
 				foreach (var step in rest.Skip(1))
 				{
 					Console.WriteLine("> " + step);
+					// +Clase: the next object, created in the same process as a COM host creates a second one;
+					// -: back to the object before it, which the host still holds.
+					if (step.StartsWith("+"))
+					{
+						held.Push(target);
+						target = Activator.CreateInstance(Find(assembly, step.Substring(1)) ?? throw new TypeLoadException("Clase no encontrada: " + step.Substring(1)));
+						SinkEvents(target);
+						continue;
+					}
+					if (step == "-")
+					{
+						target = held.Pop();
+						continue;
+					}
 					Print(RunStep(target, step), "");
 				}
 				return 0;
@@ -73,6 +89,12 @@ namespace Melnevo.Host
 				Console.WriteLine("Error: " + ex.GetType().FullName + ": " + ex.Message);
 				return 1;
 			}
+		}
+
+		private static Type Find(Assembly assembly, string name)
+		{
+			return assembly.GetType(name) ?? assembly.GetTypes().FirstOrDefault(t =>
+				t.GetCustomAttributes(typeof(ProgIdAttribute), false).Cast<ProgIdAttribute>().Any(p => p.Value == name));
 		}
 
 		private static object RunStep(object target, string step)

@@ -60,7 +60,7 @@ namespace Melnevo.Tests
 			// El Xml da Emisor, Receptor y Emision; el resto del renglon viene del listado del portal.
 			var cfdi = new CfdiInf
 			{
-				Id = new Guid(uuid).ToString(),
+				Id = uuid, // en mayusculas, como lo escribe el SAT
 				Pac = "AAA010101AAA",
 				Certificacion = (string)timbre.Attribute("FechaTimbrado"),
 				Efecto = (string)documento.Root.Attribute("tipoDeComprobante"),
@@ -81,6 +81,22 @@ namespace Melnevo.Tests
 			Assert.Equal("2017-05-12T10:20:30", leido.Emision);
 			Assert.True(leido.Validar());
 			Assert.True(Contribuyente.Exist("GODE561231GR8"));
+		}
+
+		// Como un programa COM: el DbHelper que crea y prueba es la base de las entidades que crea despues.
+		[Fact]
+		public void CfdiInfCreadosPorElHostSeGuardanEnLaBaseDelDbHelperCreado()
+		{
+			const string Inf = "+Melnevo.DataBase.CfdiInf";
+			var (codigo, salida) = Host.Run("Melnevo.DataBase.DbHelper", "DataBasePath=" + carpeta, "DataBaseKey=", "TestConnection(true)", "BeginTransaction()",
+				Inf, "Id=" + Uuid.ToUpperInvariant(), "Emisor=AAA010101AAA", "Emision=2020-01-10T09:05:00", "Receptor=XAXX010101000", "Pac=SAT970701NN3", "Certificacion=2020-01-10T09:05:00", "Efecto=ingreso", "Total=116", "Save()", "-",
+				Inf, "Id=" + Uuid.Replace('5', '6'), "Emisor=AAA010101AAA", "Emision=2020-02-11T10:05:00", "Receptor=XAXX010101000", "Pac=SAT970701NN3", "Certificacion=2020-02-11T10:05:00", "Efecto=egreso", "Total=232", "Save()", "-",
+				"TransactionCommit()");
+			Assert.True(codigo == 0, salida);
+			(codigo, salida) = Host.Run("Melnevo.DataBase.DbHelper", "DataBasePath=" + carpeta, "DataBaseKey=", "TestConnection(false)",
+				Inf, "Exist(" + Uuid + ")", "Get(" + Uuid.Replace('5', '6').ToUpperInvariant() + ").Total");
+			Assert.True(codigo == 0, salida);
+			Assert.EndsWith("\nTrue\n> Get(" + Uuid.Replace('5', '6').ToUpperInvariant() + ").Total\n232\n", salida);
 		}
 
 		[Fact]

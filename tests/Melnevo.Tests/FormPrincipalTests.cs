@@ -112,11 +112,18 @@ namespace Melnevo.Tests
 		public void F5VuelveALeerLaBase()
 		{
 			Guardar(4, "2020-04-13T12:05:00", "traslado");
+			// Otro programa cambia un renglon que el formulario ya muestra.
+			using (var otra = new DbHelper { DataBasePath = carpeta, DataBaseKey = "" }.Session)
+			{
+				otra.Get<CfdiInf>("6f5e1c2a-3b4d-4e5f-8a9b-0c1d2e3f4a01").Efecto = "egreso";
+				otra.Flush();
+			}
 			Assert.Equal("Lista de Archivos: 3", Cuenta);
 			typeof(FormPrincipalWelraZo).GetMethod("dataGridViewWelraZo_KeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
 				.Invoke(forma, new object[] { lista, new KeyEventArgs(Keys.F5) });
 			Assert.Equal("Lista de Archivos: 4", Cuenta);
 			Assert.Equal("2020-04-13T12:05:00", Certificaciones[0]);
+			Assert.Equal("egreso", lista.Rows[3].Cells["Efecto"].Value);
 		}
 	}
 }

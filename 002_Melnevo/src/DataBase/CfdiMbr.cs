@@ -74,7 +74,8 @@ namespace Melnevo.DataBase
       }
       set
       {
-        id_fid = value;
+        // En la forma que buscan Exist y Get (Guid.ToString)
+        id_fid = Guid.TryParse(value, out Guid g_id) ? g_id.ToString() : value;
       }
     }
 

@@ -100,7 +100,11 @@ namespace Melnevo.DataBase
         [Display(Name = "Folio Fiscal")]
         public virtual string Id
         {
-            get; set;
+            get { return _id; }
+            // En la forma que buscan Exist y Get (Guid.ToString)
+            set { _id = Guid.TryParse(value, out Guid aguid) ? aguid.ToString() : value; }
         }
+
+        private string _id;
     }
 }

@@ -85,6 +85,8 @@ namespace Melnevo.DataBase
             {
                 return false;
             }
+            // La base que se prueba es la que usan las entidades y las ventanas
+            Instance = this;
             using (ISession session = CreateNewSession())
             {
                 return session.Connection.State == ConnectionState.Open;
@@ -251,7 +253,7 @@ namespace Melnevo.DataBase
             return _atomicInstance;
         }
 
-        ISessionFactory SessionFactory
+        internal ISessionFactory SessionFactory
         {
             get
             {

@@ -81,7 +81,8 @@ namespace Melnevo.WelraZo
 																					FontStyle.Regular);
 			// Binds the result of a query restricted to Id 0 so the grid generates its columns
 			// from CfdiInf before the first real load. The loop below needs those columns.
-			dataGridViewWelraZo.DataSource =  DbHelper.SqLiteInstance ().Session
+			dataGridViewWelraZo.DataSource =  DbHelper.SqLiteInstance ().SessionFactory
+													  .OpenSession ()
 													  .QueryOver<CfdiInf> ()
 													 .Where(p => p.Id == "0")
 													 .List ()													   											 
@@ -191,7 +192,8 @@ namespace Melnevo.WelraZo
         /// </summary>
         private void CargarCfdis ()
         {
-            IQueryOver<CfdiInf, CfdiInf> misCfdi = DbHelper.SqLiteInstance ().Session
+            IQueryOver<CfdiInf, CfdiInf> misCfdi = DbHelper.SqLiteInstance ().SessionFactory
+                                                            .OpenSession ()
                                                             .QueryOver<CfdiInf> ()
                                                             .OrderBy (b => b.Certificacion).Desc ();
             // One bold style is shared by every filtered column. This method never resets a column
