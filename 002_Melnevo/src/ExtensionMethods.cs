@@ -15,7 +15,7 @@ namespace Melnevo
     [ComVisible(false)]
 	public static class ExtensionMethods
 	{
-        private static readonly byte[] _gZipHeader = new byte[0].GZipCompress().Skip(4).Take(10).ToArray();
+        private static readonly byte[] _gZipHeader = new byte[1].GZipCompress().Skip(4).Take(10).ToArray();
         private static readonly byte[] _gZipFooter;
         private static readonly RNGCryptoServiceProvider _randomNumberGenerator = new RNGCryptoServiceProvider();
 

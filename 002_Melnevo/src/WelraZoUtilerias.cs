@@ -128,6 +128,16 @@ namespace Melnevo
             return response;
         }
 
+        // La fecha que el llamador COM da como texto: la ...Utc en UTC, la ...Local en la hora de este equipo
+        static DateTime? Fecha(string utc, string local, DateTime? fecha)
+        {
+            if (!string.IsNullOrEmpty(utc))
+                return DateTime.Parse(utc, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal | System.Globalization.DateTimeStyles.AdjustToUniversal);
+            if (!string.IsNullOrEmpty(local))
+                return DateTime.Parse(local, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeLocal);
+            return fecha;
+        }
+
         WelraZoUtileriasResponseBuscar IWelraZoUtileriasAx.Buscar(string usuario, string password, WelraZoUtileriasParametrosBuscar parametros)
         {
             var eParametros = new WelraZo.Utilerias.ParametrosBuscar
@@ -136,14 +146,14 @@ namespace Melnevo
                 CanceladaSpecified = parametros.CanceladaSpecified,
                 EmisorNombre = parametros.EmisorNombre,
                 EmisorRfc = parametros.EmisorRfc,
-                FechaEmisionFin = parametros.FechaEmisionFin,
-                FechaEmisionFinSpecified = parametros.FechaEmisionFinSpecified,
-                FechaEmisionInicio = parametros.FechaEmisionInicio,
-                FechaEmisionInicioSpecified = parametros.FechaEmisionInicioSpecified,
-                FechaTimbradoFin = parametros.FechaTimbradoFin,
-                FechaTimbradoFinSpecified = parametros.FechaTimbradoFinSpecified,
-                FechaTimbradoInicio = parametros.FechaTimbradoInicio,
-                FechaTimbradoInicioSpecified = parametros.FechaTimbradoInicioSpecified,
+                FechaEmisionFin = Fecha(parametros.FechaEmisionFinUtc, parametros.FechaEmisionFinLocal, parametros.FechaEmisionFin),
+                FechaEmisionFinSpecified = parametros.FechaEmisionFinSpecified || !string.IsNullOrEmpty(parametros.FechaEmisionFinUtc + parametros.FechaEmisionFinLocal),
+                FechaEmisionInicio = Fecha(parametros.FechaEmisionInicioUtc, parametros.FechaEmisionInicioLocal, parametros.FechaEmisionInicio),
+                FechaEmisionInicioSpecified = parametros.FechaEmisionInicioSpecified || !string.IsNullOrEmpty(parametros.FechaEmisionInicioUtc + parametros.FechaEmisionInicioLocal),
+                FechaTimbradoFin = Fecha(parametros.FechaTimbradoFinUtc, parametros.FechaTimbradoFinLocal, parametros.FechaTimbradoFin),
+                FechaTimbradoFinSpecified = parametros.FechaTimbradoFinSpecified || !string.IsNullOrEmpty(parametros.FechaTimbradoFinUtc + parametros.FechaTimbradoFinLocal),
+                FechaTimbradoInicio = Fecha(parametros.FechaTimbradoInicioUtc, parametros.FechaTimbradoInicioLocal, parametros.FechaTimbradoInicio),
+                FechaTimbradoInicioSpecified = parametros.FechaTimbradoInicioSpecified || !string.IsNullOrEmpty(parametros.FechaTimbradoInicioUtc + parametros.FechaTimbradoInicioLocal),
                 Folio = parametros.Folio,
                 Limit = parametros.Limit,
                 LimitSpecified = parametros.LimitSpecified,

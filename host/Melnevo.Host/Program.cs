@@ -178,14 +178,20 @@ namespace Melnevo.Host
 		private static IEnumerable<MemberInfo> Members(Type type)
 		{
 			return type.GetMembers(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
-				.Concat(type.GetInterfaces().SelectMany(i => i.GetMembers()));
+				.Concat(type.GetInterfaces().Where(Visible).SelectMany(i => i.GetMembers()));
 		}
 
-		// As IDispatch sees the object: the members of its IDispatch (…Ax) interfaces before the others,
+		// An interface marked ComVisible(false) is not seen by a COM caller.
+		private static bool Visible(Type face)
+		{
+			return ((ComVisibleAttribute)Attribute.GetCustomAttribute(face, typeof(ComVisibleAttribute)))?.Value != false;
+		}
+
+		// As IDispatch sees the object: the members of its COM-visible IDispatch (…Ax) interfaces before the others,
 		// those the class itself lists (its default interface is one of them) before those of its base classes.
 		private static IEnumerable<MemberInfo> Dispatch(Type type)
 		{
-			return type.GetInterfaces().Where(i => ((InterfaceTypeAttribute)Attribute.GetCustomAttribute(i, typeof(InterfaceTypeAttribute)))?.Value == ComInterfaceType.InterfaceIsIDispatch)
+			return type.GetInterfaces().Where(Visible).Where(i => ((InterfaceTypeAttribute)Attribute.GetCustomAttribute(i, typeof(InterfaceTypeAttribute)))?.Value == ComInterfaceType.InterfaceIsIDispatch)
 				.OrderBy(i => Depth(type, i)).SelectMany(i => i.GetMembers()).Concat(Members(type));
 		}
 

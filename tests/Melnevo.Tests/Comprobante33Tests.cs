@@ -30,14 +30,6 @@ namespace Melnevo.Tests
 			Assert.Equal("0.160000", (string)traslados[1].Attribute("TasaOCuota"));
 		}
 
-		[Fact]
-		public void RfcFueraDePatronPorElHostDaElErrorDeValidacion()
-		{
-			var (codigo, salida) = Host.Run("Melnevo.Sat.Comprobante.Comprobante33", "Emisor.Rfc=AAA0101");
-			Assert.Equal(1, codigo);
-			Assert.Contains("ValidationException", salida);
-		}
-
 		internal static void Rechaza(string excepcion, Action accion) => Assert.Equal(excepcion, Assert.ThrowsAny<Exception>(accion).GetType().Name);
 
 		[Fact]

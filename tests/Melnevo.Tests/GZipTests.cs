@@ -16,6 +16,13 @@ namespace Melnevo.Tests
 			Assert.True(new FileInfo(comprimido).Length < 1000);
 			Assert.Equal(0, Host.Run("Melnevo.GZip", "Decompress(@" + comprimido + ")>" + devuelto).Codigo);
 			Assert.Equal(File.ReadAllBytes(original), File.ReadAllBytes(devuelto));
+
+			// Compressed reconoce el gzip que va tras los 4 bytes de la longitud, no el texto plano.
+			var flujo = original + ".gzs";
+			File.WriteAllBytes(flujo, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Skip(File.ReadAllBytes(comprimido), 4)));
+			var (codigo, salida) = Host.Run("Melnevo.GZip", "Compressed(@" + flujo + ")", "Compressed(@" + original + ")");
+			Assert.Equal(0, codigo);
+			Assert.EndsWith(")\nTrue\n> Compressed(@" + original + ")\nFalse\n", salida);
 		}
 
 		[Fact]

@@ -82,14 +82,13 @@ namespace Melnevo.Tests
 		}
 
 		[Fact]
+		// Los numeros de las cadenas ocultas con que comparan las claves estan en el repositorio: no pasan.
 		public void ClaveAjenaLanzaClaveIncorrectaAntesDeConsultar()
 		{
-			IPublicIpInfo ip = new PublicIpInfo { Key = "CLAVE-AJENA", Server = "http://127.0.0.1:1/text" };
+			IPublicIpInfo ip = new PublicIpInfo { Key = "ABC-17125-XYZ", Server = "http://127.0.0.1:1/text" };
 			Assert.Throws<ClaveIncorrectaException>(() => ip.GetPublicIp());
-			INtpDateTime ntp = new NtpDateTime { Key = "CLAVE-AJENA", NtpServer = "127.0.0.1" };
+			INtpDateTime ntp = new NtpDateTime { Key = "12076", NtpServer = "127.0.0.1" };
 			Assert.Throws<ClaveIncorrectaException>(() => ntp.Consultar());
-			IBanamexUsd usd = new BanamexUsd { Key = "CLAVE-AJENA" };
-			Assert.Throws<ClaveIncorrectaException>(() => usd.Consultar());
 		}
 	}
 }

@@ -43,9 +43,12 @@ namespace Melnevo.Tests
 			deduccion.TipoDeduccion = "002";
 			deduccion.ImporteString = "420.30";
 			var otroPago = (INomina12OtroPagoAx)((INomina12OtrosPagosList)ax.OtrosPagos).AddNew();
-			otroPago.TipoOtroPago = "002";
+			otroPago.TipoOtroPago = "SubsidioAlEmpleo";
 			otroPago.Importe = 0.01m;
 			otroPago.SubsidioAlEmpleo.SubsidioCausado = 0.01m;
+			var saldo = (INomina12OtroPagoAx)((INomina12OtrosPagosList)ax.OtrosPagos).AddNew();
+			saldo.TipoOtroPago = "004";
+			((INomina12CompensacionSaldosAFavorAx)saldo.CompensacionSaldosAFavor).SaldoAFavorString = "100.00";
 			return nomina;
 		}
 
@@ -63,9 +66,13 @@ namespace Melnevo.Tests
 			Assert.Equal("5000", (string)n.Element(N12 + "Percepciones").Attribute("TotalGravado"));
 			Assert.Equal(new[] { "Sueldos, Salarios  Rayas y Jornales", "Horas" }, n.Descendants(N12 + "Percepcion").Select(p => (string)p.Attribute("Concepto")));
 			Assert.Equal("420.30", (string)n.Element(N12 + "Deducciones").Element(N12 + "Deduccion").Attribute("Importe"));
-			var pago = n.Element(N12 + "OtrosPagos").Element(N12 + "OtroPago");
-			Assert.Equal("0.01", (string)pago.Element(N12 + "SubsidioAlEmpleo").Attribute("SubsidioCausado"));
-			Assert.Null(pago.Element(N12 + "CompensacionSaldosAFavor"));
+			// El subsidio va con el tipo 007; la compensacion solo donde se lleno.
+			var pagos = n.Element(N12 + "OtrosPagos").Elements(N12 + "OtroPago").ToList();
+			Assert.Equal(new[] { "007", "004" }, pagos.Select(p => (string)p.Attribute("TipoOtroPago")));
+			Assert.Equal("0.01", (string)pagos[0].Element(N12 + "SubsidioAlEmpleo").Attribute("SubsidioCausado"));
+			Assert.Null(pagos[0].Element(N12 + "CompensacionSaldosAFavor"));
+			Assert.Null(pagos[1].Element(N12 + "SubsidioAlEmpleo"));
+			Assert.Equal("100.00", (string)pagos[1].Element(N12 + "CompensacionSaldosAFavor").Attribute("SaldoAFavor"));
 			Assert.Null(n.Element(N12 + "Incapacidades"));
 		}
 
@@ -74,7 +81,7 @@ namespace Melnevo.Tests
 		{
 			Assert.Throws<ArgumentOutOfRangeException>(() => ((INomina12PercepcionAx)new Nomina12Percepcion()).TipoPercepcion = "007");
 			Assert.Throws<ArgumentOutOfRangeException>(() => ((INomina12ReceptorAx)new Nomina12Receptor()).ClaveEntFed = "XXX");
-			Comprobante33Tests.Rechaza("CommonsException", () => ((INomina12OtroPagoAx)new Nomina12OtroPago()).TipoOtroPago = "007");
+			Comprobante33Tests.Rechaza("CommonsException", () => ((INomina12OtroPagoAx)new Nomina12OtroPago()).TipoOtroPago = "005");
 		}
 
 		[Fact]

@@ -49,6 +49,12 @@ namespace Melnevo.Tests
 				Assert.DoesNotContain(uuids[0], lista.Select(c => c.Uuid));
 				Assert.Equal(encontrados.Cantidad, lista.Count);
 				Assert.All(lista, c => Assert.Equal("PUBLICO EN GENERAL", c.ReceptorNombre));
+
+				// Las fechas que da el llamador COM como texto: solo el CFDI emitido dias despues.
+				var cfdi = System.Text.Encoding.UTF8.GetString(ServicioWelraZo.Cfdi("3")).Replace("2024-05-02T10:00:00", "2024-05-09T10:00:00");
+				var despues = ServicioWelraZo.Timbrado().TimbradoBase64(Convert.ToBase64String(Encoding.UTF8.GetBytes(cfdi)), false).Get(0).Uuid;
+				encontrados = Utilerias().Buscar("demo", "demo", new WelraZoUtileriasParametrosBuscar { FechaEmisionInicioLocal = "2024-05-08T00:00:00", FechaEmisionFinLocal = "2024-05-10T00:00:00" });
+				Assert.Equal(new[] { despues }, Enumerable.Range(0, encontrados.Count).Select(i => encontrados.GetAt(i).Uuid));
 			});
 		}
 
@@ -84,14 +90,26 @@ namespace Melnevo.Tests
 			});
 		}
 
+		// Por el host (su App.config apunta al puerto 8731): el texto del miembro COM, en formato de 24 horas.
 		[Fact]
 		public void GetFechaDaLaFechaDelServicioEnFormatoDe24Horas()
 		{
-			servicio.Ejecutar(() =>
+			using (var stub = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("python3", "\"" + ServicioWelraZo.Ruta("../../stubs/welrazo/welrazo.py") + "\" --port 8731")
+				{ UseShellExecute = false, RedirectStandardOutput = true }))
 			{
-				var fecha = DateTime.ParseExact(Utilerias().GetFecha(), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
-				Assert.InRange(fecha, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(5));
-			});
+				try
+				{
+					stub.StandardOutput.ReadLine();
+					var (codigo, salida) = Host.Run("Melnevo.WelraZoAx", "Utilerias.GetFecha");
+					Assert.Equal(0, codigo);
+					var fecha = DateTime.ParseExact(salida.Split('\n')[1], "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
+					Assert.InRange(fecha, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(5));
+				}
+				finally
+				{
+					stub.Kill();
+				}
+			}
 		}
 
 		[Fact]

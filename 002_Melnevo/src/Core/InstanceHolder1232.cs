@@ -5,6 +5,7 @@ namespace Core
 	[System.Runtime.InteropServices.ComVisible(false)]
 	internal static class InstanceHolder1232
 	{
-		internal static PropertyPart rpv(PropertyPart propiedad, string valor) => propiedad.Default(valor);
+		// El valor por omision es texto de la tabla de textos: va como literal de SQL.
+		internal static PropertyPart rpv(PropertyPart propiedad, string valor) => propiedad.Default("'" + valor.Replace("'", "''") + "'");
 	}
 }

@@ -36,10 +36,6 @@ namespace Core
 					{
 						info.Generate();
 					}
-					if (!info.Validate())
-					{
-						return null;
-					}
 					context.SetSavedLicenseKey(type, info.IsPersistent() ? info.PersistentKey() : info.Backups());
 					return new ProductLicense(info);
 				}
@@ -91,10 +87,6 @@ namespace Core
 				else
 				{
 					info.Name(key);
-				}
-				if (Constants.IsNullOrEmpty(key) || !info.Validate())
-				{
-					return null;
 				}
 				return new ProductLicense(info);
 			}

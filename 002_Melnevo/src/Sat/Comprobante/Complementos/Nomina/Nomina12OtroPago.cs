@@ -52,8 +52,10 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
                 {
                     case "002" : TipoOtroPago = Nomina12TipoOtroPago.O002; break;
                     case "OtroPago" : case "otro pago" : TipoOtroPago = Nomina12TipoOtroPago.O002; break;
-                    case "SubsidioAlEmpleo" : case "subsidio al empleo" : TipoOtroPago = Nomina12TipoOtroPago.O002; break;
-                    case "CompensacionSaldosAFavor" : case "compensación saldos a favor" : TipoOtroPago = Nomina12TipoOtroPago.O004; break;
+                    case "007" : TipoOtroPago = Nomina12TipoOtroPago.O007; break;
+                    case "SubsidioAlEmpleo" : case "subsidio al empleo" : TipoOtroPago = Nomina12TipoOtroPago.O007; break;
+                    case "008" : TipoOtroPago = Nomina12TipoOtroPago.O008; break;
+                    case "CompensacionSaldosAFavor" : case "compensación saldos a favor" : TipoOtroPago = Nomina12TipoOtroPago.O008; break;
                     case "004" : TipoOtroPago = Nomina12TipoOtroPago.O004; break;
                     case "AplicacionDeSaldo" : case "aplicación de saldos a favor" : TipoOtroPago = Nomina12TipoOtroPago.O004; break;
                     case "999" : TipoOtroPago = Nomina12TipoOtroPago.O999; break;
@@ -154,22 +156,23 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
             }
         }
 
-        public bool ShouldSerializeSubsidioAlEmpleo() { return (TipoOtroPago == Nomina12TipoOtroPago.O002); }
+        public bool ShouldSerializeSubsidioAlEmpleo() { return (TipoOtroPago == Nomina12TipoOtroPago.O007); }
 
         [XmlElement(Order = 1)]
         public Nomina12CompensacionSaldosAFavor CompensacionSaldosAFavor
         {
-            get { return _compensacionSaldosAFavor; }
-            set { _compensacionSaldosAFavor = value; }
+            get { return _compensacionSaldosAFavor ?? (_compensacionSaldosAFavor = new Nomina12CompensacionSaldosAFavor()); }
+            set { _compensacionSaldosAFavor = value; CompensacionSaldosAFavorSpecified = value != null; }
         }
 
         [XmlIgnore]
         public bool CompensacionSaldosAFavorSpecified { get; set; }
 
+        // El nodo se crea al leerlo: se escribe cuando se asigno o ya se lleno
         public bool ShouldSerializeCompensacionSaldosAFavor()
         {
             if (this.CompensacionSaldosAFavorSpecified) { return true; }
-            if (this.CompensacionSaldosAFavor == null) { return false; }
+            if (this._compensacionSaldosAFavor == null || this._compensacionSaldosAFavor.SaldoAFavor == 0 && this._compensacionSaldosAFavor.RemanenteSalFav == 0 && this._compensacionSaldosAFavor.Año == 0) { return false; }
             this.CompensacionSaldosAFavorSpecified = true;
             return true;
         }

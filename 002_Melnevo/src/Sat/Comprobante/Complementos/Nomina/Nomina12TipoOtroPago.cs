@@ -21,6 +21,12 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
         [Description("Aplicación de saldo a favor por compensación anual")]
         [XmlEnum("004")]
         O004 = 4,
+        [Description("Subsidio al empleo")]
+        [XmlEnum("007")]
+        O007 = 7,
+        [Description("Compensación saldos a favor")]
+        [XmlEnum("008")]
+        O008 = 8,
         [Description("Pagos distintos a los listados y que no deben considerarse como ingreso por sueldos, salarios o ingresos asimilados")]
         [XmlEnum("999")]
         O999 = 999,
