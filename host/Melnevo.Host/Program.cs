@@ -5,13 +5,13 @@
  *
  *   Melnevo.Host.exe [--close-after MS] [--screenshot FILE.png] ClassName step [step ...]
  *
- * A step +ClassName creates another object in the same process and the steps after it run on that
- * one; a step - goes back to the object before it.
  * A step is a path from the object: property names or calls Name(arg,...), joined by dots; a step
  * ending in =value sets the last property; a step ending in >file writes its result to that file.
  * Arguments are converted to the parameter's type; @file gives a file's bytes or text,
  * (Name=value;...) an object of the parameter's class with those properties set. Events the
  * object raises are printed as they come. Forms shown by a step close after --close-after ms.
+ * A step +ClassName creates another object in the same process and the steps after it run on that
+ * one; a step - goes back to the object before it.
  */
 using System;
 using System.Collections;

@@ -172,7 +172,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
         public bool ShouldSerializeCompensacionSaldosAFavor()
         {
             if (this.CompensacionSaldosAFavorSpecified) { return true; }
-            if (this._compensacionSaldosAFavor == null || this._compensacionSaldosAFavor.SaldoAFavor == 0 && this._compensacionSaldosAFavor.RemanenteSalFav == 0 && this._compensacionSaldosAFavor.Año == 0) { return false; }
+            if (this._compensacionSaldosAFavor == null || (this._compensacionSaldosAFavor.SaldoAFavor == 0 && this._compensacionSaldosAFavor.RemanenteSalFav == 0 && this._compensacionSaldosAFavor.Año == 0)) { return false; }
             this.CompensacionSaldosAFavorSpecified = true;
             return true;
         }
