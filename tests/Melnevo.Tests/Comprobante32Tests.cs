@@ -66,6 +66,9 @@ namespace Melnevo.Tests
 			Assert.False(comprobante.ValidarEstructuraXml(out mensaje));
 			Assert.Contains("'Emisor'", mensaje);
 			Assert.Contains("'Conceptos'", mensaje);
+			// Un schemaLocation que nombra cfdv32.xsd no lo agrega otra vez.
+			var xml = System.Xml.Linq.XDocument.Parse("<Comprobante schemaLocation=\"http://www.sat.gob.mx/cfd/3 cfdv32.xsd\"/>");
+			Assert.Equal(Cfdi.NamespaceName, Assert.Single(Melnevo.Sat.Xsd.XmlSchemaDefinition.SchemaDefinitions32(xml)).NameSpace);
 		}
 
 		[Fact]

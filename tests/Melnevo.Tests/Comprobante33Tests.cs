@@ -57,6 +57,7 @@ namespace Melnevo.Tests
 			Assert.Null(raiz.Attribute("FormaPago"));
 			Assert.Null(raiz.Element(Cfdi + "Impuestos"));
 			Assert.Null(raiz.Element(Cfdi + "CfdiRelacionados"));
+			Assert.Equal(0, ((IComprobante33AddendaList)((IComprobante33AddendaAx)comprobante.Addenda).Addenda).Count);
 			Assert.Equal(new[] { "Base", "Impuesto", "TipoFactor" }, raiz.Descendants(Cfdi + "Traslado").Single().Attributes().Select(a => a.Name.LocalName).OrderBy(n => n));
 
 			comprobante.Descuento = 0m;
@@ -66,6 +67,9 @@ namespace Melnevo.Tests
 			comprobante.Impuestos.TotalImpuestosTrasladados = 0m;
 			((IComprobante33CfdiRelacionadosAx)comprobante.CfdiRelacionados).TipoRelacion = "04";
 			comprobante.CfdiRelacionados.CfdiRelacionado.Add(new Comprobante33CfdiRelacionado { Uuid = "6F5E1C2A-3B4D-4E5F-8A9B-0C1D2E3F4A5B" });
+			comprobante.Addenda.Addenda = new System.Collections.ObjectModel.ObservableCollection<System.Xml.XmlElement> { new System.Xml.XmlDocument().CreateElement("otra", "urn:otra") };
+			// La vista COM toma la coleccion asignada.
+			Assert.Equal(1, ((IComprobante33AddendaList)((IComprobante33AddendaAx)comprobante.Addenda).Addenda).Count);
 			raiz = System.Xml.Linq.XDocument.Parse(comprobante.Serialize()).Root;
 			Assert.Equal("0", (string)raiz.Attribute("Descuento"));
 			Assert.Equal("USA", (string)raiz.Element(Cfdi + "Receptor").Attribute("ResidenciaFiscal"));

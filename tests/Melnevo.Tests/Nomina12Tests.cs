@@ -56,6 +56,7 @@ namespace Melnevo.Tests
 		public void NominaSeSerializaDentroDeComplementoEnSuEspacioDeNombres()
 		{
 			var nomina = Nomina();
+			((INomina12DeduccionAx)((INomina12DeduccionesAx)((INomina12Ax)nomina).Deducciones).AddNew()).TipoDeduccion = "024";
 			var comprobante = new Comprobante33 { Emisor = { RegimenFiscal = Comprobante33RegimenFiscal.R601 } };
 			var complemento = ((IComprobante33ComplementoList)((IComprobante33Ax)comprobante).Complemento).AddNew();
 			((INomina12List)complemento.Nomina12).Add(nomina);
@@ -66,6 +67,9 @@ namespace Melnevo.Tests
 			Assert.Equal("5000", (string)n.Element(N12 + "Percepciones").Attribute("TotalGravado"));
 			Assert.Equal(new[] { "Sueldos, Salarios  Rayas y Jornales", "Horas" }, n.Descendants(N12 + "Percepcion").Select(p => (string)p.Attribute("Concepto")));
 			Assert.Equal("420.30", (string)n.Element(N12 + "Deducciones").Element(N12 + "Deduccion").Attribute("Importe"));
+			// Los tipos de deduccion van con sus tres digitos y se leen de vuelta.
+			Assert.Equal(new[] { "002", "024" }, n.Descendants(N12 + "Deduccion").Select(d => (string)d.Attribute("TipoDeduccion")));
+			Assert.Equal(Nomina12TipoDeduccion.D024, Melnevo.Sat.Extensions.Deserialize<Nomina12>(n.ToString()).Deducciones.Deduccion[1].TipoDeduccion);
 			// El subsidio va con el tipo 007; la compensacion solo donde se lleno.
 			var pagos = n.Element(N12 + "OtrosPagos").Elements(N12 + "OtroPago").ToList();
 			Assert.Equal(new[] { "007", "004" }, pagos.Select(p => (string)p.Attribute("TipoOtroPago")));

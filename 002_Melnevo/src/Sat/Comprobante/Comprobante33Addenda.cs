@@ -95,6 +95,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _addenda = value;
+                _addendaList = null;
                 OnPropertyChanged(nameof(Addenda));
             }
         }

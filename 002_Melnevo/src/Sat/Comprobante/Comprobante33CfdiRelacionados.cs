@@ -133,6 +133,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _cfdiRelacionado = value;
+                _comprobante33CfdiRelacionadoList = null;
                 OnPropertyChanged(nameof(CfdiRelacionado));
             }
         }

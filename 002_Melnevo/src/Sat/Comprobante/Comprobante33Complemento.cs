@@ -157,6 +157,9 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _complemento = value;
+                _complementoList = null;
+                _nomina12 = null;
+                _timbreFiscalDigitalList = null;
                 OnPropertyChanged(nameof(Complemento));
             }
         }

@@ -102,6 +102,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _complementoConcepto = value;
+                _complementoList = null;
                 OnPropertyChanged(nameof(ComplementoConcepto));
             }
         }

@@ -251,7 +251,7 @@ namespace Melnevo.Sat.Xsd
                 if (complementoSchemaLocation.Contains("vehiculousado.xsd"))
                     xmlSchemaLocation.Add(new XmlSchemaDefinition("vehiculousado.xsd"));
 
-            return xmlSchemaLocation;
+            return xmlSchemaLocation.GroupBy(x => x.NameSpace).Select(x => x.First());
         }
     }
 }

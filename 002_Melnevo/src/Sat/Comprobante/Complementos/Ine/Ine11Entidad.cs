@@ -224,7 +224,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Ine
         public ObservableCollection<Ine11EntidadContabilidad> Contabilidad
         {
             get => _contabilidad;
-            set => _contabilidad = value;
+            set { _contabilidad = value; _ine11EntidadContabilidadList = null; }
         }
 
         public virtual bool ShouldSerializeContabilidad()

@@ -45,7 +45,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         string INomina12OtroPagoAx.TipoOtroPago 
         { 
-            get { return TipoOtroPago.ToString(); }
+            get { return TipoOtroPago.ToXmlEnum(); }
             set
             {
                 switch (value)

@@ -9,13 +9,13 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     [ComVisible(false)]
     public enum Nomina12TipoJornada
     {
-        [Description("Diurna")]
+        [Description("Nocturna")]
         [XmlEnum("02")]
         J02 = 2,
-        [Description("Nocturna")]
+        [Description("Mixta")]
         [XmlEnum("03")]
         J03 = 3,
-        [Description("Mixta")]
+        [Description("Diurna")]
         [XmlEnum("01")]
         J01 = 1,
         [Description("Por hora")]
