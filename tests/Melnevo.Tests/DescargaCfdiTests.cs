@@ -44,6 +44,11 @@ namespace Melnevo.Tests
 			var rango = DescargaCfdiConsultaRecibidos.List(new DateTime(2020, 1, 30), new DateTime(2020, 3, 31, 23, 59, 59), "Vigente", "Todos", "");
 			Assert.Equal(new[] { "1/30", "1/31", "2/", "3/" }, rango.Select(c => c.Month + "/" + c.Day));
 			Assert.Equal(new[] { "0", "0", "0", "23", "59", "59" }, new[] { rango[2].InitialHour, rango[2].InitialMinute, rango[2].InitialSecond, rango[2].LastHour, rango[2].LastMinute, rango[2].LastSecond });
+
+			// En 2020, el mes que acaba en el dia y mes de hoy va por dias hasta el fin del rango (entero solo si este acaba el mes).
+			var hoy = DateTime.Today;
+			var anterior = DescargaCfdiConsultaRecibidos.List(new DateTime(2020, hoy.Month, 1).AddDays(-1), new DateTime(2020, hoy.Month, hoy.Day, 23, 59, 59), "Vigente", "Todos", "");
+			Assert.Equal(hoy.Day == DateTime.DaysInMonth(2020, hoy.Month) ? "" : hoy.Day.ToString("00"), anterior.Last().Day);
 		}
 
 		[Fact]
@@ -69,7 +74,6 @@ namespace Melnevo.Tests
 			{
 				config.Show();
 				config.opcionesCheckBox.Single(c => c.Text.StartsWith("Guardar los XML")).Checked = true;
-				config.opcionesCheckBox.Single(c => c.Text.StartsWith("Eliminar cancelados")).Checked = true;
 				config.AcceptButton.PerformClick();
 				config.Close();
 			}
@@ -83,6 +87,8 @@ namespace Melnevo.Tests
 				descarga.NewCfdiPdf += (uuid, bytes) => nuevos.Add("pdf " + uuid + " " + Encoding.ASCII.GetString(bytes));
 				for (var vez = 0; vez < 2; vez++)
 				{
+					// El PDF se guarda sin y con "Eliminar cancelados".
+					using (var key = Registry.CurrentUser.CreateSubKey(Constantes.RegistroTrabajo)) key.SetValue(Constantes.EliminarCancelados, vez);
 					var resultado = new DescargaCfdiResultado("<td>" + Uuid + "</td>");
 					typeof(DescargaCfdiResultado).GetField("folioFiscal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(resultado, Guid.Parse(Uuid));
 					resultado.XmlUri = new Uri(raiz + "DescargaMasivaComprobante.do?Datos=xml");
@@ -113,6 +119,8 @@ namespace Melnevo.Tests
 			Assert.False(descarga.SesionValida());
 			Assert.Equal(new[] { "Iniciando sesión en el portal del SAT", "No se pudo iniciar la sesión en el portal del SAT" }, estados);
 			Assert.Equal(new[] { false }, autenticado);
+			// La salida tampoco carga sin portal: espera a lo mas 20 s, como Login.
+			Assert.True(Task.Run(() => descarga.TerminarSesion()).Wait(60000));
 		}
 
 		[Fact]

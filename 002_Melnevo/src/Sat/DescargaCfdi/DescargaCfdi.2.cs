@@ -427,7 +427,8 @@ namespace Melnevo.Sat.DescargaCfdi
             SetStatus(String.Format("{0} TerminarSesion.ReadyState", "DescargaCfdi"), false);
             browser.Url = new Uri("https://portalcfdi.example/logout.aspx");
             SetStatus("TerminarSesion.CAPICOM.Clear()", false);
-            while (browser.ReadyState != WebBrowserReadyState.Complete)
+            int espera = 0;
+            while (browser.ReadyState != WebBrowserReadyState.Complete && (espera += 50) <= EsperaMaxima)
             {
                 UpdateHeartBeat();
                 WaitMilliseconds(50);

@@ -51,12 +51,14 @@ namespace Melnevo.Sat.DescargaCfdi
             object clickRegresar = goBackElem.InvokeMember("click");
 
             HtmlElement inputPlace;
+            int espera = 0;
             do
             {
                 await DelayAsync(100);
                 inputPlace = browser.Document.GetElementById("idFolio");
             }
-            while (inputPlace == null || !string.Equals(inputPlace.GetAttribute("unreadable"), "unreadable"));
+            while ((inputPlace == null || !string.Equals(inputPlace.GetAttribute("unreadable"), "unreadable")) && (espera += 100) < EsperaMaxima);
+            if (inputPlace == null) throw new InvalidOperationException("Elemento de búsqueda" + "\n pantalla IlegOpenCfdi2 nulo");
 
             inputPlace.SetAttribute("value", idCfResult);
 
@@ -85,7 +87,8 @@ namespace Melnevo.Sat.DescargaCfdi
             ITransaction t = DbHelper.SqLiteInstance().Session.BeginTransaction();
             try
             {
-                object otra = Registry.CurrentUser.OpenSubKey("Melnevo")?.GetValue("CalibrarPathPdfs", false) ?? false;
+                object otra;
+                using (RegistryKey clave = Registry.CurrentUser.OpenSubKey("Melnevo")) otra = clave?.GetValue("CalibrarPathPdfs", false) ?? false;
                 if (Convert.ToBoolean(otra))
                 {
                     foreach (var i in this.consulta.results.Where(r => r.CanUri != null))
@@ -98,6 +101,7 @@ namespace Melnevo.Sat.DescargaCfdi
                         UpdateHeartBeat();
                     }
 
+                    total = this.consulta.results.Count(p => p.CanUri != null);
                     int cnt = 0;
                     foreach (var ir in this.consulta.results.Where(p => p.CanUri != null))
                     {
@@ -139,7 +143,8 @@ namespace Melnevo.Sat.DescargaCfdi
             ITransaction t = DbHelper.SqLiteInstance().Session.BeginTransaction();
             try
             {
-                object otra = Registry.CurrentUser.OpenSubKey("Melnevo")?.GetValue("GuardarEnBaseDatos", false) ?? false;
+                object otra;
+                using (RegistryKey clave = Registry.CurrentUser.OpenSubKey("Melnevo")) otra = clave?.GetValue("GuardarEnBaseDatos", false) ?? false;
                 if (Convert.ToBoolean(otra))
                 {
                     foreach (var i in this.consulta.results.Where(r => r.XmlUri != null))
@@ -152,6 +157,7 @@ namespace Melnevo.Sat.DescargaCfdi
                         UpdateHeartBeat();
                     }
 
+                    total = this.consulta.results.Count(p => p.XmlUri != null);
                     int cnt = 0;
                     foreach (var i in this.consulta.results.Where(p => p.XmlUri != null))
                     {
@@ -192,7 +198,8 @@ namespace Melnevo.Sat.DescargaCfdi
             ITransaction t = DbHelper.SqLiteInstance().Session.BeginTransaction();
             try
             {
-                object otra = Registry.CurrentUser.OpenSubKey("Melnevo")?.GetValue("GuardarEnBaseDatosRepr", false) ?? false;
+                object otra;
+                using (RegistryKey clave = Registry.CurrentUser.OpenSubKey("Melnevo")) otra = clave?.GetValue("GuardarEnBaseDatosRepr", false) ?? false;
                 if (Convert.ToBoolean(otra))
                 {
                     foreach (var r in this.consulta.results.Where(rrx => rrx.DetUri != null))
@@ -205,6 +212,7 @@ namespace Melnevo.Sat.DescargaCfdi
                         UpdateHeartBeat();
                     }
 
+                    total = this.consulta.results.Count(p => p.DetUri != null);
                     int cnt = 0;
                     foreach (var q in this.consulta.results.Where(rrx => rrx.DetUri != null))
                     {

@@ -44,33 +44,33 @@ namespace Melnevo.Sat.DescargaCfdi
                                     UpdateHeartBeat();
                                 }
                             }
-                            int iActualTotal = 0;
-                            using (IEnumerator<DescargaCfdiResultado> descargaCfdisDescargados = consulta.results.Where(dcdr => !dcdr.RequiereEliminacion).GetEnumerator())
+                        }
+                        int iActualTotal = 0;
+                        using (IEnumerator<DescargaCfdiResultado> descargaCfdisDescargados = consulta.results.Where(dcdr => !dcdr.RequiereEliminacion).GetEnumerator())
+                        {
+                            while (descargaCfdisDescargados.MoveNext())
                             {
-                                while (descargaCfdisDescargados.MoveNext())
+                                DescargaCfdiResultado descargaCfdiDescargado = descargaCfdisDescargados.Current;
+                                UpdateHeartBeat();
+                                ++iActualTotal;
+                                SetStatusAsync(string.Format("Generando versión impresa {0}/{1} {2} {3}.", iActualTotal, iRegistrosAEliminarTotal, descargaCfdiDescargado.ReceptorRfc, descargaCfdiDescargado.FolioFiscal.ToString().ToUpper()), true);
+
+                                if (!this.DetenerDescarga)
                                 {
-                                    DescargaCfdiResultado descargaCfdiDescargado = descargaCfdisDescargados.Current;
-                                    UpdateHeartBeat();
-                                    ++iActualTotal;
-                                    SetStatusAsync(string.Format("Generando versión impresa {0}/{1} {2} {3}.", iActualTotal, iRegistrosAEliminarTotal, descargaCfdiDescargado.ReceptorRfc, descargaCfdiDescargado.FolioFiscal.ToString().ToUpper()), true);
-
-                                    if (!this.DetenerDescarga)
+                                    byte[] contenido = await this.FetchPdfBytesAsync(descargaCfdiDescargado.PdfUri, descargaCfdiDescargado.FolioFiscal);
+                                    if (contenido != null)
                                     {
-                                        byte[] contenido = await this.FetchPdfBytesAsync(descargaCfdiDescargado.PdfUri, descargaCfdiDescargado.FolioFiscal);
-                                        if (contenido != null)
-                                        {
-                                            descargaCfdiDescargado.PdfUri = null;
-                                            descargaCfdiDescargado.Eliminado = false;
+                                        descargaCfdiDescargado.PdfUri = null;
+                                        descargaCfdiDescargado.Eliminado = false;
 
-                                            //Después de obtener los archivos los guardo por si el proceso se detiene
-                                            //prevenir perder archivos que ya se descargaron.
-                                            CfdiPdf pdf = new CfdiPdf();
-                                            pdf.Id = descargaCfdiDescargado.FolioFiscal.ToString();
-                                            pdf.Bytes = contenido;
-                                            ISession sessionIndependiente = DbHelper.SqLiteInstance().Session;
-                                            Object nuevaAdenda = sessionIndependiente.Merge(pdf);
-                                            descargaCfdiDescargado = null;
-                                        }
+                                        //Después de obtener los archivos los guardo por si el proceso se detiene
+                                        //prevenir perder archivos que ya se descargaron.
+                                        CfdiPdf pdf = new CfdiPdf();
+                                        pdf.Id = descargaCfdiDescargado.FolioFiscal.ToString();
+                                        pdf.Bytes = contenido;
+                                        ISession sessionIndependiente = DbHelper.SqLiteInstance().Session;
+                                        Object nuevaAdenda = sessionIndependiente.Merge(pdf);
+                                        descargaCfdiDescargado = null;
                                     }
                                 }
                             }

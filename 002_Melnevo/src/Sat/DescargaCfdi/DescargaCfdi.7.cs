@@ -181,9 +181,9 @@ namespace Melnevo.Sat.DescargaCfdi
 			}
 			if (string.IsNullOrEmpty(fechaProximaConsulta))
 			{
-				fechaProximaConsulta = this.consulta.results.Last().FechaEmision;
+				fechaProximaConsulta = this.consulta.results.LastOrDefault()?.FechaEmision;
 			}
-			return DateTime.Parse(fechaProximaConsulta);
+			return string.IsNullOrEmpty(fechaProximaConsulta) ? default(DateTime) : DateTime.Parse(fechaProximaConsulta);
 		}
 
 		private async Task Navegar(Uri url)
@@ -216,7 +216,7 @@ namespace Melnevo.Sat.DescargaCfdi
 				await DescargaCfdi.DelayAsync(500);
 				this.UpdateHeartBeat();
 			}
-			if (this.DetenerDescarga && !this.Conectado)
+			if (this.DetenerDescarga)
 			{
 				return;
 			}

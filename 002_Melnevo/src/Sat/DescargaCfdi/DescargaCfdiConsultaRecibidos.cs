@@ -182,7 +182,7 @@ namespace Melnevo.Sat.DescargaCfdi
                 {
                     int firstDay = year == inicial.Year && month == inicial.Month ? inicial.Day : 1;
                     int lastDay = year == final.Year && month == final.Month ? final.Day : DateTime.DaysInMonth( year, month );
-                    if( lastMonth == DateTime.Now.Month && firstDay == 1 && lastDay == DateTime.Now.Day )
+                    if( year == DateTime.Now.Year && lastMonth == DateTime.Now.Month && firstDay == 1 && lastDay == DateTime.Now.Day )
                     {
                         DescargaCfdiConsultaRecibidos consulta = new DescargaCfdiConsultaRecibidos();
                         consulta.Year = year.ToString( NumberFormatInfo.InvariantInfo );

@@ -91,7 +91,7 @@ namespace Melnevo.Sat.DescargaCfdi
             this.Height = (int)(pantalla.Height * ResourceLoader.DoubleConstants(30664));
             pantalla = global::System.Windows.Forms.Screen.PrimaryScreen.Bounds;
             this.Width = (int)(pantalla.Width * ResourceLoader.DoubleConstants(30672));
-            this.Icon = global::System.Drawing.Icon.ExtractAssociatedIcon(global::System.Reflection.Assembly.GetEntryAssembly().Location);
+            this.Icon = global::System.Drawing.Icon.ExtractAssociatedIcon((global::System.Reflection.Assembly.GetEntryAssembly() ?? global::System.Reflection.Assembly.GetExecutingAssembly()).Location);
             this.descarga.Autenticado += new AutenticadoChangeEventArgs(this.OnAutenticadoChange);
             this.descarga.NewCfdiAcuse += new NewCfdiAcuseEventArgs(this.OnNewCfdiAcuse);
             this.descarga.NewCfdiDetalle += new NewCfdiDetalleEventArgs(this.OnNewCfdiDetalle);
@@ -415,6 +415,10 @@ namespace Melnevo.Sat.DescargaCfdi
             this.consultaGridView.DataTable.Clear();
             this.descarga.Cmes_txt_codigo = SecondaryResourceLoader.GetString(67435);
             if (!this.descarga.SesionValida()) this.descarga.Login();
+            if (!this.descarga.SesionValida()) {
+                this.consultarButton.Enabled = ResourceLoader.GetInt32(44744) != 0;
+                return;
+            }
             if (this.filtro.EmittedRadioButton.Checked) {
                 await this.descarga.SetStatusAsync(MessageBuilder.Build(SecondaryResourceLoader.GetString(104275), SecondaryResourceLoader.GetString(65897), ResourceLoader.GetInt32(44712) != 0, ""), ResourceLoader.GetInt32(44716) != 0);
             } else {

@@ -20,7 +20,7 @@ namespace Melnevo.Sat.DescargaCfdi
 			new[] { Constantes.RegistroTrabajo, "DescargarCfdi", "Descargar los CFDI" },
 			new[] { Constantes.RegistroTrabajo, "DescargarCanceladosCfdi", "Descargar los CFDI cancelados" },
 			new[] { Constantes.RegistroTrabajo, "DescargarCfdisMetadata", "Descargar la metadata de los CFDI" },
-			new[] { Constantes.RegistroTrabajo, Constantes.EliminarCancelados, "Eliminar cancelados (y guardar los PDF en la base de datos)" },
+			new[] { Constantes.RegistroTrabajo, Constantes.EliminarCancelados, "Eliminar cancelados" },
 			new[] { "Melnevo", "GuardarEnBaseDatos", "Guardar los XML en la base de datos" },
 			new[] { "Melnevo", "GuardarEnBaseDatosRepr", "Guardar los acuses de recibo en la base de datos" },
 			new[] { "Melnevo", "CalibrarPathPdfs", "Calibrar la ruta de los PDF (guardar los acuses de cancelación en la base de datos)" },
