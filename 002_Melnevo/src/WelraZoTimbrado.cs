@@ -200,6 +200,7 @@ namespace Melnevo
 			set
 			{
 				_testing = value;
+				_timbradoPortTypeClient?.Abort();
 
 				BasicHttpBinding b;
 

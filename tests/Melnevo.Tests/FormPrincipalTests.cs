@@ -97,14 +97,15 @@ namespace Melnevo.Tests
 			Assert.Equal(new[] { "2020-02-11T10:05:00" }, Certificaciones);
 			Assert.Equal("Lista de Archivos: 1", Cuenta);
 
-			// Un texto que nadie tiene: el mensaje de la lista vacia; la lista anterior se queda.
-			var vistas = Filtrar("Efecto", d => Todos(d).OfType<TextBox>().Single().Text = "nomina");
+			// Folio (la columna Id): un folio fuera del rango de fechas da el mensaje de la lista vacia; la lista anterior se queda.
+			var vistas = Filtrar("Id", d => Todos(d).OfType<TextBox>().Single().Text = "4a03");
 			Assert.Equal("No Hay nada en el sistema", vistas.Last().Text);
 			Assert.Equal("Lista de Archivos: 1", Cuenta);
 
-			// Quitar los dos filtros devuelve los tres.
-			Filtrar("Efecto", d => { }, "Quitar");
+			// Sin el filtro de fecha queda el del folio: solo el tercero; quitar los dos devuelve los tres.
 			Filtrar("Certificacion", d => { }, "Quitar");
+			Assert.Equal(new[] { "2020-03-12T11:05:00" }, Certificaciones);
+			Filtrar("Id", d => { }, "Quitar");
 			Assert.Equal("Lista de Archivos: 3", Cuenta);
 		}
 
@@ -119,11 +120,17 @@ namespace Melnevo.Tests
 				otra.Flush();
 			}
 			Assert.Equal("Lista de Archivos: 3", Cuenta);
+			var estadistica = DbHelper.SqLiteInstance().SessionFactory.Statistics;
+			estadistica.IsStatisticsEnabled = true;
 			typeof(FormPrincipalWelraZo).GetMethod("dataGridViewWelraZo_KeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
 				.Invoke(forma, new object[] { lista, new KeyEventArgs(Keys.F5) });
 			Assert.Equal("Lista de Archivos: 4", Cuenta);
 			Assert.Equal("2020-04-13T12:05:00", Certificaciones[0]);
 			Assert.Equal("egreso", lista.Rows[3].Cells["Efecto"].Value);
+			// La sesion de la carga anterior se cierra al recargar; la ultima, al liberar el formulario.
+			Assert.Equal(new long[] { 1, 1 }, new[] { estadistica.SessionOpenCount, estadistica.SessionCloseCount });
+			forma.Dispose();
+			Assert.Equal(2, estadistica.SessionCloseCount);
 		}
 	}
 }

@@ -165,14 +165,14 @@ namespace Melnevo.DataBase
     {
       Guid g_id;
       bool is_good_id = Guid.TryParse(id, out g_id);
-      return DbHelper.SqLiteInstance().Session.Query<CfdiInf>().Where(i => i.Id == g_id.ToString()).Select(i => i.Id).Any();
+      return DbHelper.SqLiteInstance().Session.Query<CfdiInf>().Where(i => i.Id == (is_good_id ? g_id.ToString() : id)).Select(i => i.Id).Any();
     }
 
     private static CfdiInf Get(string id)
     {
       Guid g_id;
       bool is_good_id = Guid.TryParse(id, out g_id);
-      return DbHelper.SqLiteInstance().Session.Get<CfdiInf>(g_id.ToString());
+      return DbHelper.SqLiteInstance().Session.Get<CfdiInf>(is_good_id ? g_id.ToString() : id);
     }
 
     public override int GetHashCode()

@@ -61,7 +61,7 @@ namespace Melnevo.DataBase
         {
           return;
         }
-        if (id_pdf != null && id_pdf.SequenceEqual(value))
+        if (id_pdf != null && value != null && id_pdf.SequenceEqual(value))
         {
           return;
         }

@@ -23,7 +23,7 @@ namespace Melnevo.DataBase
         {
             Guid aguid;
             var succ = Guid.TryParse(id, out aguid);
-            return DbHelper.SqLiteInstance().Session.Query<CfdiXml>().Where(x => x.Id == aguid.ToString()).Select(x => x.Id).Any();
+            return DbHelper.SqLiteInstance().Session.Query<CfdiXml>().Where(x => x.Id == (succ ? aguid.ToString() : id)).Select(x => x.Id).Any();
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace Melnevo.DataBase
         {
             Guid aguid;
 		    var succ = Guid.TryParse(id, out aguid);
-            return DbHelper.SqLiteInstance().Session.Get<CfdiXml>(aguid.ToString());
+            return DbHelper.SqLiteInstance().Session.Get<CfdiXml>(succ ? aguid.ToString() : id);
         }
         #region ICfdiXmlAx members
 

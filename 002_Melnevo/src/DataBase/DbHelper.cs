@@ -215,7 +215,7 @@ namespace Melnevo.DataBase
 
         static volatile DbHelper _atomicInstance;
 
-        static object _syncRoot;
+        static object _syncRoot = new object();
         private ITransaction _transaction;
         private bool _reCreateDatabaseSchema;
         private ISession _session;

@@ -37,6 +37,10 @@ namespace Melnevo.WelraZo
         private readonly ToolStripStatusLabel toolStripStatusLabelAdministrador;
         private readonly ToolStripStatusLabel toolStripStatusLabelEspacio;
         private System.ComponentModel.IContainer components = null;
+        /// <summary>
+        /// The session of the last query. CargarCfdis closes it before opening the next; Dispose closes the last.
+        /// </summary>
+        private ISession sesion;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
@@ -81,8 +85,8 @@ namespace Melnevo.WelraZo
 																					FontStyle.Regular);
 			// Binds the result of a query restricted to Id 0 so the grid generates its columns
 			// from CfdiInf before the first real load. The loop below needs those columns.
-			dataGridViewWelraZo.DataSource =  DbHelper.SqLiteInstance ().SessionFactory
-													  .OpenSession ()
+			this.sesion = DbHelper.SqLiteInstance ().SessionFactory.OpenSession ();
+			dataGridViewWelraZo.DataSource =  this.sesion
 													  .QueryOver<CfdiInf> ()
 													 .Where(p => p.Id == "0")
 													 .List ()													   											 
@@ -192,8 +196,9 @@ namespace Melnevo.WelraZo
         /// </summary>
         private void CargarCfdis ()
         {
-            IQueryOver<CfdiInf, CfdiInf> misCfdi = DbHelper.SqLiteInstance ().SessionFactory
-                                                            .OpenSession ()
+            this.sesion?.Dispose ();
+            this.sesion = DbHelper.SqLiteInstance ().SessionFactory.OpenSession ();
+            IQueryOver<CfdiInf, CfdiInf> misCfdi = this.sesion
                                                             .QueryOver<CfdiInf> ()
                                                             .OrderBy (b => b.Certificacion).Desc ();
             // One bold style is shared by every filtered column. This method never resets a column
@@ -219,11 +224,11 @@ namespace Melnevo.WelraZo
                     // its dates (aaaa-mm-ddThh:mm:ss text).
                     misCfdi.Where (c => c.Certificacion.IsBetween (item.DateTimeInicial.ToString ("s")).And (item.DateTimeFinal.ToString ("s")));
                     break;
-                    case "Efecto":
-                    // The Folio column: a LIKE on the Efecto property, skipped when StringValue
-                    // is null.
+                    case "Id":
+                    // The Folio column (Id, the folio fiscal): a LIKE on the Id property, skipped
+                    // when StringValue is null.
                     if (item.StringValue != null) {
-                        misCfdi.Where (c => c.Efecto.IsLike (item.StringValue, item.StringMatchMode));
+                        misCfdi.Where (c => c.Id.IsLike (item.StringValue, item.StringMatchMode));
                     }
                     break;
                     case "Serie":
@@ -368,6 +373,7 @@ namespace Melnevo.WelraZo
 				if (components != null) {
 					components.Dispose();
 				}
+				this.sesion?.Dispose ();
 			}
 			base.Dispose (disposing);
 		}
