@@ -38,7 +38,7 @@ namespace Melnevo
         protected internal ToolStripButton toolStripButtonFindText;
         #endregion
 
-        public string FileName { get; set; } = Path.ChangeExtension(Path.GetTempFileName(), ".xml");
+        public string FileName { get; set; } = Path.Combine(Path.GetTempPath(), Path.ChangeExtension(Path.GetRandomFileName(), ".xml"));
 
         /// <summary>
         /// Runs InitializeComponent first so the controls exist before they are resized and hooked.

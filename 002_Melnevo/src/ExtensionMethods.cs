@@ -71,7 +71,8 @@ namespace Melnevo
                 var buffer = new byte[BitConverter.ToInt32(bytes, 0)];
                 memStreamCompressed.Seek(0, SeekOrigin.Begin);
                 using (var gzip = new GZipStream(memStreamCompressed, CompressionMode.Decompress))
-                    gzip.Read(buffer, 0, buffer.Length);
+                    for (int leidos = 0, n = 1; leidos < buffer.Length && n > 0; leidos += n)
+                        n = gzip.Read(buffer, leidos, buffer.Length - leidos);
                 return buffer;
             }
         }
@@ -182,7 +183,7 @@ namespace Melnevo
                         break;
 
                     case 1:
-                        result = string.Format("{0} MIL{1}", texto, result);
+                        if (texto.Length > 0) result = string.Format("{0} MIL{1}", texto, result);
                         break;
 
                     case 2:

@@ -69,8 +69,8 @@ namespace Melnevo
 		///<inheritdoc />
 		public void ImportFromBytes(ref byte[] rawData)
 		{
-			// Forwards with resetOnError false, so an error from Import is caught and the wrapped
-			// instance is kept.
+			// Forwards with resetOnError true, so an error from the import is caught and leaves no
+			// certificate, which IsNull then reports.
 			ImportFromBytes(rawData);
 		}
 
@@ -90,7 +90,7 @@ namespace Melnevo
 			ImportFromBytes(File.ReadAllBytes(fileName));
 		}
 
-		private void ImportFromBytes(byte[] rawData, bool resetOnError = false)
+		private void ImportFromBytes(byte[] rawData, bool resetOnError = true)
 		{
 			try
 			{

@@ -81,7 +81,7 @@ namespace Melnevo
 			{
 				// Lowercasing first makes the match case-insensitive, so "Level5", "LEVEL5" and
 				// "CompressionLevel.Level5" all select Level5. A null value throws here.
-				value = value.ToLower();
+				value = value.ToLowerInvariant();
 				switch (value)
 				{
 					case "compressionlevel.level0": case "level0": case "no-compression":

@@ -52,16 +52,20 @@ namespace Melnevo.Tests
 		}
 
 		[Fact]
-		public void ErroresDeImportacionConservanElCertificadoYSinCerDelSatQuedaNulo()
+		public void ErroresDeImportacionYSinCerDelSatQuedaNuloYLosDeClaveConservanElCertificado()
 		{
 			IX509Certificate2 certificado = new X509Certificate2();
-			certificado.ImportFromFile(Cer);
 			var basura = new byte[] { 1, 2, 3 };
 			certificado.ImportFromBytes(ref basura);
-			Assert.Equal("30001000000300023708", certificado.NoCertificado);
+			Assert.True(certificado.IsNull);
+			certificado.ImportFromFile(Cer);
+			certificado.ImportFromBytes(ref basura);
+			Assert.True(certificado.IsNull);
+			certificado.ImportFromFile(Cer);
 			var noEsClave = File.ReadAllBytes(Cer);
 			certificado.ImportPrivateKeyFromBytes(ref noEsClave, Password);
 			Assert.False(certificado.HasPrivateKey);
+			Assert.Equal("30001000000300023708", certificado.NoCertificado);
 			certificado.ImportFromSat("30001000000300023708");
 			Assert.True(certificado.IsNull);
 			Assert.Equal(string.Empty, certificado.NoCertificado);

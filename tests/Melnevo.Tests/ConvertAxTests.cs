@@ -7,10 +7,14 @@ namespace Melnevo.Tests
 		[Fact]
 		public void ToLettersPorElHostDaElImporteEnLetras()
 		{
-			var (codigo, salida) = Host.Run("Melnevo.ConvertAx", "ToLetters(1234.56)", "ToLettersM(20.1,EUR)");
+			var (codigo, salida) = Host.Run("Melnevo.ConvertAx", "ToLetters(1234.56)", "ToLettersM(20.1,EUR)", "ToLetters(2000000)", "ToLetters(1000000)", "ToLetters(1002000)");
 			Assert.True(codigo == 0, salida);
 			Assert.Contains("MIL doscientos treinta y cuatro PESOS 56/100 M.N.", salida);
 			Assert.Contains("veinte EUROS 10/100 EUR", salida);
+			// Un grupo de miles vacio no dice MIL.
+			Assert.Contains("\ndós MILLONES PESOS 00/100 M.N.\n", salida);
+			Assert.Contains("\nun MILLON PESOS 00/100 M.N.\n", salida);
+			Assert.Contains("\nun MILLON dós MIL PESOS 00/100 M.N.\n", salida);
 		}
 
 		[Fact]

@@ -22,7 +22,7 @@ namespace Melnevo.Controles
 		public DataGridView()
 		{
 			InitializeComponent();
-			contextMenu = new ContextMenuStrip();
+			contextMenu = new ContextMenuStrip(components);
 			copyCellMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66348), (Image)null, new EventHandler(CopyCellValue));
 			int copyCellIndex = contextMenu.Items.Add(copyCellMenuItem);
 			copySelectionMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66373), (Image)null, new EventHandler(CopySelection));
@@ -63,6 +63,7 @@ namespace Melnevo.Controles
 			Graphics graphics = e.Graphics;
 			rowNumber = e.RowIndex + ResourceLoader.exr(42448);
 			graphics.DrawString(rowNumber.ToString(), Font, Brushes.Black, headerBounds, format);
+			format.Dispose();
 		}
 
 		private void CopyCellValue(object sender, EventArgs e)

@@ -40,6 +40,7 @@ namespace Melnevo.Controles
 			BackColor = Color.FromArgb(ResourceLoader.exr(42412), ResourceLoader.exr(42416), ResourceLoader.exr(42420), ResourceLoader.exr(42424));
 			blinkTimer.Tick += new EventHandler(BlinkTimer_Tick);
 			colorTimer.Tick += new EventHandler(ColorTimer_Tick);
+			Color = Color.FromArgb(153, 255, 54);
 		}
 
 		[DefaultValue(typeof(Color), "153, 255, 54")]
@@ -130,6 +131,7 @@ namespace Melnevo.Controles
 				{
 					graphics.Dispose();
 				}
+				bitmap.Dispose();
 			}
 		}
 
