@@ -88,7 +88,7 @@ namespace Melnevo.Controles
 		{
 			SelectAll();
 			CopySelection(null, EventArgs.Empty);
-			SelectAll();
+			ClearSelection();
 		}
 
 		protected override void OnCellMouseUp(DataGridViewCellMouseEventArgs e)

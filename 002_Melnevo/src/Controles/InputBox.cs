@@ -10,7 +10,7 @@ namespace Melnevo.Controles
 	{
 		public static string Show(string titulo, string promptText, bool passwordChar = false, string defaultValue = "")
 		{
-			Form form = new Form();
+			using Form form = new Form();
 			form.Text = titulo;
 			form.MaximizeBox = ResourceLoader.exr(42116) != 0;
 			form.MinimizeBox = ResourceLoader.exr(42120) != 0;

@@ -157,7 +157,7 @@ namespace Melnevo.Controles
 			Rectangle highlight = new Rectangle(rectangle.Right - offset, rectangle.Bottom - offset, highlightDiameter, highlightDiameter);
 			GraphicsPath highlightPath = new GraphicsPath();
 			highlightPath.AddEllipse(highlight);
-			PathGradientBrush highlightBrush = new PathGradientBrush(path);
+			PathGradientBrush highlightBrush = new PathGradientBrush(highlightPath);
 			highlightBrush.CenterColor = reflectionColor;
 			highlightBrush.SurroundColors = surroundColors;
 			graphics.FillEllipse(highlightBrush, highlight);
