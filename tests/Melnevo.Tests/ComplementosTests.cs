@@ -29,7 +29,8 @@ namespace Melnevo.Tests
 			var raiz = PorElHost("Pagos.Pagos10", "Pago.AddNew().FechaPago=2018-03-01T10:00:00", "Pago.Get(0).FormaDePagoP=03", "Pago.Get(0).MontoString=1160.00",
 				"Pago.Get(0).DoctoRelacionado.AddNew().IdDocumento=6F5E1C2A-3B4D-4E5F-8A9B-0C1D2E3F4A5B", "Pago.Get(0).DoctoRelacionado.Get(0).MetodoDePagoDr=PPD",
 				"Pago.Get(0).DoctoRelacionado.Get(0).ImpPagadoString=1160.00", "Pago.Get(0).Impuestos.AddNew().Traslados.AddNew().Impuesto=002",
-				"Pago.Get(0).Impuestos.Get(0).Traslados.Get(0).TasaOCuota=0.160000", "Pago.Get(0).Impuestos.Get(0).Traslados.Get(0).ImporteString=160.00");
+				"Pago.Get(0).Impuestos.Get(0).Traslados.Get(0).TasaOCuota=0.160000", "Pago.Get(0).Impuestos.Get(0).Traslados.Get(0).ImporteString=160.00",
+				"Pago.Get(0).Impuestos.Get(0).Retenciones.AddNew().Impuesto=001", "Pago.Get(0).Impuestos.Get(0).Retenciones.Get(0).ImporteString=100.00");
 			Assert.Equal(p + "Pagos", raiz.Name);
 			var pago = raiz.Element(p + "Pago");
 			Assert.Equal(new[] { "1160.00", "03", "MXN" }, new[] { "Monto", "FormaDePagoP", "MonedaP" }.Select(a => (string)pago.Attribute(a)));
@@ -37,6 +38,9 @@ namespace Melnevo.Tests
 			Assert.Equal(new[] { "PPD", "1160.00", null }, new[] { "MetodoDePagoDR", "ImpPagado", "ImpSaldoAnt" }.Select(a => (string)docto.Attribute(a)));
 			var traslado = pago.Element(p + "Impuestos").Element(p + "Traslados").Element(p + "Traslado");
 			Assert.Equal(new[] { "002", "0.160000", "Tasa", "160.00" }, new[] { "Impuesto", "TasaOCuota", "TipoFactor", "Importe" }.Select(a => (string)traslado.Attribute(a)));
+			// La retencion por su clave del catalogo (001, ISR) con su importe.
+			var retencion = pago.Element(p + "Impuestos").Element(p + "Retenciones").Element(p + "Retencion");
+			Assert.Equal(new[] { "001", "100.00" }, new[] { "Impuesto", "Importe" }.Select(a => (string)retencion.Attribute(a)));
 		}
 
 		[Fact]
