@@ -20,7 +20,7 @@ from xml.sax.saxutils import escape
 TFD = 'http://www.sat.gob.mx/TimbreFiscalDigital'
 NO_CERTIFICADO_SAT = '00001000000000000001'
 estado = {'emisores': {}, 'usuarios': [], 'cfdis': {}, 'correos': [], 'firmas': {}}
-UTILERIAS = os.path.join(os.path.dirname(os.path.abspath(__file__)), '..', '..', '002_Melnevo', 'src', 'WelraZo', 'Utilerias', 'UtileriasPortType.cs')
+UTILERIAS = os.path.join(os.path.dirname(os.path.abspath(__file__)), '..', '..', 'src', 'Melnevo', 'WelraZo', 'Utilerias', 'UtileriasPortType.cs')
 candado = threading.Lock()
 
 
