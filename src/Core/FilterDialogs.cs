@@ -4,6 +4,7 @@
  * controls. FilterDefinition holds a name and a list of Columna objects.
  */
 using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 using NHibernate.Criterion;
 using Melnevo.WelraZo.Filtro;
@@ -14,18 +15,17 @@ namespace Core
 	internal sealed partial class DateRangeForm : Form
 	{
 		/// <summary>
-		/// Both directions of the caption are routed through the accessor helpers instead of
-		/// base.Text, so every read or write of Text on this dialog goes through them.
+		/// Both directions of the caption go to the Text of the base Form.
 		/// </summary>
 		public sealed override string Text
 		{
 			get
 			{
-				return FormTextAccessor.Get((Form)this);
+				return base.Text;
 			}
 			set
 			{
-				ControlTextAccessor.Set((Control)this, value);
+				base.Text = value;
 			}
 		}
 		
@@ -44,22 +44,22 @@ namespace Core
 		System.Windows.Forms.Button button3;
 		/// <summary>
 		/// The control fields are not assigned anywhere else in this class, so InitializeComponent
-		/// must run before lines that pass dateFrom, dateTo or the form itself to the helpers. The
+		/// must run before lines that set dateFrom, dateTo or the form itself. The
 		/// option argument is not read here.
 		/// </summary>
 		internal DateRangeForm(ref Melnevo.WelraZo.Filtro.Columna column, bool option = false)
 		{
 			this.InitializeComponent();
 			this.columna = column;
-			// The two pickers are seeded from two different reads of the same column, Holder422
-			// for the lower bound and StaticHolder281 for the upper, so swapping these lines swaps
+			// The two pickers are seeded from two different reads of the same column, DateTimeInicial
+			// for the lower bound and DateTimeFinal for the upper, so swapping these lines swaps
 			// the range ends.
-			InstanceHolder406.Apply(dateFrom, Holder422.Get(columna));
-			InstanceHolder406.Apply(dateTo, StaticHolder281.Get(columna));
-			// When no column was supplied, StringHolder.StringValue is applied instead of
-			// Holder276.Get, so the dialog can still open without a column.
-			InstanceHolder075.Apply(this, columna == null ? StringHolder.StringValue : Holder276.Get(columna));
-			FormIconAccessor.Set(this, IconConverter.Convert(InstanceHolder122.Get(Holder408.Get())));
+			dateFrom.Value = columna.DateTimeInicial;
+			dateTo.Value = columna.DateTimeFinal;
+			// When no column was supplied, String.Empty is applied instead of
+			// columna.Description, so the dialog can still open without a column.
+			this.Text = columna == null ? string.Empty : columna.Description;
+			this.Icon = Icon.FromHandle(Melnevo.WelraZo.Properties.Resources.AppIcon.GetHicon());
 		}
 		/// <summary>
 		/// Components are only disposed on the explicit path (disposing true), and base.Dispose
@@ -67,7 +67,7 @@ namespace Core
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && components != null) Disposer.Dispose(components);
+			if (disposing && components != null) components.Dispose();
 			base.Dispose(disposing);
 		}
 	}
@@ -79,11 +79,11 @@ namespace Core
 		{
 			get
 			{
-				return FormTextAccessor.Get((Form)this);
+				return base.Text;
 			}
 			set
 			{
-				ControlTextAccessor.Set((Control)this, value);
+				base.Text = value;
 			}
 		}
 		/// <summary>
@@ -114,24 +114,24 @@ namespace Core
 		{
 			this.InitializeComponent();
 			this.columna = column;
-			// The value box falls back to StringHolder.StringValue when there is no column, the
+			// The value box falls back to String.Empty when there is no column, the
 			// same fallback the caption uses on the next line.
-			InstanceHolder075.Apply(txtValue, columna == null ? StringHolder.StringValue : Holder406.Get(columna));
-			InstanceHolder075.Apply(this, columna == null ? StringHolder.StringValue : Holder276.Get(columna));
-			FormIconAccessor.Set(this, IconConverter.Convert(InstanceHolder122.Get(Holder408.Get())));
-			// Each test compares references: the object casts force reference equality against the
+			txtValue.Text = columna == null ? string.Empty : columna.StringValue;
+			this.Text = columna == null ? string.Empty : columna.Description;
+			this.Icon = Icon.FromHandle(Melnevo.WelraZo.Properties.Resources.AppIcon.GetHicon());
+			// MatchMode has no == of its own, so each test compares references against the
 			// NHibernate MatchMode instances. For example, if the column's mode is
-			// MatchMode.Start, only the third test passes and only rbStart is passed to
-			// StaticHolder241.Apply. A null column yields null, which matches none of the four, so
+			// MatchMode.Start, only the third test passes and only rbStart has its
+			// Checked set. A null column yields null, which matches none of the four, so
 			// no radio button is set.
-			if ((object)(columna == null ? null : StaticHolder236.Get(columna)) == (object)MatchMode.Exact) StaticHolder241.Apply(rbExact, ResourceLoader.GetValue(28568) != 0);
-			if ((object)(columna == null ? null : StaticHolder236.Get(columna)) == (object)MatchMode.Anywhere) StaticHolder241.Apply(rbAnywhere, ResourceLoader.GetValue(28572) != 0);
-			if ((object)(columna == null ? null : StaticHolder236.Get(columna)) == (object)MatchMode.Start) StaticHolder241.Apply(rbStart, ResourceLoader.GetValue(28576) != 0);
-			if ((object)(columna == null ? null : StaticHolder236.Get(columna)) == (object)MatchMode.End) StaticHolder241.Apply(rbEnd, ResourceLoader.GetValue(28580) != 0);
+			if ((columna == null ? null : columna.StringMatchMode) == MatchMode.Exact) rbExact.Checked = ResourceLoader.GetValue(28568) != 0;
+			if ((columna == null ? null : columna.StringMatchMode) == MatchMode.Anywhere) rbAnywhere.Checked = ResourceLoader.GetValue(28572) != 0;
+			if ((columna == null ? null : columna.StringMatchMode) == MatchMode.Start) rbStart.Checked = ResourceLoader.GetValue(28576) != 0;
+			if ((columna == null ? null : columna.StringMatchMode) == MatchMode.End) rbEnd.Checked = ResourceLoader.GetValue(28580) != 0;
 		}
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && components != null) Disposer.Dispose(components);
+			if (disposing && components != null) components.Dispose();
 			base.Dispose(disposing);
 		}
 	}
@@ -164,11 +164,11 @@ namespace Core
 			{
 				// The assignment is skipped when either comparison reports a match. The second
 				// comparison is guarded so it only runs when a current name exists. On the first
-				// assignment onto a null name, only StringComparer.AreSame decides.
-				if (StringComparer.AreSame(nombre, value)) return;
+				// assignment onto a null name, only Object.ReferenceEquals decides.
+				if (object.ReferenceEquals(nombre, value)) return;
 				if (nombre != null)
 				{
-					if (InstanceHolder2722.AreEqual(nombre, value)) return;
+					if (string.Equals(nombre, value)) return;
 				}
 				nombre = value;
 			}

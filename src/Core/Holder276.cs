@@ -1,8 +1,0 @@
-namespace Core
-{
-	[System.Runtime.InteropServices.ComVisible(false)]
-	internal static class Holder276
-	{
-		internal static string Get(Melnevo.WelraZo.Filtro.Columna columna) => columna.Description;
-	}
-}

@@ -1,8 +1,0 @@
-namespace Core
-{
-	[System.Runtime.InteropServices.ComVisible(false)]
-	internal static class StringComparer
-	{
-		internal static bool AreSame(string a, string b) => object.ReferenceEquals(a, b);
-	}
-}
