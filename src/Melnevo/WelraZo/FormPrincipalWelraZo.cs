@@ -66,9 +66,9 @@ namespace Melnevo.WelraZo
 			this.toolStripStatusLabelAdministrador = new ToolStripStatusLabel ();
 			this.toolStripStatusLabelEspacio = new ToolStripStatusLabel ();
 			InitializeComponent ();
-			// Half the screen size from ScreenResolucion, e.g. 1920x1080 gives 960x540. This
+			// Half the screen size from PrimaryScreen, e.g. 1920x1080 gives 960x540. This
 			// replaces the ClientSize set in InitializeComponent.
-			this.Size = new Size (ScreenResolucion.GetWidth () / 2, ScreenResolucion.GetHeight () / 2);
+			this.Size = new Size (Screen.PrimaryScreen.Bounds.Width / 2, Screen.PrimaryScreen.Bounds.Height / 2);
 			this.ConfigurarBarraDeEstado ();
 			this.Icon = Icon.FromHandle (Resources.AppIcon.GetHicon ());
 			this.StartPosition = FormStartPosition.CenterScreen;
