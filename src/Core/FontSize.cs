@@ -6,6 +6,6 @@ namespace Core
 	[System.Runtime.InteropServices.ComVisible(false)]
 	internal static class FontSize
 	{
-		internal const float Denominador = 9F;
+		internal const float EncabezadosDeColumna = 9F;
 	}
 }

@@ -84,7 +84,7 @@ namespace Melnevo
 
         private static WelraZo.Utilerias.Emisor ToEmisor(WelraZoUtileriasEmisor emisor)
         {
-            var eEmisorfielbase64 = new WelraZo.Utilerias.Emisor
+            var eEmisor = new WelraZo.Utilerias.Emisor
             {
                 CorreoElectronico = emisor.Email,
                
@@ -95,15 +95,15 @@ namespace Melnevo
                 Rfc = emisor.Rfc
 
             };
-            eEmisorfielbase64.Direccion.Via = emisor.DomicilioFiscalAx.Calle;
-            eEmisorfielbase64.Direccion.NoExterior = emisor.DomicilioFiscalAx.NoExt;
-            eEmisorfielbase64.Direccion.NoInterior = emisor.DomicilioFiscalAx.NoInt;
-            eEmisorfielbase64.Direccion.Colonia = emisor.DomicilioFiscalAx.Colonia;
-            eEmisorfielbase64.Direccion.Municipio = emisor.DomicilioFiscalAx.Ciudad;
-            eEmisorfielbase64.Direccion.Estado = emisor.DomicilioFiscalAx.Estado;
-            eEmisorfielbase64.Direccion.Pais = emisor.DomicilioFiscalAx.Pais;
-            eEmisorfielbase64.Direccion.CodigoPostal = emisor.DomicilioFiscalAx.CodigoPostal;
-            return eEmisorfielbase64;
+            eEmisor.Direccion.Via = emisor.DomicilioFiscalAx.Calle;
+            eEmisor.Direccion.NoExterior = emisor.DomicilioFiscalAx.NoExt;
+            eEmisor.Direccion.NoInterior = emisor.DomicilioFiscalAx.NoInt;
+            eEmisor.Direccion.Colonia = emisor.DomicilioFiscalAx.Colonia;
+            eEmisor.Direccion.Municipio = emisor.DomicilioFiscalAx.Ciudad;
+            eEmisor.Direccion.Estado = emisor.DomicilioFiscalAx.Estado;
+            eEmisor.Direccion.Pais = emisor.DomicilioFiscalAx.Pais;
+            eEmisor.Direccion.CodigoPostal = emisor.DomicilioFiscalAx.CodigoPostal;
+            return eEmisor;
         }
 
         WelraZoUtileriasResponse IWelraZoUtileriasAx.AgregarEmisorFirmaFiel(string usuario, string password, WelraZoUtileriasEmisor emisor)

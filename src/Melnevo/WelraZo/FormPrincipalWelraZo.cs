@@ -81,7 +81,7 @@ namespace Melnevo.WelraZo
 																				dataGridViewWelraZo.RowHeadersDefaultCellStyle.Font.Style
 																				);
 			dataGridViewWelraZo.ColumnHeadersDefaultCellStyle.Font = new Font (dataGridViewWelraZo.ColumnHeadersDefaultCellStyle.Font.Name,
-																					FontSize.Denominador,
+																					FontSize.EncabezadosDeColumna,
 																					FontStyle.Regular);
 			// Binds the result of a query restricted to Id 0 so the grid generates its columns
 			// from CfdiInf before the first real load. The loop below needs those columns.
@@ -183,8 +183,8 @@ namespace Melnevo.WelraZo
         /// </summary>
         void toolStripButtonDownloadCfdiWelraZo_Click (object sender, EventArgs e)
         {
-            using (FormDescargaCfdi ux = new FormDescargaCfdi ()) {
-                DialogResult result = ux.ShowDialog ();
+            using (FormDescargaCfdi formDescarga = new FormDescargaCfdi ()) {
+                DialogResult result = formDescarga.ShowDialog ();
             }
             this.CargarCfdis ();
         }
@@ -207,14 +207,14 @@ namespace Melnevo.WelraZo
             celda.Font = new Font (this.dataGridViewWelraZo.DefaultCellStyle.Font.Name, this.dataGridViewWelraZo.DefaultCellStyle.Font.Size, FontStyle.Bold);
 
             foreach (Columna item in this.filtro.Columnas.Where (c => c.Selected)) {
-                var newColum = this.dataGridViewWelraZo.Columns.Cast<DataGridViewColumn> ()
+                var columnaGrid = this.dataGridViewWelraZo.Columns.Cast<DataGridViewColumn> ()
                                                                 .FirstOrDefault (a => a.Name == item.Name);
 
                 // Column index 0 is never bolded. Other flagged columns are bolded when StringValue is
                 // set or DateTimeInicial or DateTimeFinal differs from DateTime.MinValue.
-                if (newColum != null && newColum.Index != 0) {
+                if (columnaGrid != null && columnaGrid.Index != 0) {
                     if (item.StringValue != null || item.DateTimeInicial != DateTime.MinValue || item.DateTimeFinal != DateTime.MinValue)
-                        newColum.DefaultCellStyle = celda;
+                        columnaGrid.DefaultCellStyle = celda;
                 }
                 // QueryOver.Where adds to the same misCfdi query, so restrictions accumulate.
                 // Serie adds nothing, and other column names match no case.
@@ -237,14 +237,14 @@ namespace Melnevo.WelraZo
                 }
             }
             // The query executes here, once, with all accumulated restrictions.
-            var momoa = misCfdi.List ().ToList ();
-            if (!momoa.Any ()) {
+            var cfdis = misCfdi.List ().ToList ();
+            if (!cfdis.Any ()) {
                 var result = MessageBox.Show ("Ingrese su fciel Firma Electronica.", "No Hay nada en el sistema", MessageBoxButtons.OK, MessageBoxIcon.None);
                 return;
             } else {
-                this.dataGridViewWelraZo.DataSource = momoa;
+                this.dataGridViewWelraZo.DataSource = cfdis;
                 // For example, 12 rows show "Lista de Archivos: 12".
-                toolStripStatusLabelWelraZo.Text = "Lista de Archivos: " + momoa.Count ();
+                toolStripStatusLabelWelraZo.Text = "Lista de Archivos: " + cfdis.Count ();
             }
         }
 
@@ -258,24 +258,24 @@ namespace Melnevo.WelraZo
             Columna item = this.filtro.Columnas.FirstOrDefault (this.EsColumnaActual);
             if (item == null)
                 return;
-            Form a = new Form ();
+            Form dialogo = new Form ();
 
             // The string case compares type names, while the DateTimePicker case compares the Type
             // objects themselves.
             if ((typeof (string)).Name.Equals (item.Type.Name))
                 using (MatchModeForm x = new MatchModeForm (ref item)) {
                     DialogResult xd = x.ShowDialog ();
-                    a = x;
+                    dialogo = x;
                 }
             if ((typeof (DateTimePicker)).Equals (item.Type))
                 using (DateRangeForm x = new DateRangeForm (ref item, false)) {
                     DialogResult xd = x.ShowDialog ();
-                    a = x;
+                    dialogo = x;
                 }
 
-            // a holds whichever dialog ran, already disposed by its using block. If neither type
+            // dialogo holds whichever dialog ran, already disposed by its using block. If neither type
             // matched, the placeholder Form's DialogResult is None, so nothing reloads.
-            if (a.DialogResult != DialogResult.OK) {
+            if (dialogo.DialogResult != DialogResult.OK) {
                 return;
             }
             CargarCfdis ();
