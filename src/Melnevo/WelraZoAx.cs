@@ -22,7 +22,7 @@ namespace Melnevo
 			}
 			catch (Exception ex)
 			{
-				DialogResult dr = MessageBox.Show(ex.Message);
+				MessageBox.Show(ex.Message);
 				throw;
 			}
 		}

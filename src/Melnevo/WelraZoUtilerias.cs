@@ -421,8 +421,7 @@ namespace Melnevo
 namespace Core {
     internal sealed class NativeWaitHandle : System.Threading.WaitHandle {
         internal NativeWaitHandle(int manualReset, int initialState, string name) {
-            System.IntPtr handle = NativeEventFactory.CreateEvent(System.IntPtr.Zero, manualReset, initialState, name);
-            base.Handle = handle;
+            base.Handle = NativeEventFactory.CreateEvent(System.IntPtr.Zero, manualReset, initialState, name);
         }
     }
 }

@@ -108,10 +108,8 @@ namespace Melnevo.WelraZo
 				return;
 			}
 			item.Type = typeof (DateTimePicker);
-			Columna momento = item;
-			momento.DateTimeInicial = new DateTime (DateTime.Now.Year, DateTime.Now.Month, 1,0,0,0);
-			momento = item;
-			momento.DateTimeFinal = new DateTime (DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day,23,59,59);
+			item.DateTimeInicial = new DateTime (DateTime.Now.Year, DateTime.Now.Month, 1,0,0,0);
+			item.DateTimeFinal = new DateTime (DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day,23,59,59);
 			// CargarCfdis only reads entries whose Selected is true, so while this stays
 			// false the preset range is not applied to the query.
 			item.Selected = false;
@@ -134,7 +132,7 @@ namespace Melnevo.WelraZo
             get {
                 CreateParams cp = base.CreateParams;
                 unchecked {
-                    cp.Style |= (int)0x02000000; //Prevent control''s drawing from affecting others
+                    cp.Style |= 0x02000000; //Prevent control''s drawing from affecting others
                 }
                 return cp;
             }
@@ -184,7 +182,7 @@ namespace Melnevo.WelraZo
         void toolStripButtonDownloadCfdiWelraZo_Click (object sender, EventArgs e)
         {
             using (FormDescargaCfdi formDescarga = new FormDescargaCfdi ()) {
-                DialogResult result = formDescarga.ShowDialog ();
+                formDescarga.ShowDialog ();
             }
             this.CargarCfdis ();
         }
@@ -239,7 +237,7 @@ namespace Melnevo.WelraZo
             // The query executes here, once, with all accumulated restrictions.
             var cfdis = misCfdi.List ().ToList ();
             if (!cfdis.Any ()) {
-                var result = MessageBox.Show ("Ingrese su fciel Firma Electronica.", "No Hay nada en el sistema", MessageBoxButtons.OK, MessageBoxIcon.None);
+                MessageBox.Show ("Ingrese su fciel Firma Electronica.", "No Hay nada en el sistema", MessageBoxButtons.OK, MessageBoxIcon.None);
                 return;
             } else {
                 this.dataGridViewWelraZo.DataSource = cfdis;
@@ -264,12 +262,12 @@ namespace Melnevo.WelraZo
             // objects themselves.
             if ((typeof (string)).Name.Equals (item.Type.Name))
                 using (MatchModeForm x = new MatchModeForm (ref item)) {
-                    DialogResult xd = x.ShowDialog ();
+                    x.ShowDialog ();
                     dialogo = x;
                 }
             if ((typeof (DateTimePicker)).Equals (item.Type))
                 using (DateRangeForm x = new DateRangeForm (ref item, false)) {
-                    DialogResult xd = x.ShowDialog ();
+                    x.ShowDialog ();
                     dialogo = x;
                 }
 
