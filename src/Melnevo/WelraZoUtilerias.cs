@@ -18,9 +18,9 @@ namespace Melnevo
             var binding = new BasicHttpBinding()
             {
                 Name = "BasicHttpBinding_IUtilerias",
-                MaxBufferSize = 2147483647,
-                MaxReceivedMessageSize = 2147483647,
-                MaxBufferPoolSize = 2147483647,
+                MaxBufferSize = int.MaxValue,
+                MaxReceivedMessageSize = int.MaxValue,
+                MaxBufferPoolSize = int.MaxValue,
                 SendTimeout = TimeSpan.Parse("00:01:00"),
                 CloseTimeout = TimeSpan.Parse("00:01:00"),
                 OpenTimeout = TimeSpan.Parse("00:01:00"),
@@ -34,7 +34,7 @@ namespace Melnevo
                 ReaderQuotas = new XmlDictionaryReaderQuotas()
                 {
                     MaxDepth = 32,
-                    MaxStringContentLength = 2147483647,
+                    MaxStringContentLength = int.MaxValue,
                     MaxArrayLength = 16384,
                     MaxBytesPerRead = 4096,
                     MaxNameTableCharCount = 16384
