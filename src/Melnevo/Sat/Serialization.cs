@@ -3,7 +3,7 @@ using System.Collections.Concurrent;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 
-namespace MelneVo
+namespace Melnevo.Sat
 {
     /// <summary>
     /// Un XmlSerializer por tipo, creado una vez

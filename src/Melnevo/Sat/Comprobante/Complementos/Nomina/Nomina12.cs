@@ -9,7 +9,6 @@
 // ------------------------------------------------------------------------------
 
 namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
-    using MelneVo;
     using System;
     using System.CodeDom.Compiler;
     using System.Collections.ObjectModel;

@@ -9,7 +9,6 @@
 // ------------------------------------------------------------------------------
 
 namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
-    using MelneVo;
     using System.Linq;
     using System.Collections.ObjectModel;
     using System.Xml.Serialization;

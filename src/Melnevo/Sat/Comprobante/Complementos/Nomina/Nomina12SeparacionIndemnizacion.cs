@@ -10,7 +10,6 @@
 
 namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 {
-    using MelneVo;
     using System.Xml.Serialization;
     using System;
     
