@@ -27,7 +27,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
     [System.Xml.Serialization.XmlRootAttribute("Nomina", Namespace="http://www.sat.gob.mx/nomina12")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public partial class Nomina12 : INomina12Ax, Core.IPayrollReceipt
+    public partial class Nomina12 : INomina12Ax, INomina12
     {
         private ObservableCollection<Nomina12Incapacidad> _incapacidades;
 

@@ -16,7 +16,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     [Serializable]
     [System.Diagnostics.DebuggerStepThrough]
     [XmlType(Namespace = "http://www.sat.gob.mx/nomina12")]
-    public sealed class Nomina12OtroPago : NotifyPropertyChanged, INomina12OtroPagoAx, IOtherPayment
+    public sealed class Nomina12OtroPago : NotifyPropertyChanged, INomina12OtroPagoAx, INomina12OtroPago
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         private Nomina12CompensacionSaldosAFavor _compensacionSaldosAFavor;

@@ -22,7 +22,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sat.gob.mx/nomina12")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public partial class Nomina12SeparacionIndemnizacion : INomina12SeparacionIndemnizacionAx, Core.ISeverancePayment
+    public partial class Nomina12SeparacionIndemnizacion : INomina12SeparacionIndemnizacionAx, INomina12SeparacionIndemnizacion
     {
         string INomina12SeparacionIndemnizacionAx.IngresoAcumulableString { set { IngresoAcumulable = XmlDecimal.FromXml(value); } }
 

@@ -20,7 +20,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sat.gob.mx/nomina12")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public partial class Nomina12SubContratacion : INomina12SubContratacionAx, Core.ISubcontractingDetail {
+    public partial class Nomina12SubContratacion : INomina12SubContratacionAx, INomina12SubContratacion {
         string INomina12SubContratacionAx.PorcentajeTiempoString { set { PorcentajeTiempo = XmlDecimal.FromXml(value); } }
 
         

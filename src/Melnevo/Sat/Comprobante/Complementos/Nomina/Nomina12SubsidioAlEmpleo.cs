@@ -21,7 +21,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sat.gob.mx/nomina12")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public partial class Nomina12SubsidioAlEmpleo : INomina12SubsidioAlEmpleoAx, Core.ISubsidyCredit
+    public partial class Nomina12SubsidioAlEmpleo : INomina12SubsidioAlEmpleoAx, INomina12SubsidioAlEmpleo
     {
         string INomina12SubsidioAlEmpleoAx.SubsidioCausadoString { set { SubsidioCausado = XmlDecimal.FromXml(value); } }
 

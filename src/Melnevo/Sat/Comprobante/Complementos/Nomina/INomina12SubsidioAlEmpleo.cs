@@ -1,9 +1,7 @@
-namespace Core
+namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 {
-    using Melnevo.Sat.Comprobante.Complementos.Nomina;
-
     [System.Runtime.InteropServices.ComVisible(false)]
-    internal interface ISubsidyCredit
+    internal interface INomina12SubsidioAlEmpleo
     {
         decimal SubsidioCausado
         {

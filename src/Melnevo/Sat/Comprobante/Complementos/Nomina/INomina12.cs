@@ -1,11 +1,10 @@
-namespace Core
+namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 {
     using System;
     using System.Collections.ObjectModel;
-    using Melnevo.Sat.Comprobante.Complementos.Nomina;
 
     [System.Runtime.InteropServices.ComVisible(false)]
-    internal interface IPayrollReceipt
+    internal interface INomina12
     {
         Nomina12Deducciones Deducciones
         {

@@ -1,9 +1,7 @@
-namespace Core
+namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 {
-    using Melnevo.Sat.Comprobante.Complementos.Nomina;
-
     [System.Runtime.InteropServices.ComVisible(false)]
-    internal interface ISubcontractingDetail
+    internal interface INomina12SubContratacion
     {
         decimal PorcentajeTiempo
         {
