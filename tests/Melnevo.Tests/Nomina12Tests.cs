@@ -85,7 +85,7 @@ namespace Melnevo.Tests
 		{
 			Assert.Throws<ArgumentOutOfRangeException>(() => ((INomina12PercepcionAx)new Nomina12Percepcion()).TipoPercepcion = "007");
 			Assert.Throws<ArgumentOutOfRangeException>(() => ((INomina12ReceptorAx)new Nomina12Receptor()).ClaveEntFed = "XXX");
-			Comprobante33Tests.Rechaza("CommonsException", () => ((INomina12OtroPagoAx)new Nomina12OtroPago()).TipoOtroPago = "005");
+			Comprobante33Tests.Rechaza("ValorFueraDeCatalogoException", () => ((INomina12OtroPagoAx)new Nomina12OtroPago()).TipoOtroPago = "005");
 		}
 
 		[Fact]

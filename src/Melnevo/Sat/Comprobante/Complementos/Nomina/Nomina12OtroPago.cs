@@ -7,7 +7,6 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     using System.Linq;
     using System.Runtime.InteropServices;
     using System.Xml.Serialization;
-    using Core;
     using Melnevo.Sat.Comprobante.Complementos.TimbreFiscalDigital;
 
     
@@ -59,7 +58,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
                     case "004" : TipoOtroPago = Nomina12TipoOtroPago.O004; break;
                     case "AplicacionDeSaldo" : case "aplicación de saldos a favor" : TipoOtroPago = Nomina12TipoOtroPago.O004; break;
                     case "999" : TipoOtroPago = Nomina12TipoOtroPago.O999; break;
-                    default: throw new CommonsException();
+                    default: throw new ValorFueraDeCatalogoException();
                 }
             }
         }
