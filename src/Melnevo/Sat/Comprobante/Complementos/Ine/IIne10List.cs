@@ -9,7 +9,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Ine {
 
         Ine10[] Item { get; }
 
-        void Add(Ine10 concepto);
+        void Add(Ine10 ine);
 
         void Clear();
 

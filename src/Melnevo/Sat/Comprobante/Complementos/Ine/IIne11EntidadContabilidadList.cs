@@ -5,7 +5,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Ine {
     public interface IIne11EntidadContabilidadList {
         Ine11EntidadContabilidad[] Item { get; }
 
-        void Add(Ine11EntidadContabilidad horasExtra11);
+        void Add(Ine11EntidadContabilidad entidadContabilidad);
 
         Ine11EntidadContabilidad AddNew();
 

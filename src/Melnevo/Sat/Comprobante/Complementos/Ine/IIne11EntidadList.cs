@@ -5,7 +5,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Ine {
     public interface IIne11EntidadList {
         Ine11Entidad[] Item { get; }
 
-        void Add(Ine11Entidad ine10Entidad);
+        void Add(Ine11Entidad entidad);
 
         Ine11Entidad AddNew();
 

@@ -9,7 +9,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Ine {
 
         Ine11[] Item { get; }
 
-        void Add(Ine11 concepto);
+        void Add(Ine11 ine);
 
         void Clear();
 

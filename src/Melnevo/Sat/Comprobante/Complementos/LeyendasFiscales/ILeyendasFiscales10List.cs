@@ -20,7 +20,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.LeyendasFiscales
             get;
         }
 
-        void Add(LeyendasFiscales10 concepto);
+        void Add(LeyendasFiscales10 leyendasFiscales);
 
         void Clear();
 

@@ -7,7 +7,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface INomina11DeduccionesAx
     {
-        void Add(Nomina11Deduccion nomina11DeduccionAx);
+        void Add(Nomina11Deduccion deduccion);
 
         Nomina11Deduccion AddNew();
 

@@ -10,7 +10,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
             get;
         }
 
-        void Add(Nomina11HorasExtra horas11Extra);
+        void Add(Nomina11HorasExtra horasExtra);
 
         Nomina11HorasExtra AddNew();
 

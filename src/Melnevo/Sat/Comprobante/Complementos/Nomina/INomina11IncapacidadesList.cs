@@ -10,7 +10,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
             get;
         }
 
-        void Add(Nomina11Incapacidad nomina11Incapacidad);
+        void Add(Nomina11Incapacidad incapacidad);
 
         Nomina11Incapacidad AddNew();
 

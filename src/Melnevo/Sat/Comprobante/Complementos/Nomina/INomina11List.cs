@@ -20,7 +20,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
             get;
         }
 
-        void Add(Nomina11 concepto);
+        void Add(Nomina11 nomina);
 
         void Clear();
 

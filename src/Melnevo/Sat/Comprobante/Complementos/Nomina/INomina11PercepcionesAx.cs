@@ -7,7 +7,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface INomina11PercepcionesAx
     {
-        void Add(Nomina11Percepcion nominaDeduccion11Ax);
+        void Add(Nomina11Percepcion percepcion);
 
         Nomina11Percepcion AddNew();
 

@@ -5,7 +5,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface INomina12DeduccionesAx
     {
-        void Add(Nomina12Deduccion nominaDeduccion11Ax);
+        void Add(Nomina12Deduccion deduccion);
         Nomina12Deduccion AddNew();
         Nomina12Deduccion Get(int index);
         int Count { get; }

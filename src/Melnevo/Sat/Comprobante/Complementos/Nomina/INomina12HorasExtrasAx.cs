@@ -6,7 +6,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     public interface INomina12HorasExtrasAx
     {
         Nomina12HorasExtra[] Item { get; }
-        void Add(Nomina12HorasExtra horasExtra11);
+        void Add(Nomina12HorasExtra horasExtra);
         Nomina12HorasExtra AddNew();
         Nomina12HorasExtra Get(int index);
         int Count { get; }

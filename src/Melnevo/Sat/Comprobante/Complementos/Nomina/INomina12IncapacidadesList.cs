@@ -6,7 +6,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     public interface INomina12IncapacidadesList
     {
         Nomina12Incapacidad[] Item { get; }
-        void Add(Nomina12Incapacidad nominaIncapacidad11);
+        void Add(Nomina12Incapacidad incapacidad);
         Nomina12Incapacidad AddNew();
         Nomina12Incapacidad Get(int index);
         int Count { get; }

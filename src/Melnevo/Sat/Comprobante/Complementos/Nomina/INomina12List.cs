@@ -8,7 +8,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
         bool Any { get; }
         int Count { get; }
         Nomina12[] Item { get; }
-        void Add(Nomina12 concepto);
+        void Add(Nomina12 nomina);
         void Clear();
         Nomina12 FirstOrNew();
     }

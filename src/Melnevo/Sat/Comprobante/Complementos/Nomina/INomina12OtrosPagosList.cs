@@ -6,7 +6,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     public interface INomina12OtrosPagosList
     {
         Nomina12OtroPago[] Item { get; }
-        void Add(Nomina12OtroPago horasExtra11);
+        void Add(Nomina12OtroPago otroPago);
         Nomina12OtroPago AddNew();
         Nomina12OtroPago Get(int index);
         int Count { get; }

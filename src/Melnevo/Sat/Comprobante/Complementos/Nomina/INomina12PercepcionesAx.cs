@@ -5,7 +5,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface INomina12PercepcionesAx
     {
-        void Add(Nomina12Percepcion nominaDeduccion11Ax);
+        void Add(Nomina12Percepcion percepcion);
         Nomina12Percepcion AddNew();
         Nomina12Percepcion Get(int index);
         int Count { get; }

@@ -6,7 +6,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     public interface INomina12SubContratacionesList
     {
         Nomina12SubContratacion[] Item { get; }
-        void Add(Nomina12SubContratacion horasExtra11);
+        void Add(Nomina12SubContratacion subContratacion);
         Nomina12SubContratacion AddNew();
         Nomina12SubContratacion Get(int index);
         int Count { get; }

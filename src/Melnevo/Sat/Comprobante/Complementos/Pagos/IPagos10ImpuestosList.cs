@@ -6,7 +6,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
 	public interface IPagos10ImpuestosList
 	{
 		Pagos10Impuestos[] Item { get; }
-		void Add(Pagos10Impuestos pago);
+		void Add(Pagos10Impuestos impuestos);
 		Pagos10Impuestos AddNew();
 		Pagos10Impuestos Get(int index);
 		int Count { get; }

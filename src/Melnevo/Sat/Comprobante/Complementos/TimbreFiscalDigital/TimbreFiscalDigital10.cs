@@ -66,7 +66,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.TimbreFiscalDigital
 
     TimbreFiscalDigital10[] Item { get; }
 
-    void Add(TimbreFiscalDigital10 concepto);
+    void Add(TimbreFiscalDigital10 timbreFiscalDigital);
 
     void Clear();
 
