@@ -87,7 +87,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
 		/// <summary>
 		/// Metodo de la interface que se encarga de clonar el objeto actual.
 		/// </summary>
-		/// <returns>la instancia del objeto que deriva de IClone</returns>
+		/// <returns>una copia de este pago</returns>
 		Pagos10Pago Clone();
 
 
