@@ -7,7 +7,6 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     using System.Linq;
     using System.Runtime.InteropServices;
     using System.Xml.Serialization;
-    using Core;
     using Melnevo.Sat.Comprobante.Complementos.TimbreFiscalDigital;
 
     
@@ -16,7 +15,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
     [Serializable]
     [System.Diagnostics.DebuggerStepThrough]
     [XmlType(Namespace = "http://www.sat.gob.mx/nomina12")]
-    public sealed class Nomina12OtroPago : NotifyPropertyChanged, INomina12OtroPagoAx, IOtherPayment
+    public sealed class Nomina12OtroPago : NotifyPropertyChanged, INomina12OtroPagoAx, INomina12OtroPago
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         private Nomina12CompensacionSaldosAFavor _compensacionSaldosAFavor;
@@ -59,7 +58,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
                     case "004" : TipoOtroPago = Nomina12TipoOtroPago.O004; break;
                     case "AplicacionDeSaldo" : case "aplicación de saldos a favor" : TipoOtroPago = Nomina12TipoOtroPago.O004; break;
                     case "999" : TipoOtroPago = Nomina12TipoOtroPago.O999; break;
-                    default: throw new CommonsException();
+                    default: throw new ValorFueraDeCatalogoException();
                 }
             }
         }
@@ -194,7 +193,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         public bool ShouldSerializeTipoOtroPago() { return true; }
 
-        public Nomina12OtroPago Clone() { return Nomina12Manager.ConvertToClass(Nomina12Manager.ConvertToString(this)); }
+        public Nomina12OtroPago Clone() { return Extensions.Deserialize<Nomina12OtroPago>(this.Serializar()); }
     }
 
     [ComVisible(true)]
