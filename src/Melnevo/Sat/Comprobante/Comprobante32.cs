@@ -7,6 +7,7 @@ using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Melnevo.Sat.Xsd;
@@ -149,7 +150,7 @@ namespace Melnevo.Sat.Comprobante
         /// </summary>
         public bool ValidarEstructuraXml(out string result)
         {
-            var xml = System.Xml.Linq.XDocument.Parse(Serialize());
+            var xml = XDocument.Parse(Serialize());
             var esquemas = new XmlSchemaSet();
             foreach (var definicion in XmlSchemaDefinition.SchemaDefinitions32(xml))
             {

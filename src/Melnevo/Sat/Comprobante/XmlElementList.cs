@@ -45,7 +45,7 @@ namespace Melnevo.Sat.Comprobante
             using (var reader = XmlReader.Create(new StringReader(xmlElement), new XmlReaderSettings { IgnoreWhitespace = true }))
             {
                 reader.MoveToContent();
-                Add((XmlElement)XDocument.Data.ReadNode(reader));
+                Add((XmlElement)SharedXmlDocument.Instance.ReadNode(reader));
             }
         }
         public void Add(XmlElement xmlElement)

@@ -7,8 +7,8 @@ namespace Melnevo.Sat.Comprobante
     /// Documento con el que se crean los nodos Xml que se agregan a las listas del modelo
     /// </summary>
     [ComVisible(false)]
-    internal static class XDocument
+    internal static class SharedXmlDocument
     {
-        internal static readonly XmlDocument Data = new XmlDocument();
+        internal static readonly XmlDocument Instance = new XmlDocument();
     }
 }
