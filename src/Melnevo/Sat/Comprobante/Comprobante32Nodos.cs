@@ -116,14 +116,14 @@ namespace Melnevo.Sat.Comprobante
             get { return _list.ToArray(); }
         }
 
-        void IComprobante32RegimenFiscalList.Add(Comprobante32RegimenFiscal b)
+        void IComprobante32RegimenFiscalList.Add(Comprobante32RegimenFiscal regimenFiscal)
         {
-            _list.Add(b);
+            _list.Add(regimenFiscal);
         }
 
-        void IComprobante32RegimenFiscalList.AddAsString(string b)
+        void IComprobante32RegimenFiscalList.AddAsString(string regimen)
         {
-            _list.Add(new Comprobante32RegimenFiscal() { Regimen = b });
+            _list.Add(new Comprobante32RegimenFiscal() { Regimen = regimen });
         }
 
         Comprobante32RegimenFiscal IComprobante32RegimenFiscalList.AddNew()
@@ -132,9 +132,9 @@ namespace Melnevo.Sat.Comprobante
             return _list.Last();
         }
 
-        Comprobante32RegimenFiscal IComprobante32RegimenFiscalList.Get(int b)
+        Comprobante32RegimenFiscal IComprobante32RegimenFiscalList.Get(int index)
         {
-            return _list[b];
+            return _list[index];
         }
 
         int IComprobante32RegimenFiscalList.Count
@@ -200,7 +200,7 @@ namespace Melnevo.Sat.Comprobante
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class Comprobante32Retencion : NotifyPropertyChanged, IComprobante32RetencionAx, IComprobante32Retencion
     {
-        private const string Ab1 = "ISR", Ab2 = "IVA", ApImporte = nameof(Importe), Ac9 = nameof(Impuesto);
+        private const string ClaveIsr = "ISR", ClaveIva = "IVA", ApImporte = nameof(Importe), ApImpuesto = nameof(Impuesto);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         private decimal _importe;
@@ -223,17 +223,17 @@ namespace Melnevo.Sat.Comprobante
             set
             {
                 value = value.ToStringTrimmed();
-                if (value == Ab2)
+                if (value == ClaveIva)
                 {
                     Impuesto = Comprobante32RetencionImpuesto.Iva;
                     return;
                 }
-                if (value == Ab1)
+                if (value == ClaveIsr)
                 {
                     Impuesto = Comprobante32RetencionImpuesto.Isr;
                     return;
                 }
-                throw new InvalidOperationException(Ac9);
+                throw new InvalidOperationException(ApImpuesto);
             }
         }
 
@@ -275,7 +275,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _impuesto = value;
-                OnPropertyChanged(Ac9);
+                OnPropertyChanged(ApImpuesto);
             }
         }
     }
@@ -286,13 +286,13 @@ namespace Melnevo.Sat.Comprobante
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class Comprobante32Traslado : NotifyPropertyChanged, IComprobante32TrasladoAx, IComprobante32Traslado
     {
-        private const string Ab1 = "IEPS", Ab3 = "IVA", ApImporte = nameof(Importe), ApTasa = nameof(Tasa), Ac9 = nameof(Impuesto);
+        private const string ClaveIeps = "IEPS", ClaveIva = "IVA", ApImporte = nameof(Importe), ApTasa = nameof(Tasa), ApImpuesto = nameof(Impuesto);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         private decimal _importe;
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        private Comprobante32TrasladoImpuesto _impuesto32;
+        private Comprobante32TrasladoImpuesto _impuesto;
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         private decimal _tasa;
@@ -310,17 +310,17 @@ namespace Melnevo.Sat.Comprobante
             set
             {
                 value = value.ToStringTrimmed();
-                if (value == Ab3)
+                if (value == ClaveIva)
                 {
                     Impuesto = Comprobante32TrasladoImpuesto.Iva;
                     return;
                 }
-                if (value == Ab1)
+                if (value == ClaveIeps)
                 {
                     Impuesto = Comprobante32TrasladoImpuesto.Ieps;
                     return;
                 }
-                throw new InvalidOperationException(Ac9);
+                throw new InvalidOperationException(ApImpuesto);
             }
         }
 
@@ -354,15 +354,15 @@ namespace Melnevo.Sat.Comprobante
         [XmlAttribute(AttributeName = "impuesto")]
         public Comprobante32TrasladoImpuesto Impuesto
         {
-            get => _impuesto32;
+            get => _impuesto;
             set
             {
-                if (_impuesto32 == value)
+                if (_impuesto == value)
                 {
                     return;
                 }
-                _impuesto32 = value;
-                OnPropertyChanged(Ac9);
+                _impuesto = value;
+                OnPropertyChanged(ApImpuesto);
             }
         }
 
@@ -517,7 +517,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _localidad = value;
-                OnPropertyChanged(Ac1);
+                OnPropertyChanged(ApLocalidad);
             }
         }
 
@@ -542,7 +542,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _municipio = value;
-                OnPropertyChanged(Ac2);
+                OnPropertyChanged(ApMunicipio);
             }
         }
 
@@ -566,7 +566,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _noExterior = value;
-                OnPropertyChanged(Ac3);
+                OnPropertyChanged(ApNoExterior);
             }
         }
 
@@ -590,7 +590,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _noInterior = value;
-                OnPropertyChanged(Ac5);
+                OnPropertyChanged(ApNoInterior);
             }
         }
 
@@ -615,7 +615,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _pais = value;
-                OnPropertyChanged(Ac6);
+                OnPropertyChanged(ApPais);
             }
         }
 
@@ -639,7 +639,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _referencia = value;
-                OnPropertyChanged(Ac7);
+                OnPropertyChanged(ApReferencia);
             }
         }
 
@@ -775,7 +775,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _localidad = value;
-                OnPropertyChanged(Ac1);
+                OnPropertyChanged(ApLocalidad);
             }
         }
 
@@ -799,7 +799,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _municipio = value;
-                OnPropertyChanged(Ac2);
+                OnPropertyChanged(ApMunicipio);
             }
         }
 
@@ -823,7 +823,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _noExterior = value;
-                OnPropertyChanged(Ac3);
+                OnPropertyChanged(ApNoExterior);
             }
         }
 
@@ -847,7 +847,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _noInterior = value;
-                OnPropertyChanged(Ac5);
+                OnPropertyChanged(ApNoInterior);
             }
         }
 
@@ -872,7 +872,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _pais = value;
-                OnPropertyChanged(Ac6);
+                OnPropertyChanged(ApPais);
             }
         }
 
@@ -896,7 +896,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 _referencia = value;
-                OnPropertyChanged(Ac7);
+                OnPropertyChanged(ApReferencia);
             }
         }
 

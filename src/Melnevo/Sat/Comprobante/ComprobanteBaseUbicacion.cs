@@ -11,8 +11,8 @@ namespace Melnevo.Sat.Comprobante
     [ComVisible(false)]
     public abstract class ComprobanteBaseUbicacion : NotifyPropertyChanged
     {
-        protected const string ApCalle = "Calle", ApCodigoPostal = "CodigoPostal", ApColonia = "Colonia", ApEstado = "Estado", Ac1 = "Localidad",
-            Ac2 = "Municipio", Ac3 = "NoExterior", Ac5 = "NoInterior", Ac6 = "Pais", Ac7 = "Referencia";
+        protected const string ApCalle = "Calle", ApCodigoPostal = "CodigoPostal", ApColonia = "Colonia", ApEstado = "Estado", ApLocalidad = "Localidad",
+            ApMunicipio = "Municipio", ApNoExterior = "NoExterior", ApNoInterior = "NoInterior", ApPais = "Pais", ApReferencia = "Referencia";
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected string _calle = string.Empty, _codigoPostal = string.Empty, _colonia = string.Empty, _estado = string.Empty, _localidad = string.Empty,
