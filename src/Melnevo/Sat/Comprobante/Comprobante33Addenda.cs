@@ -41,7 +41,7 @@ namespace Melnevo.Sat.Comprobante
         }
 
 
-        void IComprobante33AddendaList.Add (string fxmlElement)
+        void IComprobante33AddendaList.Add (string addendaString)
         {
             throw new NotSupportedException();
         }

@@ -40,8 +40,8 @@ namespace Melnevo.Sat.Comprobante
                 if (SystemUtils.AreEqual(_uuid, value)) {
                     return;
                 }
-                var wContext = new ValidationContext (this, null, null) { MemberName = nameof (Uuid) };
-                Validator.ValidateProperty ((object)value, wContext);
+                var context = new ValidationContext (this, null, null) { MemberName = nameof (Uuid) };
+                Validator.ValidateProperty ((object)value, context);
                 _uuid = value;
                 OnPropertyChanged(nameof(Uuid));
             }

@@ -25,16 +25,16 @@ namespace Melnevo.Sat.Comprobante
 
         Comprobante33CfdiRelacionado[] IComprobante33CfdiRelacionadoList.Item => list.ToArray();
 
-        void IComprobante33CfdiRelacionadoList.Add (Comprobante33CfdiRelacionado fItem)
+        void IComprobante33CfdiRelacionadoList.Add (Comprobante33CfdiRelacionado cfdiRelacionado)
         {
-            list.Add (fItem);
+            list.Add (cfdiRelacionado);
         }
 
 
-        void IComprobante33CfdiRelacionadoList.AddAsString (string fItem)
+        void IComprobante33CfdiRelacionadoList.AddAsString (string uuid)
         {
             var item = new Comprobante33CfdiRelacionado();
-            item.Uuid = fItem;
+            item.Uuid = uuid;
             list.Add (item);
         }
 

@@ -26,9 +26,9 @@ namespace Melnevo.Sat.Comprobante
 
         Comprobante33Complemento[] IComprobante33ComplementoList.Item => list.ToArray();
 
-        void IComprobante33ComplementoList.Add (Comprobante33Complemento fItem)
+        void IComprobante33ComplementoList.Add (Comprobante33Complemento complemento)
         {
-            list.Add (fItem);
+            list.Add (complemento);
         }
 
 
@@ -80,7 +80,7 @@ namespace Melnevo.Sat.Comprobante
         }
 
 
-        void IComprobante33ComplementosList.Add (string fxmlElement)
+        void IComprobante33ComplementosList.Add (string complementoString)
         {
             throw new NotSupportedException();
         }
@@ -113,11 +113,11 @@ namespace Melnevo.Sat.Comprobante
         Comprobante33ComplementosList IComprobante33ComplementoAx.Complemento
         {
             get {
-                Comprobante33ComplementosList wlocalVar = _complementoList;
-                if (wlocalVar == null) {
-                    wlocalVar = _complementoList = new Comprobante33ComplementosList(ref _complemento);
+                Comprobante33ComplementosList complementoList = _complementoList;
+                if (complementoList == null) {
+                    complementoList = _complementoList = new Comprobante33ComplementosList(ref _complemento);
                 }
-                return wlocalVar;
+                return complementoList;
             }
         }
 

@@ -40,7 +40,7 @@ namespace Melnevo.Sat.Comprobante
         }
 
 
-        void IComprobante33ComplementoConceptoList.Add (string fxmlElement)
+        void IComprobante33ComplementoConceptoList.Add (string complementoConceptoString)
         {
             throw new NotSupportedException();
         }
@@ -73,11 +73,11 @@ namespace Melnevo.Sat.Comprobante
         {
             get {
 #pragma warning disable IDE0074 // Usar la asignación compuesta
-                Comprobante33ComplementoConceptoList wlocalVar = _complementoList;
-                if (wlocalVar == null) {
-                    wlocalVar = _complementoList = new Comprobante33ComplementoConceptoList(ref _complementoConcepto);
+                Comprobante33ComplementoConceptoList complementoList = _complementoList;
+                if (complementoList == null) {
+                    complementoList = _complementoList = new Comprobante33ComplementoConceptoList(ref _complementoConcepto);
                 }
-                return wlocalVar;
+                return complementoList;
 #pragma warning restore IDE0074 // Usar la asignación compuesta
             }
         }

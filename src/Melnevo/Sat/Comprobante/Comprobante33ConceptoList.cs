@@ -22,9 +22,9 @@ namespace Melnevo.Sat.Comprobante
 
         Comprobante33Concepto[] IComprobante33ConceptoList.Item => list.ToArray();
 
-        void IComprobante33ConceptoList.Add (Comprobante33Concepto fItem)
+        void IComprobante33ConceptoList.Add (Comprobante33Concepto concepto)
         {
-            list.Add (fItem);
+            list.Add (concepto);
         }
 
 

@@ -42,7 +42,7 @@ namespace Melnevo.Sat.Comprobante
         /// <summary>
         /// Obtiene un elemento de la lista
         /// </summary>
-        Comprobante33RetencionConcepto IComprobante33RetencionConceptoList.Get(int item) => _list[item];
+        Comprobante33RetencionConcepto IComprobante33RetencionConceptoList.Get(int index) => _list[index];
 
         /// <summary>
         /// Obtiene el número de elementos de la lista

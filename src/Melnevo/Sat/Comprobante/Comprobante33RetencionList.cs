@@ -42,7 +42,7 @@ namespace Melnevo.Sat.Comprobante
         /// <summary>
         /// Obtiene un elemento de la lista
         /// </summary>
-        Comprobante33Retencion IComprobante33RetencionList.Get(int item) => _list[item];
+        Comprobante33Retencion IComprobante33RetencionList.Get(int index) => _list[index];
 
         /// <summary>
         /// Obtiene el número de elementos de la lista

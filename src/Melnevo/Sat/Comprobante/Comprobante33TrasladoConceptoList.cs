@@ -42,7 +42,7 @@ namespace Melnevo.Sat.Comprobante
         /// <summary>
         /// Obtiene un elemento de la lista
         /// </summary>
-        Comprobante33TrasladoConcepto IComprobante33TrasladoConceptoList.Get(int item) => _list[item];
+        Comprobante33TrasladoConcepto IComprobante33TrasladoConceptoList.Get(int index) => _list[index];
 
         /// <summary>
         /// Obtiene el número de elementos de la lista

@@ -17,14 +17,14 @@ namespace Melnevo.Sat.Xsd
 
         private readonly XmlReader _xmlReader;
 
-        private XmlSchemaDefinition(string v)
+        private XmlSchemaDefinition(string archivo)
         {
-            if (string.IsNullOrEmpty(v))
+            if (string.IsNullOrEmpty(archivo))
             {
                 throw new Exception("Error de ubicación del archivo XSD de comprobante");
             }
 
-            var path = @"Sat.Xsd" + @"/" + v;
+            var path = @"Sat.Xsd" + @"/" + archivo;
             var stream = typeof(StampXmlAx).Assembly.GetManifestResourceStream(path);
             if (stream == null)
             {
