@@ -85,7 +85,7 @@ namespace Melnevo.Sat.Comprobante
 
         Comprobante32ConceptoList IComprobante32Ax.Conceptos => new Comprobante32ConceptoList(ref _conceptos);
 
-        string IComprobante32Ax.DescuentoString { set { Descuento = ConvertString.ToDecimal(value); } }
+        string IComprobante32Ax.DescuentoString { set { Descuento = XmlDecimal.FromXml(value); } }
 
         string IComprobante32Ax.Fecha
         {
@@ -99,9 +99,9 @@ namespace Melnevo.Sat.Comprobante
             set { FechaFolioFiscalOrig = DateTime.Parse(value, CultureInfo.InvariantCulture); }
         }
 
-        string IComprobante32Ax.MontoFolioFiscalOrigString { set { MontoFolioFiscalOrig = ConvertString.ToDecimal(value); } }
+        string IComprobante32Ax.MontoFolioFiscalOrigString { set { MontoFolioFiscalOrig = XmlDecimal.FromXml(value); } }
 
-        string IComprobante32Ax.SubTotalString { set { SubTotal = ConvertString.ToDecimal(value); } }
+        string IComprobante32Ax.SubTotalString { set { SubTotal = XmlDecimal.FromXml(value); } }
 
         string IComprobante32Ax.TipoDeComprobante
         {
@@ -109,7 +109,7 @@ namespace Melnevo.Sat.Comprobante
             set { TipoDeComprobante = value.ParseXmlEnum<Comprobante32TipoDeComprobante>(); }
         }
 
-        string IComprobante32Ax.TotalString { set { Total = ConvertString.ToDecimal(value); } }
+        string IComprobante32Ax.TotalString { set { Total = XmlDecimal.FromXml(value); } }
 
         public Comprobante32 Clone() => SystemUtils.DeepCopyXml(this);
 

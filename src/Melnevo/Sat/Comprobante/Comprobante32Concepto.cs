@@ -44,19 +44,19 @@ namespace Melnevo.Sat.Comprobante
         [EditorBrowsable(EditorBrowsableState.Never)]
         private decimal _valorUnitario;
 
-        string IComprobante32ConceptoAx.CantidadString { set { Cantidad = ConvertString.ToDecimal(value); } }
+        string IComprobante32ConceptoAx.CantidadString { set { Cantidad = XmlDecimal.FromXml(value); } }
 
         Comprobante32ComplementoConceptoList IComprobante32ConceptoAx.ComplementoConcepto => new Comprobante32ComplementoConceptoList(ref _complementoConcepto);
 
         Comprobante32CuentaPredialList IComprobante32ConceptoAx.CuentaPredial => new Comprobante32CuentaPredialList(ref _cuentaPredial);
 
-        string IComprobante32ConceptoAx.ImporteString { set { Importe = ConvertString.ToDecimal(value); } }
+        string IComprobante32ConceptoAx.ImporteString { set { Importe = XmlDecimal.FromXml(value); } }
 
         Comprobante32InformacionAduaneraList IComprobante32ConceptoAx.InformacionAduanera => new Comprobante32InformacionAduaneraList(ref _informacionAduanera);
 
         Comprobante32ParteList IComprobante32ConceptoAx.Parte => new Comprobante32ParteList(ref _parte);
 
-        string IComprobante32ConceptoAx.ValorUnitarioString { set { ValorUnitario = ConvertString.ToDecimal(value); } }
+        string IComprobante32ConceptoAx.ValorUnitarioString { set { ValorUnitario = XmlDecimal.FromXml(value); } }
 
         public Comprobante32Concepto Clone() => SystemUtils.DeepCopyXml(this);
 

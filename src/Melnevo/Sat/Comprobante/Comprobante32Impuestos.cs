@@ -42,9 +42,9 @@ namespace Melnevo.Sat.Comprobante
 
         Comprobante32ImpuestosRetencionesList IComprobante32ImpuestosAx.Retenciones => new Comprobante32ImpuestosRetencionesList(ref _retenciones);
 
-        string IComprobante32ImpuestosAx.TotalImpuestosRetenidosString { set { TotalImpuestosRetenidos = ConvertString.ToDecimal(value); } }
+        string IComprobante32ImpuestosAx.TotalImpuestosRetenidosString { set { TotalImpuestosRetenidos = XmlDecimal.FromXml(value); } }
 
-        string IComprobante32ImpuestosAx.TotalImpuestosTrasladadosString { set { TotalImpuestosTrasladados = ConvertString.ToDecimal(value); } }
+        string IComprobante32ImpuestosAx.TotalImpuestosTrasladadosString { set { TotalImpuestosTrasladados = XmlDecimal.FromXml(value); } }
 
         Comprobante32ImpuestosTrasladadosList IComprobante32ImpuestosAx.Traslados => new Comprobante32ImpuestosTrasladadosList(ref _traslados);
 

@@ -76,7 +76,7 @@ namespace Melnevo.Sat.Comprobante
 
         Comprobante33ConceptoList IComprobante33Ax.Conceptos => new Comprobante33ConceptoList(ref _conceptos);
 
-        string IComprobante33Ax.DescuentoString { set { Descuento = ConvertString.ToDecimal(value); } }
+        string IComprobante33Ax.DescuentoString { set { Descuento = XmlDecimal.FromXml(value); } }
 
         string IComprobante33Ax.Fecha
         {
@@ -102,9 +102,9 @@ namespace Melnevo.Sat.Comprobante
             set { Moneda = value.ParseXmlEnum<Comprobante33Moneda>(); }
         }
 
-        string IComprobante33Ax.SubTotalString { set { SubTotal = ConvertString.ToDecimal(value); } }
+        string IComprobante33Ax.SubTotalString { set { SubTotal = XmlDecimal.FromXml(value); } }
 
-        string IComprobante33Ax.TipoCambioString { set { TipoCambio = ConvertString.ToDecimal(value); } }
+        string IComprobante33Ax.TipoCambioString { set { TipoCambio = XmlDecimal.FromXml(value); } }
 
         string IComprobante33Ax.TipoDeComprobante
         {
@@ -112,7 +112,7 @@ namespace Melnevo.Sat.Comprobante
             set { TipoDeComprobante = value.ParseXmlEnum<Comprobante33TipoDeComprobante>(); }
         }
 
-        string IComprobante33Ax.TotalString { set { Total = ConvertString.ToDecimal(value); } }
+        string IComprobante33Ax.TotalString { set { Total = XmlDecimal.FromXml(value); } }
 
         public Comprobante33 Clone() => SystemUtils.DeepCopyXml(this);
 

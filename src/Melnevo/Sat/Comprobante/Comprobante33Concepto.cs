@@ -53,17 +53,17 @@ namespace Melnevo.Sat.Comprobante
             _impuestos = new Comprobante33ImpuestosConcepto()
         };
 
-        string IComprobante33ConceptoAx.CantidadString { set { Cantidad = ConvertString.ToDecimal(value); } }
+        string IComprobante33ConceptoAx.CantidadString { set { Cantidad = XmlDecimal.FromXml(value); } }
 
-        string IComprobante33ConceptoAx.DescuentoString { set { Descuento = ConvertString.ToDecimal(value); } }
+        string IComprobante33ConceptoAx.DescuentoString { set { Descuento = XmlDecimal.FromXml(value); } }
 
-        string IComprobante33ConceptoAx.ImporteString { set { Importe = ConvertString.ToDecimal(value); } }
+        string IComprobante33ConceptoAx.ImporteString { set { Importe = XmlDecimal.FromXml(value); } }
 
         Comprobante33InformacionAduaneraList IComprobante33ConceptoAx.InformacionAduanera => new Comprobante33InformacionAduaneraList(ref _informacionAduanera);
 
         Comprobante33ParteList IComprobante33ConceptoAx.Parte => new Comprobante33ParteList(ref _parte);
 
-        string IComprobante33ConceptoAx.ValorUnitarioString { set { ValorUnitario = ConvertString.ToDecimal(value); } }
+        string IComprobante33ConceptoAx.ValorUnitarioString { set { ValorUnitario = XmlDecimal.FromXml(value); } }
 
         public Comprobante33Concepto Clone() => SystemUtils.DeepCopyXml(this);
 

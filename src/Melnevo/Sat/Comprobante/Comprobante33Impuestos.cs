@@ -25,9 +25,9 @@ namespace Melnevo.Sat.Comprobante
 
         Comprobante33RetencionList IComprobante33ImpuestosAx.Retenciones => new Comprobante33RetencionList(ref _retenciones);
 
-        string IComprobante33ImpuestosAx.TotalImpuestosRetenidosString { set { TotalImpuestosRetenidos = ConvertString.ToDecimal(value); } }
+        string IComprobante33ImpuestosAx.TotalImpuestosRetenidosString { set { TotalImpuestosRetenidos = XmlDecimal.FromXml(value); } }
 
-        string IComprobante33ImpuestosAx.TotalImpuestosTrasladadosString { set { TotalImpuestosTrasladados = ConvertString.ToDecimal(value); } }
+        string IComprobante33ImpuestosAx.TotalImpuestosTrasladadosString { set { TotalImpuestosTrasladados = XmlDecimal.FromXml(value); } }
 
         Comprobante33TrasladoList IComprobante33ImpuestosAx.Traslados => new Comprobante33TrasladoList(ref _traslados);
 

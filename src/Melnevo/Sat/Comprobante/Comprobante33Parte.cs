@@ -40,13 +40,13 @@ namespace Melnevo.Sat.Comprobante
         [EditorBrowsable(EditorBrowsableState.Never)]
         private decimal _valorUnitario;
 
-        string IComprobante33ParteAx.CantidadString { set { Cantidad = ConvertString.ToDecimal(value); } }
+        string IComprobante33ParteAx.CantidadString { set { Cantidad = XmlDecimal.FromXml(value); } }
 
-        string IComprobante33ParteAx.ImporteString { set { Importe = ConvertString.ToDecimal(value); } }
+        string IComprobante33ParteAx.ImporteString { set { Importe = XmlDecimal.FromXml(value); } }
 
         Comprobante33InformacionAduaneraList IComprobante33ParteAx.InformacionAduanera => new Comprobante33InformacionAduaneraList(ref _informacionAduanera);
 
-        string IComprobante33ParteAx.ValorUnitarioString { set { ValorUnitario = ConvertString.ToDecimal(value); } }
+        string IComprobante33ParteAx.ValorUnitarioString { set { ValorUnitario = XmlDecimal.FromXml(value); } }
 
         public Comprobante33Parte Clone() => SystemUtils.DeepCopyXml(this);
 

@@ -25,7 +25,7 @@ namespace Melnevo.Sat.Comprobante
         /// <summary>
         /// Establece el atributo Importe
         /// </summary>
-        string IComprobante33RetencionAx.ImporteString { set { Importe = ConvertString.ToDecimal(value); } }
+        string IComprobante33RetencionAx.ImporteString { set { Importe = XmlDecimal.FromXml(value); } }
 
         /// <summary>
         /// Obtiene o establece el atributo Impuesto

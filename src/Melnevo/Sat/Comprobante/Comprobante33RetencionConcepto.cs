@@ -35,12 +35,12 @@ namespace Melnevo.Sat.Comprobante
         /// <summary>
         /// Establece el atributo Base
         /// </summary>
-        string IComprobante33RetencionConceptoAx.BaseString { set { Base = ConvertString.ToDecimal(value); } }
+        string IComprobante33RetencionConceptoAx.BaseString { set { Base = XmlDecimal.FromXml(value); } }
 
         /// <summary>
         /// Establece el atributo Importe
         /// </summary>
-        string IComprobante33RetencionConceptoAx.ImporteString { set { Importe = ConvertString.ToDecimal(value); } }
+        string IComprobante33RetencionConceptoAx.ImporteString { set { Importe = XmlDecimal.FromXml(value); } }
 
         /// <summary>
         /// Obtiene o establece el atributo Impuesto
@@ -73,7 +73,7 @@ namespace Melnevo.Sat.Comprobante
         /// <summary>
         /// Establece el atributo TasaOCuota
         /// </summary>
-        string IComprobante33RetencionConceptoAx.TasaOCuotaString { set { TasaOCuota = ConvertString.ToDecimal(value); } }
+        string IComprobante33RetencionConceptoAx.TasaOCuotaString { set { TasaOCuota = XmlDecimal.FromXml(value); } }
 
         /// <summary>
         /// Obtiene o establece el atributo TipoFactor

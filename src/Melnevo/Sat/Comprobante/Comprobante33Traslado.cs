@@ -32,7 +32,7 @@ namespace Melnevo.Sat.Comprobante
         [EditorBrowsable(EditorBrowsableState.Never)]
         private Comprobante33TipoFactor _tipoFactor;
 
-        string IComprobante33TrasladoAx.ImporteString { set { Importe = ConvertString.ToDecimal(value); } }
+        string IComprobante33TrasladoAx.ImporteString { set { Importe = XmlDecimal.FromXml(value); } }
 
         string IComprobante33TrasladoAx.Impuesto
         {

@@ -24,9 +24,9 @@ namespace Melnevo.Sat.Comprobante
         [EditorBrowsable(EditorBrowsableState.Never)]
         private Comprobante33TipoFactor _tipoFactor;
 
-        string IComprobante33TrasladoConceptoAx.BaseString { set { Base = ConvertString.ToDecimal(value); } }
+        string IComprobante33TrasladoConceptoAx.BaseString { set { Base = XmlDecimal.FromXml(value); } }
 
-        string IComprobante33TrasladoConceptoAx.ImporteString { set { Importe = ConvertString.ToDecimal(value); } }
+        string IComprobante33TrasladoConceptoAx.ImporteString { set { Importe = XmlDecimal.FromXml(value); } }
 
         string IComprobante33TrasladoConceptoAx.Impuesto
         {
