@@ -35,7 +35,7 @@ namespace Melnevo.Sat.Comprobante
             ObservableCollection<string> outputList = new ObservableCollection<string>();
             foreach (XmlElement item in list)
             {
-                outputList.Add (CfdiDocument.SerializeXml (item));
+                outputList.Add (item.OuterXml);
             }
             return outputList.ToArray();
         }
@@ -48,7 +48,7 @@ namespace Melnevo.Sat.Comprobante
 
         string IComprobante33AddendaList.Get (int index)
         {
-            return CfdiDocument.SerializeXml (list[index]);
+            return list[index].OuterXml;
         }
 
         int IComprobante33AddendaList.Count => list.Count;

@@ -74,7 +74,7 @@ namespace Melnevo.Sat.Comprobante
             ObservableCollection<string> outputList = new ObservableCollection<string>();
             foreach (XmlElement item in list)
             {
-                outputList.Add (CfdiDocument.SerializeXml (item));
+                outputList.Add (item.OuterXml);
             }
             return outputList.ToArray();
         }
@@ -87,7 +87,7 @@ namespace Melnevo.Sat.Comprobante
 
         string IComprobante33ComplementosList.Get (int index)
         {
-            return CfdiDocument.SerializeXml (list[index]);
+            return list[index].OuterXml;
         }
 
         int IComprobante33ComplementosList.Count => list.Count;

@@ -34,7 +34,7 @@ namespace Melnevo.Sat.Comprobante
             ObservableCollection<string> outputList = new ObservableCollection<string>();
             foreach (XmlElement item in list)
             {
-                outputList.Add (CfdiDocument.SerializeXml (item));
+                outputList.Add (item.OuterXml);
             }
             return outputList.ToArray();
         }
@@ -47,7 +47,7 @@ namespace Melnevo.Sat.Comprobante
 
         string IComprobante33ComplementoConceptoList.Get (int index)
         {
-            return CfdiDocument.SerializeXml (list[index]);
+            return list[index].OuterXml;
         }
 
         int IComprobante33ComplementoConceptoList.Count => list.Count;
