@@ -27,11 +27,9 @@ namespace Melnevo.Sat.Cer
                 }
 
                 var bytCert = new byte[checked((int)strmCert.Length)];
-                strmCert.Read(bytCert, 0, (int)bytCert.Length);
+                strmCert.Read(bytCert, 0, bytCert.Length);
 
-                var ixCert = new System.Security.Cryptography.X509Certificates.X509Certificate2(bytCert);
-                
-                return ixCert;
+                return new System.Security.Cryptography.X509Certificates.X509Certificate2(bytCert);
             }
             finally
             {

@@ -41,7 +41,7 @@ namespace Melnevo.Sat.Comprobante
                     return;
                 }
                 var context = new ValidationContext (this, null, null) { MemberName = nameof (Uuid) };
-                Validator.ValidateProperty ((object)value, context);
+                Validator.ValidateProperty (value, context);
                 _uuid = value;
                 OnPropertyChanged(nameof(Uuid));
             }
