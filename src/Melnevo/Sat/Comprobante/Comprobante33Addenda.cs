@@ -35,20 +35,20 @@ namespace Melnevo.Sat.Comprobante
             ObservableCollection<string> outputList = new ObservableCollection<string>();
             foreach (XmlElement item in list)
             {
-                outputList.Add (CfdiDocument.SerializeXml (item));
+                outputList.Add (item.OuterXml);
             }
             return outputList.ToArray();
         }
 
 
-        void IComprobante33AddendaList.Add (string fxmlElement)
+        void IComprobante33AddendaList.Add (string addendaString)
         {
             throw new NotSupportedException();
         }
 
         string IComprobante33AddendaList.Get (int index)
         {
-            return CfdiDocument.SerializeXml (list[index]);
+            return list[index].OuterXml;
         }
 
         int IComprobante33AddendaList.Count => list.Count;

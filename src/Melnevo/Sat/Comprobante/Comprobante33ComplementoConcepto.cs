@@ -34,20 +34,20 @@ namespace Melnevo.Sat.Comprobante
             ObservableCollection<string> outputList = new ObservableCollection<string>();
             foreach (XmlElement item in list)
             {
-                outputList.Add (CfdiDocument.SerializeXml (item));
+                outputList.Add (item.OuterXml);
             }
             return outputList.ToArray();
         }
 
 
-        void IComprobante33ComplementoConceptoList.Add (string fxmlElement)
+        void IComprobante33ComplementoConceptoList.Add (string complementoConceptoString)
         {
             throw new NotSupportedException();
         }
 
         string IComprobante33ComplementoConceptoList.Get (int index)
         {
-            return CfdiDocument.SerializeXml (list[index]);
+            return list[index].OuterXml;
         }
 
         int IComprobante33ComplementoConceptoList.Count => list.Count;
@@ -73,11 +73,11 @@ namespace Melnevo.Sat.Comprobante
         {
             get {
 #pragma warning disable IDE0074 // Usar la asignación compuesta
-                Comprobante33ComplementoConceptoList wlocalVar = _complementoList;
-                if (wlocalVar == null) {
-                    wlocalVar = _complementoList = new Comprobante33ComplementoConceptoList(ref _complementoConcepto);
+                Comprobante33ComplementoConceptoList complementoList = _complementoList;
+                if (complementoList == null) {
+                    complementoList = _complementoList = new Comprobante33ComplementoConceptoList(ref _complementoConcepto);
                 }
-                return wlocalVar;
+                return complementoList;
 #pragma warning restore IDE0074 // Usar la asignación compuesta
             }
         }
