@@ -16,29 +16,29 @@ namespace Melnevo
 
 		// Exports of the IConvertAx interface:
 
-		string IConvertAx.ToBase64String(ref byte[] b)
+		string IConvertAx.ToBase64String(ref byte[] inArray)
 		{			
-			return Convert.ToBase64String(b);
+			return Convert.ToBase64String(inArray);
 		}
 
-		byte[] IConvertAx.FromBase64String(string b)
+		byte[] IConvertAx.FromBase64String(string s)
 		{			
-			return Convert.FromBase64String(b);
+			return Convert.FromBase64String(s);
 		}
 
-		decimal IConvertAx.ToDecimal(string b)
+		decimal IConvertAx.ToDecimal(string s)
 		{
-			return Convert.ToDecimal(b);
+			return Convert.ToDecimal(s);
 		}
 
-		string IConvertAx.ToLetters(decimal b)
+		string IConvertAx.ToLetters(decimal d)
 		{
-			return  b.ToLetters();			
+			return  d.ToLetters();			
 		}
 
-		string IConvertAx.ToLettersM(decimal b,string c)
+		string IConvertAx.ToLettersM(decimal d,string moneda)
 		{
-			return b.ToLetters(c);
+			return d.ToLetters(moneda);
 		}
  
 	}

@@ -93,7 +93,7 @@ namespace Melnevo
         }
 
         [DebuggerStepThrough]
-        internal static bool IsOnListedDay(this DateTime date)
+        internal static bool IsWeekend(this DateTime date)
         {
             var dias = new DayOfWeek[6];
             dias[5] = DayOfWeek.Saturday;
@@ -289,7 +289,7 @@ namespace Melnevo
         }
 
         [DebuggerStepThrough]
-        internal static bool Contieneiu(this string String, string valor)
+        internal static bool ContieneIgnorandoMayusculas(this string String, string valor)
         {
             return String != null && String.IndexOf(valor, StringComparison.OrdinalIgnoreCase) >= 0;
         }

@@ -13,27 +13,27 @@ namespace Melnevo
         {
         }
 
-        private static bool SendPing(string b, int c)
+        private static bool SendPing(string hostNameOrAddress, int timeout)
         {
-            if (c <= ResourceLoader.GetInt32(3952))
+            if (timeout <= ResourceLoader.GetInt32(3952))
             {
                 throw Exceptions.Create(SecondaryResourceLoader.GetString(12026));
             }
-            if (InstanceHolder2782.IsNullOrEmpty(b))
+            if (InstanceHolder2782.IsNullOrEmpty(hostNameOrAddress))
             {
                 throw Exceptions.Create(SecondaryResourceLoader.GetString(12041));
             }
-            Ping d = PingFactory.Create();
+            Ping ping = PingFactory.Create();
             try
             {
-                PingReply reply = PingSender.Send(d, b, c);
+                PingReply reply = PingSender.Send(ping, hostNameOrAddress, timeout);
                 return (reply == null ? ResourceLoader.GetInt32(28127) : (reply.Status == IPStatus.Success ? ResourceLoader.GetInt32(28131) : ResourceLoader.GetInt32(28135))) != 0;
             }
             finally
             {
-                if (d != null)
+                if (ping != null)
                 {
-                    Disposer.Dispose(d);
+                    Disposer.Dispose(ping);
                 }
             }
         }
@@ -43,9 +43,9 @@ namespace Melnevo
             return NetworkStatus.IsAvailable(ResourceLoader.GetInt32(10123), ResourceLoader.GetInt32(10127) != 0);
         }
 
-        bool ILocalNetwork.Ping(string b, int c)
+        bool ILocalNetwork.Ping(string hostNameOrAddress, int timeout)
         {
-            return SendPing(b, c);
+            return SendPing(hostNameOrAddress, timeout);
         }
 
         [Serializable]
@@ -61,11 +61,11 @@ namespace Melnevo
             {
             }
 
-            internal bool IsOperational(NetworkInterface b)
+            internal bool IsOperational(NetworkInterface networkInterface)
             {
-                if ((int)b.OperationalStatus == ResourceLoader.GetInt32(11286))
+                if ((int)networkInterface.OperationalStatus == ResourceLoader.GetInt32(11286))
                 {
-                    NetworkInterfaceType networkInterfaceType = b.NetworkInterfaceType;
+                    NetworkInterfaceType networkInterfaceType = networkInterface.NetworkInterfaceType;
                     if ((int)networkInterfaceType != ResourceLoader.GetInt32(11290) && (int)networkInterfaceType != ResourceLoader.GetInt32(11294))
                     {
                         return (int)networkInterfaceType == ResourceLoader.GetInt32(11298);
@@ -74,18 +74,18 @@ namespace Melnevo
                 return ResourceLoader.GetInt32(14217) != 0;
             }
 
-            internal bool MatchesDescription(NetworkInterface b)
+            internal bool MatchesDescription(NetworkInterface networkInterface)
             {
-                if (b.GetPhysicalAddress().ToString().IndexOf(SecondaryResourceLoader.GetString(11301), StringComparison.OrdinalIgnoreCase) < ResourceLoader.GetInt32(11311))
+                if (networkInterface.GetPhysicalAddress().ToString().IndexOf(SecondaryResourceLoader.GetString(11301), StringComparison.OrdinalIgnoreCase) < ResourceLoader.GetInt32(11311))
                 {
-                    return StaticHolder223.GetDescription(b).IndexOf(SecondaryResourceLoader.GetString(11301), StringComparison.OrdinalIgnoreCase) < ResourceLoader.GetInt32(20710);
+                    return StaticHolder223.GetDescription(networkInterface).IndexOf(SecondaryResourceLoader.GetString(11301), StringComparison.OrdinalIgnoreCase) < ResourceLoader.GetInt32(20710);
                 }
                 return ResourceLoader.GetInt32(21051) != 0;
             }
 
-            internal bool MatchesName(NetworkInterface b)
+            internal bool MatchesName(NetworkInterface networkInterface)
             {
-                return b.GetPhysicalAddress().ToString().StartsWith(SecondaryResourceLoader.GetString(11319), StringComparison.OrdinalIgnoreCase) == true;
+                return networkInterface.GetPhysicalAddress().ToString().StartsWith(SecondaryResourceLoader.GetString(11319), StringComparison.OrdinalIgnoreCase) == true;
             }
         }
     }

@@ -3,7 +3,7 @@
  * out of a SecureString, derives a Triple DES key from it with Rfc2898DeriveBytes (PBKDF2), and
  * decrypts the data. DecodePrivateKeyInfo reads a DER-encoded RSA private key field by field into
  * RSAParameters and imports them into a new RSACryptoServiceProvider. GetDataLength reads each
- * field's length header, and readBlob left-pads values to their paired sizes. Failures answer no
+ * field's length header, and PadLeft pads values with leading zeros to their paired sizes. Failures answer no
  * key or no data (null, from RsaProviderHolder or StaticHolder028) rather than exceptions.
  * Melnevo.Seguridad.Certificados.ObtenerClavePrivada calls both for a PKCS#8 .key file.
  */
@@ -34,7 +34,7 @@ namespace Melnevo
 			MemoryStream memoryStream = null;
 			BinaryReader binaryReader = null;
 
-			RSAParameters ehpr;
+			RSAParameters keyParameters;
 
 			try
 			{
@@ -78,26 +78,26 @@ namespace Melnevo
 				RSAparam.Modulus = binaryReader.ReadBytes(GetDataLength(binaryReader));
 				RSAparam.Exponent = binaryReader.ReadBytes(GetDataLength(binaryReader));
 
-				// ehpr is a struct copy that shares the Modulus and Exponent arrays, and the
+				// keyParameters is a struct copy that shares the Modulus and Exponent arrays, and the
 				// remaining fields are set on it alone.
-				ehpr = RSAparam;
+				keyParameters = RSAparam;
 				// D is padded to the modulus length, DP and DQ to the lengths of P and Q, and
 				// InverseQ to the length of Q, since RSACryptoServiceProvider expects those sizes.
 				// For example, a 127-byte D with a 128-byte modulus gains one leading zero.
-				ehpr.D = readBlob(binaryReader.ReadBytes(GetDataLength(binaryReader)), RSAparam.Modulus.Length);
+				keyParameters.D = PadLeft(binaryReader.ReadBytes(GetDataLength(binaryReader)), RSAparam.Modulus.Length);
 
-				ehpr.P = binaryReader.ReadBytes(GetDataLength(binaryReader));
-				ehpr.Q = binaryReader.ReadBytes(GetDataLength(binaryReader));
-				ehpr.DP = readBlob(binaryReader.ReadBytes(GetDataLength(binaryReader)), ehpr.P.Length);
-				ehpr.DQ = readBlob(binaryReader.ReadBytes(GetDataLength(binaryReader)), ehpr.Q.Length);
-				ehpr.InverseQ = readBlob(binaryReader.ReadBytes(GetDataLength(binaryReader)), ehpr.Q.Length);
+				keyParameters.P = binaryReader.ReadBytes(GetDataLength(binaryReader));
+				keyParameters.Q = binaryReader.ReadBytes(GetDataLength(binaryReader));
+				keyParameters.DP = PadLeft(binaryReader.ReadBytes(GetDataLength(binaryReader)), keyParameters.P.Length);
+				keyParameters.DQ = PadLeft(binaryReader.ReadBytes(GetDataLength(binaryReader)), keyParameters.Q.Length);
+				keyParameters.InverseQ = PadLeft(binaryReader.ReadBytes(GetDataLength(binaryReader)), keyParameters.Q.Length);
 
-				RSA.ImportParameters(ehpr);
+				RSA.ImportParameters(keyParameters);
 				return RSA;
 			}
 			catch(Exception)
 			{
-				// Any exception, such as readBlob rejecting an oversized value or the reader
+				// Any exception, such as PadLeft rejecting an oversized value or the reader
 				// running past the end, yields no provider.
 				return RsaProviderHolder.RsaCryptoProvider;
 			}
@@ -118,20 +118,20 @@ namespace Melnevo
 
 
 		[DebuggerStepThrough]
-		internal static byte[] DecryptOpenSSL(byte[] dataToDecrypt, byte[] salt, byte[] iv, SecureString cod, int iBlocks)
+		internal static byte[] DecryptOpenSSL(byte[] dataToDecrypt, byte[] salt, byte[] iv, SecureString password, int iBlocks)
 		{
 			try
 			{
 				// The buffer receives the ANSI form of the passphrase, and the unmanaged copy is
-				// zeroed and freed at once. bSalt is passed to Rfc2898DeriveBytes as the password,
+				// zeroed and freed at once. passwordBytes is passed to Rfc2898DeriveBytes as the password,
 				// while salt serves as the salt.
-				byte[] bSalt = new byte[cod.Length];
-				IntPtr ptr = Marshal.SecureStringToGlobalAllocAnsi(cod);
-				Marshal.Copy(ptr, bSalt, ResourceLoader.GetInt32(3196), bSalt.Length);
+				byte[] passwordBytes = new byte[password.Length];
+				IntPtr ptr = Marshal.SecureStringToGlobalAllocAnsi(password);
+				Marshal.Copy(ptr, passwordBytes, ResourceLoader.GetInt32(3196), passwordBytes.Length);
 				Marshal.ZeroFreeGlobalAllocAnsi(ptr);
 
 				// key derivation 
-				using(Rfc2898DeriveBytes key = new Rfc2898DeriveBytes(bSalt, salt, iBlocks))
+				using(Rfc2898DeriveBytes key = new Rfc2898DeriveBytes(passwordBytes, salt, iBlocks))
 				using(TripleDES desCryptoServiceProvider = TripleDES.Create())
 				{
 					// A fresh deriver's GetBytes returns the first bytes of the PBKDF2 output, so
@@ -167,7 +167,7 @@ namespace Melnevo
 		/// copied to offset 1.
 		/// </summary>
 		[DebuggerStepThrough]
-		private static byte[] readBlob(byte[] lbBlob, int padding)
+		private static byte[] PadLeft(byte[] lbBlob, int padding)
 		{
 			if(lbBlob.Length == padding)
 			{
@@ -196,30 +196,30 @@ namespace Melnevo
 			{
 				return ResourceLoader.GetInt32(3232);
 			}
-			int num = binaryReader.ReadByte();
-			if(num == ResourceLoader.GetInt32(3236))
+			int length = binaryReader.ReadByte();
+			if(length == ResourceLoader.GetInt32(3236))
 			{
-				num = binaryReader.ReadByte();
+				length = binaryReader.ReadByte();
 			}
-			else if(num == ResourceLoader.GetInt32(3240))
+			else if(length == ResourceLoader.GetInt32(3240))
 			{
-				byte num2 = binaryReader.ReadByte();
-				byte num3 = binaryReader.ReadByte();
+				byte highByte = binaryReader.ReadByte();
+				byte lowByte = binaryReader.ReadByte();
 				byte[] buffer = new byte[ResourceLoader.GetInt32(3244)];
 				// The two length bytes are stored in swapped order, so BitConverter, which reads
 				// in machine byte order, returns the big-endian length.
-				buffer[ResourceLoader.GetInt32(3248)] = num3;
-				buffer[ResourceLoader.GetInt32(3252)] = num2;
-				num = BitConverter.ToInt32(buffer, ResourceLoader.GetInt32(3256));
+				buffer[ResourceLoader.GetInt32(3248)] = lowByte;
+				buffer[ResourceLoader.GetInt32(3252)] = highByte;
+				length = BitConverter.ToInt32(buffer, ResourceLoader.GetInt32(3256));
 			}
 			// Each leading zero byte that is consumed reduces the length by a loaded step. The
 			// seek then repositions the stream so the caller's ReadBytes starts where intended.
 			while(binaryReader.ReadByte() == 0)
 			{
-				num -= ResourceLoader.GetInt32(3260);
+				length -= ResourceLoader.GetInt32(3260);
 			}
 			binaryReader.BaseStream.Seek(ResourceLoader.GetInt32(3264), (SeekOrigin)ResourceLoader.GetInt32(3268));
-			return num;
+			return length;
 		}
 	}
 }

@@ -124,9 +124,9 @@ namespace Melnevo
                 var r = MessageBox.Show(e.Message);
             }
         }
-        void IXmlViewer.XmlBytes(ref byte[] b)
+        void IXmlViewer.XmlBytes(ref byte[] xmlBytes)
         {
-            XmlBytes(b);
+            XmlBytes(xmlBytes);
         }
 
         DialogResult IXmlViewer.ShowDialog()

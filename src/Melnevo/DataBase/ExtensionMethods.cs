@@ -149,7 +149,7 @@ namespace Melnevo.DataBase
 
                     if (string.IsNullOrEmpty(s))
                     {
-                        s = contribuyente.XT_Nombre();
+                        s = contribuyente.NombrePorOmision();
                     }
 
                     contribuyente.Name = s;
@@ -173,7 +173,7 @@ namespace Melnevo.DataBase
 
                     if (string.IsNullOrEmpty(s))
                     {
-                        s = contribuyente.XT_Nombre();
+                        s = contribuyente.NombrePorOmision();
                     }
 
                     contribuyente.Name = s;
@@ -214,7 +214,7 @@ namespace Melnevo.DataBase
         /// <summary>
         /// Nombre del contribuyente cuando el Xml no lo indica: su Rfc
         /// </summary>
-        internal static string XT_Nombre(this Contribuyente contribuyente)
+        internal static string NombrePorOmision(this Contribuyente contribuyente)
         {
             return contribuyente.Id;
         }

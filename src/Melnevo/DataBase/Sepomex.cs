@@ -127,7 +127,7 @@ namespace Melnevo.DataBase
             get; set;
         }
 
-        string munmicipio;
+        string municipio;
 
         /// <summary>
         /// Municipio
@@ -136,14 +136,14 @@ namespace Melnevo.DataBase
         [StringLength(49, MinimumLength = 1)]
         public virtual string Municipio
         {
-            get { return munmicipio; }
+            get { return municipio; }
             set
             {
-                if (munmicipio != value)
+                if (municipio != value)
                 {
-                    if (!ReferenceEquals(munmicipio, value))
+                    if (!ReferenceEquals(municipio, value))
                     {
-                        munmicipio = value;
+                        municipio = value;
                     }
                 }
             }

@@ -10,14 +10,14 @@ namespace Melnevo.EncodingUtf8
         {
         }
 
-        byte[] IEncodingUtf8.GetBytes(string b)
+        byte[] IEncodingUtf8.GetBytes(string s)
         {
-            return Encoding.UTF8.GetBytes(b);
+            return Encoding.UTF8.GetBytes(s);
         }
 
-        string IEncodingUtf8.GetString(ref byte[] b)
+        string IEncodingUtf8.GetString(ref byte[] bytes)
         {
-            return Encoding.UTF8.GetString(b);
+            return Encoding.UTF8.GetString(bytes);
         }
     }
 }

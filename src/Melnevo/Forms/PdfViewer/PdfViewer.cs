@@ -40,9 +40,9 @@ namespace Melnevo.Forms.PdfViewer
             base.OpenFile(fileName);
         }
 
-        void IPdfViewer.PdfBytes(ref byte[] b)
+        void IPdfViewer.PdfBytes(ref byte[] pdfBytes)
         {
-            base.PdfBytes(b);
+            base.PdfBytes(pdfBytes);
         }
 
         public void PdfBytes(ref byte[] pdfBytes)
@@ -62,19 +62,19 @@ namespace Melnevo.Forms.PdfViewer
             }
         }
 
-        void IPdfViewer.AbrirVisible(bool b)
+        void IPdfViewer.AbrirVisible(bool visible)
         {
-            base.AbrirVisible(b);
+            base.AbrirVisible(visible);
         }
 
-        void IPdfViewer.GuardarVisible(bool b)
+        void IPdfViewer.GuardarVisible(bool visible)
         {
-            base.GuardarVisible(b);
+            base.GuardarVisible(visible);
         }
 
-        void IPdfViewer.PdfBase64(string b)
+        void IPdfViewer.PdfBase64(string base64)
         {
-            base.PdfBase64(b);
+            base.PdfBase64(base64);
         }
 
         bool IPdfViewer.HasPdf

@@ -134,7 +134,7 @@ namespace Melnevo.Sat.DescargaCfdi
 			this.SetStatusAsync("DescargaCfdi.Paginacion.ctl00_MainContent_PaginacionContenedorPaginas" + elem, false);
 			List<HtmlElement> source = (from a in elem.Children.Cast<HtmlElement>()
 										where a.GetAttribute("text").EsEn("Búsqueda Actual:")
-										where !a.Children.Cast<HtmlElement>().Any<HtmlElement>((HtmlElement b) => b.GetAttribute("src").Contieneiu("OFF"))
+										where !a.Children.Cast<HtmlElement>().Any<HtmlElement>((HtmlElement b) => b.GetAttribute("src").ContieneIgnorandoMayusculas("OFF"))
 										select a).ToList();
 			if (!source.Any())
 			{
