@@ -17,23 +17,23 @@ namespace Melnevo
         {
             if (timeout <= ResourceLoader.GetInt32(3952))
             {
-                throw Exceptions.Create(SecondaryResourceLoader.GetString(12026));
+                throw new Exception(SecondaryResourceLoader.GetString(12026));
             }
-            if (InstanceHolder2782.IsNullOrEmpty(hostNameOrAddress))
+            if (string.IsNullOrEmpty(hostNameOrAddress))
             {
-                throw Exceptions.Create(SecondaryResourceLoader.GetString(12041));
+                throw new Exception(SecondaryResourceLoader.GetString(12041));
             }
-            Ping ping = PingFactory.Create();
+            Ping ping = new Ping();
             try
             {
-                PingReply reply = PingSender.Send(ping, hostNameOrAddress, timeout);
+                PingReply reply = ping.Send(hostNameOrAddress, timeout);
                 return (reply == null ? ResourceLoader.GetInt32(28127) : (reply.Status == IPStatus.Success ? ResourceLoader.GetInt32(28131) : ResourceLoader.GetInt32(28135))) != 0;
             }
             finally
             {
                 if (ping != null)
                 {
-                    Disposer.Dispose(ping);
+                    ping.Dispose();
                 }
             }
         }
@@ -55,7 +55,7 @@ namespace Melnevo
             public static Func<NetworkInterface, bool> LoopbackFilter;
             public static Func<NetworkInterface, bool> WifiFilter;
 
-            public static readonly InterfaceFilters Instance = SingletonHolder1762.Create();
+            public static readonly InterfaceFilters Instance = new InterfaceFilters();
 
             public InterfaceFilters()
             {
@@ -78,7 +78,7 @@ namespace Melnevo
             {
                 if (networkInterface.GetPhysicalAddress().ToString().IndexOf(SecondaryResourceLoader.GetString(11301), StringComparison.OrdinalIgnoreCase) < ResourceLoader.GetInt32(11311))
                 {
-                    return StaticHolder223.GetDescription(networkInterface).IndexOf(SecondaryResourceLoader.GetString(11301), StringComparison.OrdinalIgnoreCase) < ResourceLoader.GetInt32(20710);
+                    return networkInterface.Description.IndexOf(SecondaryResourceLoader.GetString(11301), StringComparison.OrdinalIgnoreCase) < ResourceLoader.GetInt32(20710);
                 }
                 return ResourceLoader.GetInt32(21051) != 0;
             }
