@@ -43,22 +43,21 @@ namespace Melnevo
                 throw InstanceHolder074.CreateException();
             }
 
-            if (InstanceHolder2782.IsNullOrEmpty(ValueReader.Read(this)))
+            if (string.IsNullOrEmpty(NtpServer))
             {
-                ErrorReporter.Report(this, SecondaryResourceLoader.GetString(9166));
+                NtpServer = SecondaryResourceLoader.GetString(9166);
             }
 
-            string b = ValueReader.Read(this);
-            DateTime c = InstanceHolder098.Query(b);
+            string server = NtpServer;
+            DateTime utc = Internet.GetNtpDateTime(server);
             NewNtpDateTimeEventArgs handler = NewNtpDateTime;
             if (handler == null)
             {
                 return;
             }
-            string server = b;
-            string utcText = InstanceHolder100.Format(ref c, SecondaryResourceLoader.GetString(3299));
-            DateTime d = InstanceHolder226.ToLocal(ref c);
-            EventRaiser2.Raise(handler, server, utcText, InstanceHolder100.Format(ref d, SecondaryResourceLoader.GetString(3299)));
+            string utcText = utc.ToString(SecondaryResourceLoader.GetString(3299));
+            DateTime local = utc.ToLocalTime();
+            handler(server, utcText, local.ToString(SecondaryResourceLoader.GetString(3299)));
         }
     }
 }
