@@ -3,8 +3,8 @@
  * out of a SecureString, derives a Triple DES key from it with Rfc2898DeriveBytes (PBKDF2), and
  * decrypts the data. DecodePrivateKeyInfo reads a DER-encoded RSA private key field by field into
  * RSAParameters and imports them into a new RSACryptoServiceProvider. GetDataLength reads each
- * field's length header, and PadLeft pads values with leading zeros to their paired sizes. Failures answer no
- * key or no data (null, from RsaProviderHolder or StaticHolder028) rather than exceptions.
+ * field's length header, and PadLeft pads values with leading zeros to their paired sizes.
+ * Failures answer no key or no data (null) rather than exceptions.
  * Melnevo.Seguridad.Certificados.ObtenerClavePrivada calls both for a PKCS#8 .key file.
  */
 using System;
@@ -55,7 +55,7 @@ namespace Melnevo
 				else
 				{
 					// Any other header returns no provider instead of an exception.
-					return RsaProviderHolder.RsaCryptoProvider;
+					return null;
 				}
 
 				// The next two bytes must equal another loaded constant and the byte after them
@@ -63,11 +63,11 @@ namespace Melnevo
 				value = binaryReader.ReadUInt16();
 				if(value != ResourceLoader.GetInt32(3220))
 				{
-					return RsaProviderHolder.RsaCryptoProvider;
+					return null;
 				}
 				if(binaryReader.ReadByte() != 0x00)
 				{
-					return RsaProviderHolder.RsaCryptoProvider;
+					return null;
 				}
 				RSACryptoServiceProvider RSA = new RSACryptoServiceProvider();
 				RSAParameters RSAparam = new RSAParameters();
@@ -99,7 +99,7 @@ namespace Melnevo
 			{
 				// Any exception, such as PadLeft rejecting an oversized value or the reader
 				// running past the end, yields no provider.
-				return RsaProviderHolder.RsaCryptoProvider;
+				return null;
 			}
 			finally
 			{
@@ -157,7 +157,7 @@ namespace Melnevo
 			{
 				// A wrong passphrase usually shows up as a padding error on dispose, which is
 				// caught here and answered with no data.
-				return StaticHolder028.Buffer;
+				return null;
 			}
 		}
 
