@@ -229,9 +229,9 @@ namespace Core
         /// <returns>The bit level description.</returns>
         public static string GetBitLevel()
         {
-            // The result of ProcessorCounter.jyg() is scaled by a loaded constant, and the product
+            // IntPtr.Size is scaled by a loaded constant, and the product
             // is then matched against two further constants.
-            int bits = ProcessorCounter.jyg() * ResourceLoader.exr(3272);
+            int bits = IntPtr.Size * ResourceLoader.exr(3272);
 
             // The three possible results here reuse eyc(12174), eyc(12167) and eyc(12181), the
             // same strings that GetBitSystem and GetSystemArchitecture return, so the answers of
@@ -257,7 +257,7 @@ namespace Core
         public static string GetBitSystem()
         {
             // Same computation as GetBitLevel, but the first match is resolved further by IsWow64.
-            int bits = ProcessorCounter.jyg() * ResourceLoader.exr(3284);
+            int bits = IntPtr.Size * ResourceLoader.exr(3284);
 
             if (bits == ResourceLoader.exr(3288))
             {
@@ -844,10 +844,9 @@ namespace Core
                 case PlatformID.MacOSX:
                     // Unknown
                     return SecondaryResourceLoader.eyc(12205);
-                // Any PlatformID value not listed above throws the exception returned by
-                // InstanceHolder181.ork().
+                // Any PlatformID value not listed above throws ArgumentOutOfRangeException.
                 default:
-                    throw InstanceHolder181.ork();
+                    throw new ArgumentOutOfRangeException();
             }
         }
 
