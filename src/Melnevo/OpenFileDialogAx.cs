@@ -187,7 +187,7 @@ namespace Melnevo
 				ofd.ReadOnlyChecked = _readOnlyChecked;
 				ofd.ShowReadOnly = _showReadOnly;
 				ofd.Title = _title;
-				var dialogResult = ofd.ShowDialog();
+				ofd.ShowDialog();
 				// Results are copied out inside the using block because the dialog is disposed
 				// when the block ends.
 				_fileName = ofd.FileName;

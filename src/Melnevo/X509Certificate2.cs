@@ -234,7 +234,7 @@ namespace Melnevo
 			{
 				// Errors from the certificate dialog are shown in a message box rather than passed
 				// to the COM caller.
-				DialogResult dlgResult =  MessageBox.Show($"{ex.Message}{Environment.NewLine}{ex.GetBaseException().Message}");
+				MessageBox.Show($"{ex.Message}{Environment.NewLine}{ex.GetBaseException().Message}");
 			}
 		}
 

@@ -84,7 +84,7 @@ namespace Melnevo
         {
             if (!fileInfo.Exists)
             {
-                var res = MessageBox.Show(String.Format("The xml no exist '{0}'!", fileInfo.Name));
+                MessageBox.Show(String.Format("The xml no exist '{0}'!", fileInfo.Name));
             }
             else { XmlBytes(File.ReadAllBytes(fileInfo.FullName)); }
         }
@@ -121,7 +121,7 @@ namespace Melnevo
             }
             catch (Exception e)
             {
-                var r = MessageBox.Show(e.Message);
+                MessageBox.Show(e.Message);
             }
         }
         void IXmlViewer.XmlBytes(ref byte[] xmlBytes)

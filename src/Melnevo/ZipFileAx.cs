@@ -45,7 +45,7 @@ namespace Melnevo
 
 		public void AddFile(string fileName)
 		{
-			var entry = m_ZipFile.AddFile(fileName, string.Empty);
+			m_ZipFile.AddFile(fileName, string.Empty);
 		}
 
 		public void Save(string fileName)

@@ -40,7 +40,7 @@ namespace Melnevo.DataBase
 
     void ICfdiInfAx.Save()
     {
-      object key = DbHelper.SqLiteInstance().Session.Save(this);
+      DbHelper.SqLiteInstance().Session.Save(this);
     }
 
     void ICfdiInfAx.SaveOrUpdate()

@@ -33,7 +33,7 @@ namespace Melnevo.DataBase
 
     void ICfdiAltaVik.Save()
     {
-      object key = DbHelper.SqLiteInstance().Session.Save(this);
+      DbHelper.SqLiteInstance().Session.Save(this);
     }
 
     void ICfdiAltaVik.SaveOrUpdate()

@@ -32,7 +32,7 @@ namespace Melnevo.DataBase
 
     void ICfdiPdfAx.Save()
     {
-      object key = DbHelper.SqLiteInstance().Session.Save(this);
+      DbHelper.SqLiteInstance().Session.Save(this);
     }
 
     void ICfdiPdfAx.SaveOrUpdate()

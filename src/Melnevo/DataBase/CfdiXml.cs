@@ -64,7 +64,7 @@ namespace Melnevo.DataBase
         /// </summary>
         void ICfdiXmlAx.Save()
         {
-            var guid = DbHelper.SqLiteInstance().Session.Save(this);
+            DbHelper.SqLiteInstance().Session.Save(this);
         }
 
         /// <summary>

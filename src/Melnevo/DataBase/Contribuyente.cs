@@ -60,7 +60,7 @@ namespace Melnevo.DataBase
         /// </summary>
         void IContribuyenteAx.Save()
         {
-            var guid = DbHelper.SqLiteInstance().Session.Save(this);
+            DbHelper.SqLiteInstance().Session.Save(this);
         }
 
         /// <summary>

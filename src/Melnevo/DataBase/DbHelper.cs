@@ -206,7 +206,7 @@ namespace Melnevo.DataBase
             }
             catch (Exception e)
             {
-                DialogResult dialogResult = MessageBox.Show(
+                MessageBox.Show(
                     "Error:" + Environment.NewLine + e.Message +
                     "Detalle del error :" + Environment.NewLine + e);
                 return null;

@@ -156,7 +156,7 @@ namespace Melnevo.DataBase
 
                     comprobante.Emisor = y.Attribute("rfc").Val();
 
-                    var oo = DbHelper.SqLiteInstance().Session.Save(contribuyente);
+                    DbHelper.SqLiteInstance().Session.Save(contribuyente);
 
                 }
 
@@ -180,7 +180,7 @@ namespace Melnevo.DataBase
                     
                     comprobante.Receptor = z.Attribute("rfc").Val();
 
-                    var oo = DbHelper.SqLiteInstance().Session.Save(contribuyente);
+                    DbHelper.SqLiteInstance().Session.Save(contribuyente);
                 }
                 return true;
             }

@@ -59,7 +59,7 @@ namespace Melnevo.DataBase
         /// </summary>
         void IPacAx.Save()
         {
-            var guid = DbHelper.SqLiteInstance().Session.Save(this);
+            DbHelper.SqLiteInstance().Session.Save(this);
         }
         
         /// <summary>
