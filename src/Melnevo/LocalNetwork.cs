@@ -85,7 +85,7 @@ namespace Melnevo
 
             internal bool MatchesName(NetworkInterface networkInterface)
             {
-                return networkInterface.GetPhysicalAddress().ToString().StartsWith(SecondaryResourceLoader.GetString(11319), StringComparison.OrdinalIgnoreCase) == true;
+                return networkInterface.GetPhysicalAddress().ToString().StartsWith(SecondaryResourceLoader.GetString(11319), StringComparison.OrdinalIgnoreCase);
             }
         }
     }

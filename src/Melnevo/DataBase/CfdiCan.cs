@@ -55,7 +55,7 @@ namespace Melnevo.DataBase
                     return;
                 }
 
-                if (_bytes != null && value != null && _bytes.SequenceEqual(value) == true)
+                if (_bytes != null && value != null && _bytes.SequenceEqual(value))
                 {
                     return;
                 }
