@@ -74,7 +74,7 @@ namespace Melnevo.DataBase
 
                 if (x == null)
                 {
-                    throw new InvalidOperationException(Strings.Xml);
+                    throw new InvalidOperationException("No existe el nodo Comprobante");
                 }
 
                 if (x.Attribute("version") == null)
