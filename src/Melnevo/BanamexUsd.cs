@@ -44,20 +44,20 @@ namespace Melnevo
 		}
 
 string url= @"http://www.banamex.com/esp/mercados_financieros/monitor/tasas.html";
-System.Windows.Forms.WebBrowser b= new System.Windows.Forms.WebBrowser(); 
+System.Windows.Forms.WebBrowser navegador= new System.Windows.Forms.WebBrowser(); 
 try
 {
 System.Net.ServicePointManager.Expect100Continue = false;
-    b.Url = new Uri(url);
-    b.ScriptErrorsSuppressed = false;
+    navegador.Url = new Uri(url);
+    navegador.ScriptErrorsSuppressed = false;
 
-    while (b.ReadyState != System.Windows.Forms.WebBrowserReadyState.Complete)
+    while (navegador.ReadyState != System.Windows.Forms.WebBrowserReadyState.Complete)
     {
         System.Windows.Forms.Application.DoEvents();
         Melnevo.Sat.DescargaCfdi.DescargaCfdi.WaitMilliseconds(10);
     }
 
- if (b.Url != new Uri(url))
+ if (navegador.Url != new Uri(url))
                     {
                         return;
                     }
@@ -65,51 +65,51 @@ System.Net.ServicePointManager.Expect100Continue = false;
 string año;
 string preventa ;
 string posventa;
- if (b.Document == null)
+ if (navegador.Document == null)
                     {
                         return;
                     }
-System.Windows.Forms.HtmlElementCollection D=null;
-if ((b.Document!=null)&(b.Document.Body!=null))
+System.Windows.Forms.HtmlElementCollection elementos=null;
+if ((navegador.Document!=null)&(navegador.Document.Body!=null))
 {
-System.Windows.Forms.HtmlElement tabla = (System.Windows.Forms.HtmlElement) b.Document.Body.Document.All[@"tablaTasas"];
+System.Windows.Forms.HtmlElement tabla = (System.Windows.Forms.HtmlElement) navegador.Document.Body.Document.All[@"tablaTasas"];
 if (tabla != null)
 {
-D=tabla.All;
+elementos=tabla.All;
 }
 }
-if (D==null)
+if (elementos==null)
 {
 return;
 }
 
 
-año=string.Concat(D[1].InnerText);
+año=string.Concat(elementos[1].InnerText);
 preventa=string.Empty;
 posventa=string.Empty;
-                   foreach (System.Windows.Forms.HtmlElement pelean in D)
+                   foreach (System.Windows.Forms.HtmlElement elemento in elementos)
                     {
-                        if (!string.IsNullOrEmpty(pelean.InnerText))
+                        if (!string.IsNullOrEmpty(elemento.InnerText))
                         {
-var mago=pelean.InnerText.ToUpper();
-                            if ((mago.Contains("PREVENTA")) & (mago.Contains("POSVENTA")))
+var texto=elemento.InnerText.ToUpper();
+                            if ((texto.Contains("PREVENTA")) & (texto.Contains("POSVENTA")))
                             {
-                                string[] trabajar = mago.Split(' ',System.Convert.ToChar(10),System.Convert.ToChar(13));
+                                string[] partes = texto.Split(' ',System.Convert.ToChar(10),System.Convert.ToChar(13));
                                 
-                                for (int i = 0; i < trabajar.Length; i++)
+                                for (int i = 0; i < partes.Length; i++)
                                 {
 
-                                    string cada_uno = trabajar[i];
+                                    string parte = partes[i];
 
 
-                                    if ((cada_uno.Contains("PREVENTA")))
+                                    if ((parte.Contains("PREVENTA")))
                                     {
-                                        preventa = cada_uno.Replace("PREVENTA", string.Empty).Trim(System.Convert.ToChar(13)).Trim(System.Convert.ToChar(10));
+                                        preventa = parte.Replace("PREVENTA", string.Empty).Trim(System.Convert.ToChar(13)).Trim(System.Convert.ToChar(10));
                                     }
 
-                                    if ((cada_uno.Contains("POSVENTA")))
+                                    if ((parte.Contains("POSVENTA")))
                                     {
-                                        posventa = cada_uno.Replace("POSVENTA", string.Empty).Trim(System.Convert.ToChar(13)).Trim(System.Convert.ToChar(10));
+                                        posventa = parte.Replace("POSVENTA", string.Empty).Trim(System.Convert.ToChar(13)).Trim(System.Convert.ToChar(10));
                                     }
 
                                 }
@@ -137,7 +137,7 @@ this.NewBanamexUsd(año,preventa,posventa,DateTime.Now.ToString("dd/MM/yyyy HH:m
 }
 finally
 {
-b.Dispose();
+navegador.Dispose();
 }
 
 }

@@ -37,12 +37,12 @@ namespace Melnevo
         [DebuggerStepThrough]
         public static bool CurrentDateMatch(bool throwEx = false)
         {
-            var m = GetNtpDateTime(null).ToLocalTime();
-            var cd = new DateTime(m.Year, m.Month, m.Day, m.Hour, 0, 0);
-            var m2 = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, 0, 0);
-            var b = cd.Equals(m2);
-            if (!throwEx) return b;
-            if (!b) throw new Exception("La fecha de la máquina local es incorrecta.");
+            var ntpLocal = GetNtpDateTime(null).ToLocalTime();
+            var ntpHour = new DateTime(ntpLocal.Year, ntpLocal.Month, ntpLocal.Day, ntpLocal.Hour, 0, 0);
+            var localHour = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, 0, 0);
+            var match = ntpHour.Equals(localHour);
+            if (!throwEx) return match;
+            if (!match) throw new Exception("La fecha de la máquina local es incorrecta.");
             return true;
         }
 
@@ -85,12 +85,12 @@ namespace Melnevo
             return new DateTime(1900, 1, 1).AddMilliseconds((long)milliseconds);
         }
         
-        private static string GetPublicIp(string ntpServer)
+        private static string GetPublicIp(string server)
         {
-            var GetPublicIpFromWeb = Internet.Connected() && RefreshProxySettings();
-            if (string.IsNullOrEmpty(ntpServer)) ntpServer = "wtfismyip.com";
-            return (GetPublicIpFromWeb)
-                ? new WebClient().DownloadString(String.Format("http://{0}/text", ntpServer))
+            var getFromWeb = Internet.Connected() && RefreshProxySettings();
+            if (string.IsNullOrEmpty(server)) server = "wtfismyip.com";
+            return (getFromWeb)
+                ? new WebClient().DownloadString(String.Format("http://{0}/text", server))
                 .Replace("\n", "") : "";
         }
 
@@ -99,9 +99,9 @@ namespace Melnevo
             return Internet.Connected(ResourceLoader.GetInt32(2732) != 0);
         }
 
-        string IInternet.GetPublicIp(string ntpServer)
+        string IInternet.GetPublicIp(string server)
         {
-            return GetPublicIp(ntpServer);
+            return GetPublicIp(server);
         }
     }
 }
