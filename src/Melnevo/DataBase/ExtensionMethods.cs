@@ -74,7 +74,7 @@ namespace Melnevo.DataBase
 
                 if (x == null)
                 {
-                    throw new InvalidOperationException(Strings.Xml);
+                    throw new InvalidOperationException("No existe el nodo Comprobante");
                 }
 
                 if (x.Attribute("version") == null)
@@ -149,14 +149,14 @@ namespace Melnevo.DataBase
 
                     if (string.IsNullOrEmpty(s))
                     {
-                        s = contribuyente.XT_Nombre();
+                        s = contribuyente.NombrePorOmision();
                     }
 
                     contribuyente.Name = s;
 
                     comprobante.Emisor = y.Attribute("rfc").Val();
 
-                    var oo = DbHelper.SqLiteInstance().Session.Save(contribuyente);
+                    DbHelper.SqLiteInstance().Session.Save(contribuyente);
 
                 }
 
@@ -173,14 +173,14 @@ namespace Melnevo.DataBase
 
                     if (string.IsNullOrEmpty(s))
                     {
-                        s = contribuyente.XT_Nombre();
+                        s = contribuyente.NombrePorOmision();
                     }
 
                     contribuyente.Name = s;
                     
                     comprobante.Receptor = z.Attribute("rfc").Val();
 
-                    var oo = DbHelper.SqLiteInstance().Session.Save(contribuyente);
+                    DbHelper.SqLiteInstance().Session.Save(contribuyente);
                 }
                 return true;
             }
@@ -214,7 +214,7 @@ namespace Melnevo.DataBase
         /// <summary>
         /// Nombre del contribuyente cuando el Xml no lo indica: su Rfc
         /// </summary>
-        internal static string XT_Nombre(this Contribuyente contribuyente)
+        internal static string NombrePorOmision(this Contribuyente contribuyente)
         {
             return contribuyente.Id;
         }
