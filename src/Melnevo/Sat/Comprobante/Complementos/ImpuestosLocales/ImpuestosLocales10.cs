@@ -30,7 +30,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.ImpuestosLocales {
 
         string IImpuestosLocales10Ax.TotalDeTrasladosString { set { TotalDeTraslados = XmlDecimal.FromXml(value); } }
 
-        public ImpuestosLocales10 Clone() => XmlExtensor.Clone(this);
+        public ImpuestosLocales10 Clone() => SystemUtils.DeepCopyXml(this);
 
         public string Serialize() {
             var namespaces = new XmlSerializerNamespaces();

@@ -66,7 +66,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Ine
 
         Ine10EntidadContabilidadList IIne10EntidadAx.Contabilidad => new Ine10EntidadContabilidadList(ref _contabilidad);
 
-        public Ine10Entidad Clone() => XmlExtensor.Clone(this);
+        public Ine10Entidad Clone() => SystemUtils.DeepCopyXml(this);
 
         [XmlElement("Contabilidad")]
         public ObservableCollection<Ine10EntidadContabilidad> Contabilidad { get { return _contabilidad; } set { SetField(ref _contabilidad, value); } }

@@ -33,7 +33,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Ine
 
         protected string TipoProcesoXml { get { return TipoProceso.ToXmlEnum(); } set { TipoProceso = value.ParseXmlEnum<TTipoProceso>(); } }
 
-        public TIne Clone() => XmlExtensor.Clone((TIne)this);
+        public TIne Clone() => SystemUtils.DeepCopyXml((TIne)this);
 
         public string Serialize()
         {

@@ -24,7 +24,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.LeyendasFiscales
 
         LeyendasFiscales10LeyendaList ILeyendasFiscales10Ax.Leyenda => new LeyendasFiscales10LeyendaList(ref _leyenda);
 
-        public LeyendasFiscales10 Clone() => XmlExtensor.Clone(this);
+        public LeyendasFiscales10 Clone() => SystemUtils.DeepCopyXml(this);
 
         public string Serialize()
         {

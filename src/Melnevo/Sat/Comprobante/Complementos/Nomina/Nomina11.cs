@@ -194,7 +194,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         public bool ShouldSerializeVersion() => true;
 
-        public Nomina11 Clone() => XmlExtensor.Clone(this);
+        public Nomina11 Clone() => SystemUtils.DeepCopyXml(this);
 
         public string Serialize()
         {
@@ -243,7 +243,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         public bool ShouldSerializeImportePagado() => true;
 
-        public Nomina11HorasExtra Clone() => XmlExtensor.Clone(this);
+        public Nomina11HorasExtra Clone() => SystemUtils.DeepCopyXml(this);
     }
 
     [ComVisible(true)]
@@ -280,7 +280,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         public bool ShouldSerializeTipoIncapacidad() => true;
 
-        public Nomina11Incapacidad Clone() => XmlExtensor.Clone(this);
+        public Nomina11Incapacidad Clone() => SystemUtils.DeepCopyXml(this);
     }
 
     [ComVisible(true)]

@@ -104,7 +104,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         public bool ShouldSerializePercepcion() => _conceptos.Count > 0;
 
-        public Nomina11Percepciones Clone() => XmlExtensor.Clone(this);
+        public Nomina11Percepciones Clone() => SystemUtils.DeepCopyXml(this);
     }
 
     [Serializable]
@@ -118,7 +118,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         public bool ShouldSerializeTipoPercepcion() => true;
 
-        public Nomina11Percepcion Clone() => XmlExtensor.Clone(this);
+        public Nomina11Percepcion Clone() => SystemUtils.DeepCopyXml(this);
     }
 
     [Serializable]
@@ -132,7 +132,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         public bool ShouldSerializeDeduccion() => _conceptos.Count > 0;
 
-        public Nomina11Deducciones Clone() => XmlExtensor.Clone(this);
+        public Nomina11Deducciones Clone() => SystemUtils.DeepCopyXml(this);
     }
 
     [Serializable]
@@ -146,6 +146,6 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         public bool ShouldSerializeTipoDeduccion() => true;
 
-        public Nomina11Deduccion Clone() => XmlExtensor.Clone(this);
+        public Nomina11Deduccion Clone() => SystemUtils.DeepCopyXml(this);
     }
 }

@@ -21,6 +21,6 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         string INomina12AccionesOTitulosAx.PrecioAlOtorgarseString { set { PrecioAlOtorgarse = XmlDecimal.FromXml(value); } }
 
-        public Nomina12AccionesOTitulos Clone() => XmlExtensor.Clone(this);
+        public Nomina12AccionesOTitulos Clone() => SystemUtils.DeepCopyXml(this);
     }
 }

@@ -24,6 +24,6 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         string INomina12CompensacionSaldosAFavorAx.RemanenteSalFavString { set { RemanenteSalFav = XmlDecimal.FromXml(value); } }
 
-        public Nomina12CompensacionSaldosAFavor Clone() => XmlExtensor.Clone(this);
+        public Nomina12CompensacionSaldosAFavor Clone() => SystemUtils.DeepCopyXml(this);
     }
 }

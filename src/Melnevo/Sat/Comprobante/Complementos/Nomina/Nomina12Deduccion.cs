@@ -37,6 +37,6 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         string INomina12DeduccionAx.TipoDeduccion { get { return TipoDeduccion.ToXmlEnum(); } set { TipoDeduccion = value.ParseXmlEnum<Nomina12TipoDeduccion>(); } }
 
-        public Nomina12Deduccion Clone() => XmlExtensor.Clone(this);
+        public Nomina12Deduccion Clone() => SystemUtils.DeepCopyXml(this);
     }
 }

@@ -26,6 +26,6 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         string INomina12EntidadSncfAx.MontoRecursoPropioString { set { MontoRecursoPropio = XmlDecimal.FromXml(value); } }
 
-        public Nomina12EntidadSncf Clone() => XmlExtensor.Clone(this);
+        public Nomina12EntidadSncf Clone() => SystemUtils.DeepCopyXml(this);
     }
 }

@@ -28,7 +28,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         string INomina12HorasExtraAx.TipoHoras { get { return TipoHoras.ToXmlEnum(); } set { TipoHoras = value.ParseXmlEnum<Nomina12TipoHoras>(); } }
 
-        public Nomina12HorasExtra Clone() => XmlExtensor.Clone(this);
+        public Nomina12HorasExtra Clone() => SystemUtils.DeepCopyXml(this);
     }
 
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]

@@ -51,6 +51,6 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         string INomina12JubilacionPensionRetiroAx.IngresoNoAcumulableString { set { IngresoNoAcumulable = XmlDecimal.FromXml(value); } }
 
-        public Nomina12JubilacionPensionRetiro Clone() => XmlExtensor.Clone(this);
+        public Nomina12JubilacionPensionRetiro Clone() => SystemUtils.DeepCopyXml(this);
     }
 }

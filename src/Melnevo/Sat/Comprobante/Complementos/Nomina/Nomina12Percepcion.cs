@@ -55,6 +55,6 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         string INomina12PercepcionAx.TipoPercepcion { get { return TipoPercepcion.ToXmlEnum(); } set { TipoPercepcion = value.ParseXmlEnum<Nomina12TipoPercepcion>(); } }
 
-        public Nomina12Percepcion Clone() => XmlExtensor.Clone(this);
+        public Nomina12Percepcion Clone() => SystemUtils.DeepCopyXml(this);
     }
 }

@@ -21,7 +21,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
 
         Pagos10PagoList IPagos10Ax.Pago => new Pagos10PagoList(ref _pago);
 
-        public Pagos10 Clone() => XmlExtensor.Clone(this);
+        public Pagos10 Clone() => SystemUtils.DeepCopyXml(this);
 
         public string Serialize()
         {

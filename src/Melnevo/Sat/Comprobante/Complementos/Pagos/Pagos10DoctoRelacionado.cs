@@ -38,7 +38,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
 
         string IPagos10DoctoRelacionadoAx.TipoCambioDrString { set { TipoCambioDr = XmlDecimal.FromXml(value); } }
 
-        public Pagos10DoctoRelacionado Clone() => XmlExtensor.Clone(this);
+        public Pagos10DoctoRelacionado Clone() => SystemUtils.DeepCopyXml(this);
 
         [XmlAttribute]
         public string IdDocumento { get { return _idDocumento; } set { SetField(ref _idDocumento, value); } }

@@ -63,7 +63,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
 
 		Pagos10TrasladoList IPagos10ImpuestosAx.Traslados => new Pagos10TrasladoList(ref _traslados);
 
-		public Pagos10Impuestos Clone() => XmlExtensor.Clone(this);
+		public Pagos10Impuestos Clone() => SystemUtils.DeepCopyXml(this);
 
 		[XmlArray(Order = 0)]
 		[XmlArrayItem("Retencion")]

@@ -43,7 +43,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
 
         string IPagos10PagoAx.TipoCambioPString { set { TipoCambioP = XmlDecimal.FromXml(value); } }
 
-        public Pagos10Pago Clone() => XmlExtensor.Clone(this);
+        public Pagos10Pago Clone() => SystemUtils.DeepCopyXml(this);
 
         [XmlElement("DoctoRelacionado", Order = 0)]
         public ObservableCollection<Pagos10DoctoRelacionado> DoctoRelacionado { get { return _doctoRelacionado; } set { SetField(ref _doctoRelacionado, value); } }

@@ -48,7 +48,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
             }
         }
 
-        public Pagos10Retencion Clone() => XmlExtensor.Clone(this);
+        public Pagos10Retencion Clone() => SystemUtils.DeepCopyXml(this);
 
         [XmlAttribute(AttributeName = nameof(Importe))]
         [RegularExpression("[0-9]{1,18}(.[0-9]{1,6})?")]

@@ -83,7 +83,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Pagos
             }
         }
 
-        public Pagos10Traslado Clone() => XmlExtensor.Clone(this);
+        public Pagos10Traslado Clone() => SystemUtils.DeepCopyXml(this);
 
         [XmlAttribute(AttributeName = nameof(Importe))]
         [RegularExpression("[0-9]{1,18}(.[0-9]{1,6})?")]

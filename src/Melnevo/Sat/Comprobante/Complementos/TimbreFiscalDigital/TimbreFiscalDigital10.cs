@@ -115,7 +115,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.TimbreFiscalDigital
 
     TimbreFiscalDigital10 ITimbreFiscalDigital10Ax.Deserialize(string input) => Extensions.Deserialize<TimbreFiscalDigital10>(input);
 
-    public TimbreFiscalDigital10 Clone() => XmlExtensor.Clone(this);
+    public TimbreFiscalDigital10 Clone() => SystemUtils.DeepCopyXml(this);
 
     public string Serialize()
     {
