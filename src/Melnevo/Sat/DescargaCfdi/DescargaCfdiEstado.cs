@@ -1,17 +1,43 @@
-using System.Runtime.InteropServices;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace Melnevo.Sat.DescargaCfdi
 {
-    /// <summary>
-    /// Representa información sobre el estado de la descarga de los archivos del tipo de consulta indicado.
-    /// </summary>
-    /// <typeparam name="T">Tipo de consulta.</typeparam>
-    [ComVisible( false )]
-    public sealed class DescargaCfdiEstado<T>
+    public sealed class DescargaCfdiEstado : IDescargaCfdiEstado
     {
-        /// <summary>Initializes a new instance of the <see cref="DescargaCfdiEstado{T}" /> class.</summary>
-        public DescargaCfdiEstado()
+        private string _description = "Todos";
+        private string _value = "Vigente";
+
+        public string Description
         {
+            get { return _description; }
+            set { _description = value; }
+        }
+
+        public static List<DescargaCfdiEstado> List
+        {
+            get
+            {
+                return new List<DescargaCfdiEstado>
+                {
+                    new DescargaCfdiEstado {Value = "Vigente", Description = "Todos"},
+                    new DescargaCfdiEstado {Value = "archivo", Description = "Archivo"},
+                    new DescargaCfdiEstado {Value = "manual", Description = "Manual"}
+                };
+            }
+        }
+
+        public static string GetValue(string description)
+        {
+            foreach (var c in List.Where(c => c.Description == description))
+                return c.Value;
+            return string.Empty;
+        }
+
+        public string Value
+        {
+            get { return _value; }
+            set { _value = value; }
         }
     }
 }
