@@ -32,17 +32,17 @@ namespace Melnevo.Controles
 			Color color = default(Color);
 			if (!bik.ndu(this))
 			{
-				DataGridViewCellStyle headerStyle = Holder108.lol(this);
-				ColorProvider.nto(ref color);
-				Holder160.lsp(headerStyle, Holder420.mnn(color));
-				DataGridViewCellStyle defaultStyle = GridDefaultStyleProvider.mrt(this);
-				color = StyleColorReader.ncd(Holder108.lol(this));
+				DataGridViewCellStyle headerStyle = RowsDefaultCellStyle;
+				color = SystemColors.Window;
+				headerStyle.BackColor = Holder420.mnn(color);
+				DataGridViewCellStyle defaultStyle = AlternatingRowsDefaultCellStyle;
+				color = RowsDefaultCellStyle.BackColor;
 				int red = color.R - ResourceLoader.exr(42508);
-				color = StyleColorReader.ncd(Holder108.lol(this));
+				color = RowsDefaultCellStyle.BackColor;
 				int green = color.G - ResourceLoader.exr(42512);
-				color = StyleColorReader.ncd(Holder108.lol(this));
-				Holder2122.lwv(defaultStyle, Color.FromArgb(red, green, color.B - ResourceLoader.exr(42516)));
-				Holder39.ldl(GridDefaultStyleProvider.mrt(this), Holder290.mdd());
+				color = RowsDefaultCellStyle.BackColor;
+				defaultStyle.BackColor = Color.FromArgb(red, green, color.B - ResourceLoader.exr(42516));
+				AlternatingRowsDefaultCellStyle.ForeColor = Holder290.mdd();
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace Melnevo.Controles
 				{
 					text = value.ToString();
 				}
-				copyCellMenuItem.Enabled = (InstanceHolder2782.skr(text) ? 1 : 0) == ResourceLoader.exr(42484);
+				copyCellMenuItem.Enabled = (string.IsNullOrEmpty(text) ? 1 : 0) == ResourceLoader.exr(42484);
 				copySelectionMenuItem.Enabled = ResourceLoader.exr(42488) != 0;
 				copyAllMenuItem.Enabled = ResourceLoader.exr(42492) != 0;
 			}

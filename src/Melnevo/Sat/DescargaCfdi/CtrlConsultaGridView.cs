@@ -54,14 +54,14 @@ namespace Melnevo.Sat.DescargaCfdi
 			{
 				return;
 			}
-			DataGridViewCellStyle cellStyle = Holder108.lol(this);
+			DataGridViewCellStyle cellStyle = RowsDefaultCellStyle;
 			Color color = default(Color);
-			ColorProvider.nto(ref color);
-			Holder160.lsp(cellStyle, Holder420.mnn(color));
-			DataGridViewCellStyle alternatingStyle = GridDefaultStyleProvider.mrt(this);
-			color = StyleColorReader.ncd(Holder108.lol(this));
-			Holder2122.lwv(alternatingStyle, Color.FromArgb(color.R - ResourceLoader.exr(28592), color.G - ResourceLoader.exr(28596), color.B - ResourceLoader.exr(28600)));
-			Holder39.ldl(GridDefaultStyleProvider.mrt(this), Holder290.mdd());
+			color = SystemColors.Window;
+			cellStyle.BackColor = Holder420.mnn(color);
+			DataGridViewCellStyle alternatingStyle = AlternatingRowsDefaultCellStyle;
+			color = RowsDefaultCellStyle.BackColor;
+			alternatingStyle.BackColor = Color.FromArgb(color.R - ResourceLoader.exr(28592), color.G - ResourceLoader.exr(28596), color.B - ResourceLoader.exr(28600));
+			AlternatingRowsDefaultCellStyle.ForeColor = Holder290.mdd();
 			DataSource = dataTable;
 			DataGridViewColumn column;
 			if ((column = Columns[SecondaryResourceLoader.eyc(65874)]) != null)
@@ -121,9 +121,9 @@ namespace Melnevo.Sat.DescargaCfdi
 				column.HeaderText = SecondaryResourceLoader.eyc(66313);
 				column.DefaultCellStyle.Format = SecondaryResourceLoader.eyc(66116);
 				column.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)ResourceLoader.exr(28628);
-				InstanceHolder268.sdk(column, ResourceLoader.exr(28632) != 0);
+				column.Visible = ResourceLoader.exr(28632) != 0;
 			}
-			InstanceHolder2602.scu(this);
+			AutoResizeColumns();
 			columnsConfigured = ResourceLoader.exr(28636) != 0;
 		}
 		internal DataTable DataTable
@@ -167,9 +167,9 @@ namespace Melnevo.Sat.DescargaCfdi
 		}
 		private void SelectAllAndCopy(object sender, EventArgs e)
 		{
-			InstanceHolder2492.sbp(this);
+			SelectAll();
 			CopySelection(null, EventArgs.Empty);
-			InstanceHolder2492.sbp(this);
+			SelectAll();
 		}
 		protected override void OnCellMouseUp(DataGridViewCellMouseEventArgs e)
 		{
@@ -181,24 +181,24 @@ namespace Melnevo.Sat.DescargaCfdi
 			int selectedCount = GetCellCount((DataGridViewElementStates)ResourceLoader.exr(28672));
 			if (selectedCount == 0)
 			{
-				StaticHolder054.oio(copyCellMenuItem, ResourceLoader.exr(28680) != 0);
-				StaticHolder054.oio(copyMenuItem, ResourceLoader.exr(28684) != 0);
-				StaticHolder054.oio(selectAllMenuItem, ResourceLoader.exr(28688) != 0);
+				copyCellMenuItem.Enabled = ResourceLoader.exr(28680) != 0;
+				copyMenuItem.Enabled = ResourceLoader.exr(28684) != 0;
+				selectAllMenuItem.Enabled = ResourceLoader.exr(28688) != 0;
 			}
 			else if (selectedCount == ResourceLoader.exr(28676))
 			{
-				StaticHolder054.oio(copyCellMenuItem, ResourceLoader.exr(28692) != 0);
+				copyCellMenuItem.Enabled = ResourceLoader.exr(28692) != 0;
 				object value = Rows[CurrentCell.RowIndex].Cells[CurrentCell.ColumnIndex].Value;
 				string text = value == null ? StringHolder.StringValue : value.ToString();
-				StaticHolder054.oio(copyCellMenuItem, InstanceHolder2782.skr(text) == (ResourceLoader.exr(28696) != 0));
-				StaticHolder054.oio(copyMenuItem, ResourceLoader.exr(28700) != 0);
-				StaticHolder054.oio(selectAllMenuItem, ResourceLoader.exr(28704) != 0);
+				copyCellMenuItem.Enabled = string.IsNullOrEmpty(text) == (ResourceLoader.exr(28696) != 0);
+				copyMenuItem.Enabled = ResourceLoader.exr(28700) != 0;
+				selectAllMenuItem.Enabled = ResourceLoader.exr(28704) != 0;
 			}
 			else
 			{
-				StaticHolder054.oio(copyCellMenuItem, ResourceLoader.exr(28708) != 0);
-				StaticHolder054.oio(copyMenuItem, ResourceLoader.exr(28712) != 0);
-				StaticHolder054.oio(selectAllMenuItem, ResourceLoader.exr(28716) != 0);
+				copyCellMenuItem.Enabled = ResourceLoader.exr(28708) != 0;
+				copyMenuItem.Enabled = ResourceLoader.exr(28712) != 0;
+				selectAllMenuItem.Enabled = ResourceLoader.exr(28716) != 0;
 			}
 			contextMenu.Show(this, PointToClient(MousePosition));
 		}
