@@ -47,26 +47,26 @@ namespace Core
 			this.EndDatePicker.MinDate = new DateTime(ResourceLoader.exr(29124), ResourceLoader.exr(29128), ResourceLoader.exr(29132), ResourceLoader.exr(29136), ResourceLoader.exr(29140), ResourceLoader.exr(29144));
 			this.EndDatePicker.MaxDate = new DateTime(now.Year, now.Month, now.Day, ResourceLoader.exr(29148), ResourceLoader.exr(29152), ResourceLoader.exr(29156));
 			this.ComplementComboBox.DropDownStyle = (ComboBoxStyle)ResourceLoader.exr(29160);
-			StaticHolder057.ois(this.ComplementComboBox, ResourceLoader.exr(29164) != 0);
-			foreach (DescargaCfdiComplemento complemento in InstanceHolder0012.rgf())
+			this.ComplementComboBox.FormattingEnabled = ResourceLoader.exr(29164) != 0;
+			foreach (DescargaCfdiComplemento complemento in DescargaCfdiComplemento.List)
 			{
-				this.ComplementComboBox.Items.Add(StaticHolder041.oho(complemento));
+				this.ComplementComboBox.Items.Add(complemento.Description);
 			}
 			this.ComplementComboBox.SelectedIndex = ResourceLoader.exr(29168);
 			this.SearchTextBox.AutoCompleteMode = (AutoCompleteMode)ResourceLoader.exr(29172);
 			this.SearchTextBox.AutoCompleteSource = (AutoCompleteSource)ResourceLoader.exr(29176);
 			this.SearchTextBox.CharacterCasing = (CharacterCasing)ResourceLoader.exr(29180);
 			this.StatusComboBox.DropDownStyle = (ComboBoxStyle)ResourceLoader.exr(29184);
-			StaticHolder057.ois(this.StatusComboBox, ResourceLoader.exr(29188) != 0);
-			foreach (DescargaCfdiEstado estado in StaticHolder046.ohy())
+			this.StatusComboBox.FormattingEnabled = ResourceLoader.exr(29188) != 0;
+			foreach (DescargaCfdiEstado estado in DescargaCfdiEstado.List)
 			{
-				this.StatusComboBox.Items.Add(StaticHolder063.ojg(estado));
+				this.StatusComboBox.Items.Add(estado.Description);
 			}
 			this.StatusComboBox.SelectedIndex = ResourceLoader.exr(29192);
 			this.AutoScaleDimensions = new SizeF(ResourceLoader.tky(29196), ResourceLoader.tky(29200));
 			this.AutoScaleMode = (AutoScaleMode)ResourceLoader.exr(29204);
 			this.SetStyle((ControlStyles)ResourceLoader.exr(29208), ResourceLoader.exr(29212) != 0);
-			StaticHolder165.owh(this, StaticHolder039.ohk());
+			this.BackColor = Color.Transparent;
 			this.ClientSize = new Size(ResourceLoader.exr(29216), ResourceLoader.exr(29220));
 		}
 		protected override void Dispose(bool disposing)
