@@ -297,18 +297,18 @@ namespace Melnevo.Sat.DescargaCfdi
             }
             global::System.Data.DataRow fila;
             fila = this.consultaGridView.DataTable.NewRow();
-            var cfdi = SenderCast.ToCfdi(filtroFila.Sender);
+            var cfdi = (DescargaCfdiResultado)filtroFila.Sender;
             fila[SecondaryResourceLoader.GetString(65874)] = SingletonHolder1402.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(65922)] = SingletonHolder1412.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(65962)] = SingletonHolder1312.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(65987)] = SingletonHolder1302.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(66035)] = SingletonHolder1372.GetValue(cfdi);
+            fila[SecondaryResourceLoader.GetString(65922)] = cfdi.EmisorRfc;
+            fila[SecondaryResourceLoader.GetString(65962)] = cfdi.EmisorNombre;
+            fila[SecondaryResourceLoader.GetString(65987)] = cfdi.ReceptorRfc;
+            fila[SecondaryResourceLoader.GetString(66035)] = cfdi.ReceptorNombre;
             fila[SecondaryResourceLoader.GetString(66064)] = SingletonHolder1292.GetValue(cfdi);
             fila[SecondaryResourceLoader.GetString(66163)] = SingletonHolder1482.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(66239)] = SingletonHolder1282.GetValue(cfdi);
+            fila[SecondaryResourceLoader.GetString(66239)] = cfdi.Efecto;
             fila[SecondaryResourceLoader.GetString(46735)] = SingletonHolder1332.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(46722)] = SingletonHolder1432.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(66267)] = SingletonHolder1362.GetValue(cfdi);
+            fila[SecondaryResourceLoader.GetString(46722)] = cfdi.Estado;
+            fila[SecondaryResourceLoader.GetString(66267)] = cfdi.PacRfc;
             if (SingletonHolder1242.GetValue(cfdi) == null) {
                 fila[SecondaryResourceLoader.GetString(66280)] = global::System.DBNull.Value;
             } else {
@@ -337,8 +337,8 @@ namespace Melnevo.Sat.DescargaCfdi
                 this.descarga.DescargaCfdiParametros.Inicial = this.filtro.StartDatePicker.Value;
                 this.descarga.DescargaCfdiParametros.Final = this.filtro.EndDatePicker.Value;
                 this.descarga.DescargaCfdiParametros.Rfc = this.filtro.SearchTextBox.Text;
-                this.descarga.DescargaCfdiParametros.Complemento = SingletonHolder1102.Parse(global::System.Convert.ToString(this.filtro.ComplementComboBox.SelectedItem));
-                this.descarga.DescargaCfdiParametros.Estado = InstanceHolder394.Parse(global::System.Convert.ToString(this.filtro.StatusComboBox.SelectedItem));
+                this.descarga.DescargaCfdiParametros.Complemento = DescargaCfdiComplemento.GetValue(global::System.Convert.ToString(this.filtro.ComplementComboBox.SelectedItem));
+                this.descarga.DescargaCfdiParametros.Estado = DescargaCfdiEstado.GetValue(global::System.Convert.ToString(this.filtro.StatusComboBox.SelectedItem));
                 this.descarga.Cmes_txt_codigo = SecondaryResourceLoader.GetString(67435);
             } else {
                 if (texto == SecondaryResourceLoader.GetString(72848)) {
@@ -612,7 +612,7 @@ namespace Melnevo.Sat.DescargaCfdi
 			
 			// Cierto si la fila ya es la del resultado (el mismo folio fiscal).
 			public bool Matches(global::System.Data.DataRow fila) {
-				return global::System.Convert.ToString(fila[SecondaryResourceLoader.GetString(65874)]) == SingletonHolder1402.GetValue(SenderCast.ToCfdi(this.Sender));
+				return global::System.Convert.ToString(fila[SecondaryResourceLoader.GetString(65874)]) == SingletonHolder1402.GetValue((DescargaCfdiResultado)this.Sender);
 			}
 		}
     }
