@@ -189,7 +189,7 @@ namespace Melnevo.Sat.DescargaCfdi
 			{
 				copyCellMenuItem.Enabled = ResourceLoader.exr(28692) != 0;
 				object value = Rows[CurrentCell.RowIndex].Cells[CurrentCell.ColumnIndex].Value;
-				string text = value == null ? StringHolder.StringValue : value.ToString();
+				string text = value == null ? string.Empty : value.ToString();
 				copyCellMenuItem.Enabled = string.IsNullOrEmpty(text) == (ResourceLoader.exr(28696) != 0);
 				copyMenuItem.Enabled = ResourceLoader.exr(28700) != 0;
 				selectAllMenuItem.Enabled = ResourceLoader.exr(28704) != 0;

@@ -216,18 +216,18 @@ namespace Melnevo.Sat.DescargaCfdi
         
         private void OnThreadException(object sender, global::System.Threading.ThreadExceptionEventArgs e) {
             AssemblyMetadata.GetInstance().Trace(SecondaryResourceLoader.GetString(74007), ResourceLoader.GetInt32(30196) != 0);
-            AssemblyMetadata.GetInstance().Trace(InstanceHolder244.GetText(e.Exception), ResourceLoader.GetInt32(30200) != 0);
-            global::System.Windows.Forms.MessageBox.Show(InstanceHolder244.GetText(e.Exception), SecondaryResourceLoader.GetString(74007), (global::System.Windows.Forms.MessageBoxButtons)ResourceLoader.GetInt32(30204), (global::System.Windows.Forms.MessageBoxIcon)ResourceLoader.GetInt32(30208));
-            this.CapturarClick(null, EventArgsHolder.EmptyEventArgs);
+            AssemblyMetadata.GetInstance().Trace(e.Exception.GetFullMessage(), ResourceLoader.GetInt32(30200) != 0);
+            global::System.Windows.Forms.MessageBox.Show(e.Exception.GetFullMessage(), SecondaryResourceLoader.GetString(74007), (global::System.Windows.Forms.MessageBoxButtons)ResourceLoader.GetInt32(30204), (global::System.Windows.Forms.MessageBoxIcon)ResourceLoader.GetInt32(30208));
+            this.CapturarClick(null, global::System.EventArgs.Empty);
         }
         
         private void OnUnhandledException(object sender, global::System.UnhandledExceptionEventArgs e) {
             AssemblyMetadata.GetInstance().Trace(SecondaryResourceLoader.GetString(74060), ResourceLoader.GetInt32(30212) != 0);
             global::System.Exception excepcion = e.ExceptionObject as global::System.Exception;
-            AssemblyMetadata.GetInstance().Trace(excepcion == null ? null : InstanceHolder244.GetText(excepcion), ResourceLoader.GetInt32(30216) != 0);
+            AssemblyMetadata.GetInstance().Trace(excepcion == null ? null : excepcion.GetFullMessage(), ResourceLoader.GetInt32(30216) != 0);
             excepcion = e.ExceptionObject as global::System.Exception;
-            global::System.Windows.Forms.MessageBox.Show(excepcion == null ? null : InstanceHolder244.GetText(excepcion), SecondaryResourceLoader.GetString(74060), (global::System.Windows.Forms.MessageBoxButtons)ResourceLoader.GetInt32(30220), (global::System.Windows.Forms.MessageBoxIcon)ResourceLoader.GetInt32(30224));
-            this.CapturarClick(null, EventArgsHolder.EmptyEventArgs);
+            global::System.Windows.Forms.MessageBox.Show(excepcion == null ? null : excepcion.GetFullMessage(), SecondaryResourceLoader.GetString(74060), (global::System.Windows.Forms.MessageBoxButtons)ResourceLoader.GetInt32(30220), (global::System.Windows.Forms.MessageBoxIcon)ResourceLoader.GetInt32(30224));
+            this.CapturarClick(null, global::System.EventArgs.Empty);
         }
         
         private void BuildToolStrip() {
@@ -365,7 +365,7 @@ namespace Melnevo.Sat.DescargaCfdi
             } catch(global::System.Exception ex) {
                 string mensaje = ex.Message;
                 global::System.Exception interna = ex.InnerException;
-                string detalle = interna == null ? StringHolder.StringValue : interna.Message;
+                string detalle = interna == null ? string.Empty : interna.Message;
                 global::System.Windows.Forms.MessageBox.Show(mensaje + detalle);
                 this.descarga.Reiniciar();
                 this.reiniciarButton.Enabled = ResourceLoader.GetInt32(44688) != 0;
@@ -405,7 +405,7 @@ namespace Melnevo.Sat.DescargaCfdi
                 this.Refresh();
             } catch(global::System.Exception ex) {
                 global::System.Windows.Forms.MessageBox.Show(ex.ToString());
-                global::System.Windows.Forms.MessageBox.Show(InstanceHolder244.GetText(ex));
+                global::System.Windows.Forms.MessageBox.Show(ex.GetFullMessage());
                 throw;
             }
         }
@@ -420,9 +420,9 @@ namespace Melnevo.Sat.DescargaCfdi
                 return;
             }
             if (this.filtro.EmittedRadioButton.Checked) {
-                await this.descarga.SetStatusAsync(MessageBuilder.Build(SecondaryResourceLoader.GetString(104275), SecondaryResourceLoader.GetString(65897), ResourceLoader.GetInt32(44712) != 0, ""), ResourceLoader.GetInt32(44716) != 0);
+                await this.descarga.SetStatusAsync(string.Format(SecondaryResourceLoader.GetString(104275), SecondaryResourceLoader.GetString(65897), ResourceLoader.GetInt32(44712) != 0, ""), ResourceLoader.GetInt32(44716) != 0);
             } else {
-                await this.descarga.SetStatusAsync(MessageBuilder.Build(SecondaryResourceLoader.GetString(104275), SecondaryResourceLoader.GetString(65897), ResourceLoader.GetInt32(44728) != 0, ""), ResourceLoader.GetInt32(44732) != 0);
+                await this.descarga.SetStatusAsync(string.Format(SecondaryResourceLoader.GetString(104275), SecondaryResourceLoader.GetString(65897), ResourceLoader.GetInt32(44728) != 0, ""), ResourceLoader.GetInt32(44732) != 0);
             }
             this.consultarButton.Enabled = ResourceLoader.GetInt32(44744) != 0;
         }
