@@ -42,7 +42,7 @@ namespace Melnevo.Controles
 				int green = color.G - ResourceLoader.exr(42512);
 				color = RowsDefaultCellStyle.BackColor;
 				defaultStyle.BackColor = Color.FromArgb(red, green, color.B - ResourceLoader.exr(42516));
-				AlternatingRowsDefaultCellStyle.ForeColor = Holder290.mdd();
+				AlternatingRowsDefaultCellStyle.ForeColor = Color.Black;
 			}
 		}
 

@@ -164,7 +164,7 @@ namespace Melnevo.Controles
 			graphics.SetClip(ClientRectangle);
 			if (On)
 			{
-				graphics.DrawEllipse(new Pen(Color.FromArgb(ResourceLoader.exr(42312), Holder290.mdd()), ResourceLoader.tky(42316)), rectangle);
+				graphics.DrawEllipse(new Pen(Color.FromArgb(ResourceLoader.exr(42312), Color.Black), ResourceLoader.tky(42316)), rectangle);
 			}
 		}
 

@@ -61,7 +61,7 @@ namespace Melnevo.Sat.DescargaCfdi
 			DataGridViewCellStyle alternatingStyle = AlternatingRowsDefaultCellStyle;
 			color = RowsDefaultCellStyle.BackColor;
 			alternatingStyle.BackColor = Color.FromArgb(color.R - ResourceLoader.exr(28592), color.G - ResourceLoader.exr(28596), color.B - ResourceLoader.exr(28600));
-			AlternatingRowsDefaultCellStyle.ForeColor = Holder290.mdd();
+			AlternatingRowsDefaultCellStyle.ForeColor = Color.Black;
 			DataSource = dataTable;
 			DataGridViewColumn column;
 			if ((column = Columns[SecondaryResourceLoader.eyc(65874)]) != null)
@@ -147,7 +147,7 @@ namespace Melnevo.Sat.DescargaCfdi
 			}
 			Rectangle headerBounds = new Rectangle(e.RowBounds.X, e.RowBounds.Y, RowHeadersWidth, e.RowBounds.Height);
 			rowNumber = e.RowIndex + ResourceLoader.exr(28660);
-			e.Graphics.DrawString(rowNumber.ToString(), Font, Holder302.lhx(), headerBounds, stringFormat);
+			e.Graphics.DrawString(rowNumber.ToString(), Font, SystemBrushes.ControlText, headerBounds, stringFormat);
 		}
 		private void CopyCellValue(object sender, EventArgs e)
 		{
