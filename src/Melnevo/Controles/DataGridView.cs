@@ -30,11 +30,11 @@ namespace Melnevo.Controles
 			copyAllMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66406), (Image)null, new EventHandler(CopyAll));
 			int copyAllIndex = contextMenu.Items.Add(copyAllMenuItem);
 			Color color = default(Color);
-			if (!bik.ndu(this))
+			if (!DesignTime.IsDesigning(this))
 			{
 				DataGridViewCellStyle headerStyle = RowsDefaultCellStyle;
 				color = SystemColors.Window;
-				headerStyle.BackColor = Holder420.mnn(color);
+				headerStyle.BackColor = ArgbColor.From(color);
 				DataGridViewCellStyle defaultStyle = AlternatingRowsDefaultCellStyle;
 				color = RowsDefaultCellStyle.BackColor;
 				int red = color.R - ResourceLoader.exr(42508);

@@ -57,7 +57,7 @@ namespace Melnevo.Sat.DescargaCfdi
 			DataGridViewCellStyle cellStyle = RowsDefaultCellStyle;
 			Color color = default(Color);
 			color = SystemColors.Window;
-			cellStyle.BackColor = Holder420.mnn(color);
+			cellStyle.BackColor = ArgbColor.From(color);
 			DataGridViewCellStyle alternatingStyle = AlternatingRowsDefaultCellStyle;
 			color = RowsDefaultCellStyle.BackColor;
 			alternatingStyle.BackColor = Color.FromArgb(color.R - ResourceLoader.exr(28592), color.G - ResourceLoader.exr(28596), color.B - ResourceLoader.exr(28600));

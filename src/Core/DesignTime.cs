@@ -3,9 +3,9 @@ using System.ComponentModel;
 namespace Core
 {
 	[System.Runtime.InteropServices.ComVisible(false)]
-	internal static class bik
+	internal static class DesignTime
 	{
 		// Si el componente esta en el diseñador.
-		internal static bool ndu(Component component) => component.Site != null && component.Site.DesignMode;
+		internal static bool IsDesigning(Component component) => component.Site != null && component.Site.DesignMode;
 	}
 }

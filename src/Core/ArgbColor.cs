@@ -3,9 +3,9 @@ using System.Drawing;
 namespace Core
 {
 	[System.Runtime.InteropServices.ComVisible(false)]
-	internal static class Holder420
+	internal static class ArgbColor
 	{
 		// El mismo color como ARGB, sin su nombre de color del sistema.
-		internal static Color mnn(Color color) => Color.FromArgb(color.ToArgb());
+		internal static Color From(Color color) => Color.FromArgb(color.ToArgb());
 	}
 }
