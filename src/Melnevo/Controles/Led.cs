@@ -189,14 +189,14 @@ namespace Melnevo.Controles
 		{
 			if (milliseconds > ResourceLoader.exr(42340))
 			{
-				BackColor = SingletonHolder1832.tke();
+				BackColor = ReadyLedColor.GetColor();
 				colorTimer.Interval = milliseconds;
 				colorTimer.Enabled = ResourceLoader.exr(42344) != 0;
 			}
 			else
 			{
 				colorTimer.Enabled = ResourceLoader.exr(42348) != 0;
-				BackColor = SingletonHolder1252.tfq();
+				BackColor = OffLedColor.GetColor();
 			}
 		}
 

@@ -57,7 +57,7 @@ namespace Melnevo.Sat.DescargaCfdi
             global::Melnevo.Controles.Led licencia;
             licencia = new global::Melnevo.Controles.Led();
             licencia.Size = new global::System.Drawing.Size(ResourceLoader.GetInt32(30624), ResourceLoader.GetInt32(30628));
-            licencia.Color = SingletonHolder399.GetColor();
+            licencia.Color = LicenseLedColor.GetColor();
             licencia.HeartBeat = ResourceLoader.GetInt32(30632) != 0;
             this.ledLicencia = licencia;
             global::Melnevo.Controles.Led conexion;
@@ -280,13 +280,13 @@ namespace Melnevo.Sat.DescargaCfdi
         [global::System.Diagnostics.DebuggerStepThrough]
         private void OnHeartBeat(string estado) {
             if (global::System.String.IsNullOrEmpty(estado)) {
-                this.ledConexion.Color = SingletonHolder1832.GetColor();
+                this.ledConexion.Color = ReadyLedColor.GetColor();
                 this.ledActividad.HeartBeat = ResourceLoader.GetInt32(30244) != 0;
                 return;
             }
-            this.ledConexion.Color = SingletonHolder1322.GetColor();
+            this.ledConexion.Color = BusyLedColor.GetColor();
             this.ledActividad.HeartBeat = ResourceLoader.GetInt32(30248) != 0;
-            this.ledActividad.Color = estado == SecondaryResourceLoader.GetString(17053) ? SingletonHolder1832.GetColor() : SingletonHolder1252.GetColor();
+            this.ledActividad.Color = estado == SecondaryResourceLoader.GetString(17053) ? ReadyLedColor.GetColor() : OffLedColor.GetColor();
         }
         
         private void OnCfdiChanged(object sender, global::System.EventArgs e) {
