@@ -3,9 +3,9 @@ using System.Drawing;
 namespace Core
 {
 	[System.Runtime.InteropServices.ComVisible(false)]
-	internal static class CaptureImageProvider
+	internal static class CopyImage
 	{
-		// La imagen de capturar: falta, es un espacio en blanco.
+		// La imagen de copiar: falta, es un espacio en blanco.
 		internal static Image GetImage() => new Bitmap(16, 16);
 	}
 }

@@ -3,9 +3,9 @@ using System.Drawing;
 namespace Core
 {
 	[System.Runtime.InteropServices.ComVisible(false)]
-	internal static class InstanceHolder279
+	internal static class SelectAllImage
 	{
 		// La imagen de seleccionar todo: falta, es un espacio en blanco.
-		internal static Image seg() => new Bitmap(16, 16);
+		internal static Image GetImage() => new Bitmap(16, 16);
 	}
 }
