@@ -298,21 +298,21 @@ namespace Melnevo.Sat.DescargaCfdi
             global::System.Data.DataRow fila;
             fila = this.consultaGridView.DataTable.NewRow();
             var cfdi = (DescargaCfdiResultado)filtroFila.Sender;
-            fila[SecondaryResourceLoader.GetString(65874)] = SingletonHolder1402.GetValue(cfdi);
+            fila[SecondaryResourceLoader.GetString(65874)] = ResultRowValues.FolioFiscal(cfdi);
             fila[SecondaryResourceLoader.GetString(65922)] = cfdi.EmisorRfc;
             fila[SecondaryResourceLoader.GetString(65962)] = cfdi.EmisorNombre;
             fila[SecondaryResourceLoader.GetString(65987)] = cfdi.ReceptorRfc;
             fila[SecondaryResourceLoader.GetString(66035)] = cfdi.ReceptorNombre;
-            fila[SecondaryResourceLoader.GetString(66064)] = SingletonHolder1292.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(66163)] = SingletonHolder1482.GetValue(cfdi);
+            fila[SecondaryResourceLoader.GetString(66064)] = ResultRowValues.TotalOrZero(cfdi);
+            fila[SecondaryResourceLoader.GetString(66163)] = ResultRowValues.TotalOrZero(cfdi);
             fila[SecondaryResourceLoader.GetString(66239)] = cfdi.Efecto;
-            fila[SecondaryResourceLoader.GetString(46735)] = SingletonHolder1332.GetValue(cfdi);
+            fila[SecondaryResourceLoader.GetString(46735)] = ResultRowValues.FechaEmision(cfdi);
             fila[SecondaryResourceLoader.GetString(46722)] = cfdi.Estado;
             fila[SecondaryResourceLoader.GetString(66267)] = cfdi.PacRfc;
-            if (SingletonHolder1242.GetValue(cfdi) == null) {
+            if (ResultRowValues.Total(cfdi) == null) {
                 fila[SecondaryResourceLoader.GetString(66280)] = global::System.DBNull.Value;
             } else {
-                fila[SecondaryResourceLoader.GetString(66280)] = SingletonHolder1242.GetValue(cfdi);
+                fila[SecondaryResourceLoader.GetString(66280)] = ResultRowValues.Total(cfdi);
             }
             this.nuevasFilas.Add(fila);
         }
@@ -612,7 +612,7 @@ namespace Melnevo.Sat.DescargaCfdi
 			
 			// Cierto si la fila ya es la del resultado (el mismo folio fiscal).
 			public bool Matches(global::System.Data.DataRow fila) {
-				return global::System.Convert.ToString(fila[SecondaryResourceLoader.GetString(65874)]) == SingletonHolder1402.GetValue((DescargaCfdiResultado)this.Sender);
+				return global::System.Convert.ToString(fila[SecondaryResourceLoader.GetString(65874)]) == ResultRowValues.FolioFiscal((DescargaCfdiResultado)this.Sender);
 			}
 		}
     }
