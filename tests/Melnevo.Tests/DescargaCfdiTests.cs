@@ -95,7 +95,7 @@ namespace Melnevo.Tests
 					resultado.PdfUri = new Uri(raiz + "DescargaMasivaComprobante.do?Datos=pdf");
 					descarga.consulta = new DescargaCfdiConsultaRecibidos();
 					descarga.consulta.results.Add(resultado);
-					Esperar(descarga.ReadPdfAsync());
+					Esperar(descarga.GuardarArchivosAsync());
 					Assert.True(resultado.HasXml);
 				}
 				// La segunda vez el XML ya esta guardado y no se pide de nuevo; el PDF se pide y reemplaza al primero.

@@ -133,9 +133,9 @@ namespace Melnevo.Sat.DescargaCfdi
             if (!this.SesionValida())
                 throw new Exception("La sesion no es valida.");
 
-            await this.Navegar(App.GetUri("ConsultasEmitidos.aspx"));
+            await this.Navegar(Portal.GetUri("ConsultasEmitidos.aspx"));
             await this.ListadoCfdiListo();
-            await this.EnterTextAsync(this.BuildIssuedQuery());
+            await this.EsperarResultadosAsync(this.BuildIssuedQuery());
 
             if (this.consulta.NoResultados) return;
 
@@ -144,7 +144,7 @@ namespace Melnevo.Sat.DescargaCfdi
             if (this.fechaConsulta == ToDescargaCfdiConsultaEmitidos(this.consulta).Inicial)
                 this.fechaConsulta = this.fechaConsulta.AddSeconds(1);
 
-            await this.ReadPdfAsync();
+            await this.GuardarArchivosAsync();
         }
     }
 }

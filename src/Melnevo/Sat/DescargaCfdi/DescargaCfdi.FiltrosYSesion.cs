@@ -334,29 +334,29 @@ namespace Melnevo.Sat.DescargaCfdi
             } while ((Object)prev_handler != resultado_handler);
         }
 
-        internal void AddFailedHandler(EventHandler value)
+        internal void AddListingHandler(EventHandler value)
         {
-            EventHandler prev_handler = failedHandler;
+            EventHandler prev_handler = listingHandler;
             EventHandler resultado_handler;
 
             do
             {
                 resultado_handler = prev_handler;
                 EventHandler n_handler = (EventHandler)Delegate.Combine(resultado_handler, value);
-                prev_handler = Interlocked.CompareExchange(ref failedHandler, n_handler, resultado_handler);
+                prev_handler = Interlocked.CompareExchange(ref listingHandler, n_handler, resultado_handler);
             } while ((Object)prev_handler != resultado_handler);
         }
 
-        internal void RemoveFailedHandler(EventHandler value)
+        internal void RemoveListingHandler(EventHandler value)
         {
-            EventHandler prev_handler = failedHandler;
+            EventHandler prev_handler = listingHandler;
             EventHandler resultado_handler;
 
             do
             {
                 resultado_handler = prev_handler;
                 EventHandler n_handler = (EventHandler)Delegate.Remove(resultado_handler, value);
-                prev_handler = Interlocked.CompareExchange(ref failedHandler, n_handler, resultado_handler);
+                prev_handler = Interlocked.CompareExchange(ref listingHandler, n_handler, resultado_handler);
             } while ((Object)prev_handler != resultado_handler);
         }
 
@@ -443,8 +443,8 @@ namespace Melnevo.Sat.DescargaCfdi
 
         public String Usuario
         {
-            get { return lastMessage; }
-            set { lastMessage = value; }
+            get { return usuario; }
+            set { usuario = value; }
         }
 
         [DebuggerStepThrough]
@@ -479,11 +479,11 @@ namespace Melnevo.Sat.DescargaCfdi
             UpdateHeartBeat();
         }
 
-        Boolean IsBusy(HtmlElement element)
+        Boolean NotStopped(HtmlElement element)
         {
             return DetenerDescarga == false;
         }
 
-        Boolean AllResultsMatch(DescargaCfdiResultado resultado) => consulta.results.All(r => r.FolioFiscal != resultado.FolioFiscal);
+        Boolean IsNewResult(DescargaCfdiResultado resultado) => consulta.results.All(r => r.FolioFiscal != resultado.FolioFiscal);
     }
 }

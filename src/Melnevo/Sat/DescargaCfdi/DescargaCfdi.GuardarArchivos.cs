@@ -14,7 +14,7 @@ namespace Melnevo.Sat.DescargaCfdi
 {
     public partial class DescargaCfdi : ILoginSession
     {
-        private async Task OpenCfResultadosAsync(string idCfResult, bool esEmitido)
+        private async Task BuscarFolioAsync(string idCfResult, bool esEmitido)
         {
             SetStatus("sc_" + "DetailsWindow", false);
 
@@ -26,7 +26,7 @@ namespace Melnevo.Sat.DescargaCfdi
 
             if (esEmitido)
             {
-                Uri uriEmitidos = App.GetUri("ConsultasEmitidos.aspx");
+                Uri uriEmitidos = Portal.GetUri("ConsultasEmitidos.aspx");
                 DescargaCfdiConsultaEmitidos aLoSeleccionado = new DescargaCfdiConsultaEmitidos();
                 this.consulta = aLoSeleccionado;
                 this.emitidosConsultas = new List<DescargaCfdiConsultaEmitidos>() { aLoSeleccionado };
@@ -34,7 +34,7 @@ namespace Melnevo.Sat.DescargaCfdi
             }
             else
             {
-                Uri uriRecibidoss = App.GetUri("ConsultasRecibidos.aspx");
+                Uri uriRecibidoss = Portal.GetUri("ConsultasRecibidos.aspx");
                 DescargaCfdiConsultaRecibidos aLoSeleccionado = new DescargaCfdiConsultaRecibidos();
                 this.consulta = aLoSeleccionado;
                 this.recibidosConsultas = new List<DescargaCfdiConsultaRecibidos>() { aLoSeleccionado };
@@ -70,15 +70,15 @@ namespace Melnevo.Sat.DescargaCfdi
 
             object clickBusqueda = buttonSearch.InvokeMember("click");
 
-            await EnterTextAsync(idCfResult);
+            await EsperarResultadosAsync(idCfResult);
 
             if (consulta.NoResultados) return;
 
             DateTime fecha = await Paginacion();
-            await ReadPdfAsync();
+            await GuardarArchivosAsync();
         }
 
-        async Task GuardarDescCfdiConsultaEmitidosAsync()
+        async Task GuardarAcusesAsync()
         {
             int total = consulta.results.Count(v => v.CanUri != null);
             if (total == 0) return;
@@ -110,7 +110,7 @@ namespace Melnevo.Sat.DescargaCfdi
                         SetStatus(string.Format("({0}/{1}) {2} {3}", cnt, total, ir.ReceptorRfc, ir.FolioFiscal.ToString().ToUpper()), false);
                         if (DetenerDescarga) continue;
 
-                        byte[] buf = await FetchBytesAsync(ir.CanUri, ir.FolioFiscal);
+                        byte[] buf = await FetchAcuseBytesAsync(ir.CanUri, ir.FolioFiscal);
                         if (buf != null)
                         {
                             ir.CanUri = null;
@@ -134,7 +134,7 @@ namespace Melnevo.Sat.DescargaCfdi
             }
         }
 
-        async Task GuardarDescCfdiConsultaRecibidosAsync()
+        async Task GuardarXmlAsync()
         {
             int total = consulta.results.Count(v => v.XmlUri != null);
             if (total == 0) return;
@@ -189,7 +189,7 @@ namespace Melnevo.Sat.DescargaCfdi
             }
         }
 
-        async Task GuardarCfdiDescargaEmitidosAsync()
+        async Task GuardarDetallesAsync()
         {
             int total = consulta.results.Count(v => v.DetUri != null);
             if (total == 0) return;
@@ -221,7 +221,7 @@ namespace Melnevo.Sat.DescargaCfdi
                         SetStatus(string.Format("({0}/{1}) {2} {3}", cnt, total, q.ReceptorRfc, q.FolioFiscal.ToString().ToUpper()), false);
                         if (DetenerDescarga) continue;
 
-                        byte[] buf = await ObtenerArchivoXMLCFDIAsync(q.DetUri, q.FolioFiscal);
+                        byte[] buf = await FetchDetalleBytesAsync(q.DetUri, q.FolioFiscal);
                         if (buf != null)
                         {
                             q.DetUri = null;

@@ -46,7 +46,7 @@ namespace Melnevo.Sat.DescargaCfdi
 			}
 		}
 
-		private async Task EnterTextAsync(string reference)
+		private async Task EsperarResultadosAsync(string reference)
 		{
 			this.SetStatusAsync("DescargaCfdi.CuerpoIncidenciaListo", false);
 			if (this.browser.Document == null || this.DetenerDescarga)
@@ -69,7 +69,7 @@ namespace Melnevo.Sat.DescargaCfdi
 				this.SetStatusAsync("DescargaCfdi.CuerpoIncidenciaListo.mensaje" + htmlElement.InnerText, false);
 				if (htmlElement.InnerText.Trim().Contains("No se encontró información de tu búsqueda"))
 				{
-					EventHandler mensajeCambiado = this.statusHandlers;
+					EventHandler mensajeCambiado = this.resetHandlers;
 					if (mensajeCambiado != null)
 					{
 						mensajeCambiado(true, EventArgs.Empty);
@@ -84,7 +84,7 @@ namespace Melnevo.Sat.DescargaCfdi
 					{
 						this.SetStatusAsync("DescargaCfdi.CuerpoIncidenciaListo.CeldaError" + htmlElement2.InnerText, false);
 						this.consulta.Fallida = true;
-						EventHandler mensajeCambiado2 = this.statusHandlers;
+						EventHandler mensajeCambiado2 = this.resetHandlers;
 						if (mensajeCambiado2 != null)
 						{
 							mensajeCambiado2(true, EventArgs.Empty);
@@ -150,15 +150,15 @@ namespace Melnevo.Sat.DescargaCfdi
 				return default(DateTime);
 			}
 			string fechaProximaConsulta = string.Empty;
-			EventHandler listadoPaginasListas = this.failedHandler;
+			EventHandler listadoPaginasListas = this.listingHandler;
 			if (listadoPaginasListas != null)
 			{
 				listadoPaginasListas(true, EventArgs.Empty);
 			}
 			this.SetStatusAsync("DescargaCfdi.Paginacion.elementos" + list.Count, false);
-			IEnumerable<DescargaCfdiResultado> descargaCfdi = list.TakeWhile(this.IsBusy)
+			IEnumerable<DescargaCfdiResultado> descargaCfdi = list.TakeWhile(this.NotStopped)
 				.Select((HtmlElement a) => new DescargaCfdiResultado(a))
-				.Where(this.AllResultsMatch);
+				.Where(this.IsNewResult);
 			foreach (DescargaCfdiResultado resultado in descargaCfdi)
 			{
 				if (this.DetenerDescarga)
@@ -174,7 +174,7 @@ namespace Melnevo.Sat.DescargaCfdi
 					resultadoProcesado(resultado, EventArgs.Empty);
 				}
 			}
-			listadoPaginasListas = this.failedHandler;
+			listadoPaginasListas = this.listingHandler;
 			if (listadoPaginasListas != null)
 			{
 				listadoPaginasListas(false, EventArgs.Empty);

@@ -18,7 +18,7 @@ namespace Melnevo.Sat.DescargaCfdi
     {
         #region Métodos
 
-        async Task ReadDetalleAsync()
+        async Task GuardarPdfsAsync()
         {
             int32 iRegistrosAEliminarTotal = consulta.results.Count(dcdr => !dcdr.RequiereEliminacion);
             if (iRegistrosAEliminarTotal > 0)
@@ -83,7 +83,7 @@ namespace Melnevo.Sat.DescargaCfdi
             
         }
 
-        async Task<byte[]> FetchBytesAsync(Uri link, Guid rfc)
+        async Task<byte[]> FetchAcuseBytesAsync(Uri link, Guid rfc)
         {
             if (link == null) return null;
             if (!link.AbsoluteUri.Contains(Constantes.EnlaceAcuse)) return null;
@@ -116,7 +116,7 @@ namespace Melnevo.Sat.DescargaCfdi
                 if (this.xmlUuidHandlers != null)
                     this.xmlUuidHandlers(rfc.ToString(), null);
                 UpdateHeartBeat();
-                SetStatusAsync(Messages.DescargandoCfdiPdf + rfc.ToString().ToUpper(), true);
+                SetStatusAsync(Messages.DescargandoCfdi + rfc.ToString().ToUpper(), true);
                 return xDocument;                    
             }
             catch 
@@ -156,7 +156,7 @@ namespace Melnevo.Sat.DescargaCfdi
             return documento;
         }
 
-        async Task<byte[]> ObtenerArchivoXMLCFDIAsync(Uri link, Guid rfc)
+        async Task<byte[]> FetchDetalleBytesAsync(Uri link, Guid rfc)
         {
             if (link == null) return null;
             if (!link.AbsoluteUri.Contains(Constantes.EnlaceDetalle)) return null;

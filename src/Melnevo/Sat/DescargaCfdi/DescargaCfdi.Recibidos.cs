@@ -45,11 +45,11 @@ namespace Melnevo.Sat.DescargaCfdi
                 consulta = recibidos;
                 if (recibidos.Day == string.Empty)
                 {
-                    await DownloadRecipientsAsync();
+                    await DownloadMonthAsync();
                 }
                 else
                 {
-                    await LoginAsync();
+                    await DownloadDayAsync();
                 }
             }
             stopwatch.Stop();
@@ -72,18 +72,18 @@ namespace Melnevo.Sat.DescargaCfdi
             SetStatus(ms, false);
         }
 
-        private async Task LoginAsync()
+        private async Task DownloadDayAsync()
         {
-            await DownloadIssuedAsync();
+            await DownloadReceivedAsync();
             while (consulta.LimiteRegistros)
             {
-                await DownloadIssuedAsync();
+                await DownloadReceivedAsync();
             }
         }
 
-        private async Task DownloadRecipientsAsync()
+        private async Task DownloadMonthAsync()
         {
-            await DownloadIssuedAsync();
+            await DownloadReceivedAsync();
             if (!consulta.LimiteRegistros)
             {
                 return;
@@ -110,24 +110,24 @@ namespace Melnevo.Sat.DescargaCfdi
                 consultaCfdi.Complemento = ToDescargaCfdiConsultaRecibidos(consulta).Complemento;
                 recibidosConsultas.Add(consultaCfdi);
                 consulta = consultaCfdi;
-                await LoginAsync();
+                await DownloadDayAsync();
                 fecha = fecha.AddDays(1);
             }
         }
 
-        private async Task DownloadIssuedAsync()
+        private async Task DownloadReceivedAsync()
         {
             ResetHeartBeat();
             Internet.RefreshProxySettings();
             await Navegar(new Uri("https://portalcfdi.example/ConsultaEmisor.aspx"));
             await ListadoCfdiListo();
-            await EnterTextAsync(BuildReceivedQuery());
+            await EsperarResultadosAsync(BuildReceivedQuery());
             if (consulta.NoResultados)
             {
                 return;
             }
             fechaConsulta = await Paginacion();
-            await ReadPdfAsync();
+            await GuardarArchivosAsync();
         }
     }
 }

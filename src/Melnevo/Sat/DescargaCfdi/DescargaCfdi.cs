@@ -31,7 +31,7 @@ namespace Melnevo.Sat.DescargaCfdi
 
 		private DateTime fechaConsulta;
 
-		private string lastMessage = string.Empty;
+		private string usuario = string.Empty;
 
 		private string password = string.Empty;
 
@@ -39,9 +39,9 @@ namespace Melnevo.Sat.DescargaCfdi
 
 		private EventHandler changedHandler;
 
-		private EventHandler failedHandler;
+		private EventHandler listingHandler;
 
-		private EventHandler statusHandlers;
+		private EventHandler resetHandlers;
 
 		private StatusChangeEventArgs statusChange;
 
@@ -132,9 +132,9 @@ namespace Melnevo.Sat.DescargaCfdi
 
 		internal string Cmes_txt_codigo { get; set; }
 
-		internal void AddStatusHandler(EventHandler value)
+		internal void AddResetHandler(EventHandler value)
 		{
-			statusHandlers += value;
+			resetHandlers += value;
 		}
 
 		/// <summary>
@@ -194,7 +194,7 @@ namespace Melnevo.Sat.DescargaCfdi
 			consulta = null;
 			emitidosConsultas.Clear();
 			recibidosConsultas.Clear();
-			statusHandlers?.Invoke(this, EventArgs.Empty);
+			resetHandlers?.Invoke(this, EventArgs.Empty);
 			autenticadoHandlers?.Invoke(false);
 			ResetHeartBeat();
 			SetStatus("Reiniciado", true);
@@ -215,12 +215,12 @@ namespace Melnevo.Sat.DescargaCfdi
 		}
 
 		// Descarga y guarda los archivos de los resultados de la consulta: acuse, XML, detalle y PDF.
-		internal async Task ReadPdfAsync()
+		internal async Task GuardarArchivosAsync()
 		{
-			await GuardarDescCfdiConsultaEmitidosAsync();
-			await GuardarDescCfdiConsultaRecibidosAsync();
-			await GuardarCfdiDescargaEmitidosAsync();
-			await ReadDetalleAsync();
+			await GuardarAcusesAsync();
+			await GuardarXmlAsync();
+			await GuardarDetallesAsync();
+			await GuardarPdfsAsync();
 		}
 
 		private void UpdateHeartBeat()

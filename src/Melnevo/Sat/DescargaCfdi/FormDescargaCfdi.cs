@@ -99,9 +99,9 @@ namespace Melnevo.Sat.DescargaCfdi
             this.descarga.NewCfdiXml += new NewCfdiXmlEventArgs(this.OnNewCfdiXml);
             this.descarga.AddChangedHandler(new global::System.EventHandler(this.OnCfdiChanged));
             this.descarga.StatusChange += new StatusChangeEventArgs(this.OnStatusChange);
-            this.descarga.AddFailedHandler(new global::System.EventHandler(this.OnCfdiListReady));
+            this.descarga.AddListingHandler(new global::System.EventHandler(this.OnCfdiListReady));
             this.descarga.HeartBeat += new HeartBeatEventArgs(this.OnHeartBeat);
-            this.descarga.AddStatusHandler(new global::System.EventHandler(this.OnResetCfdi));
+            this.descarga.AddResetHandler(new global::System.EventHandler(this.OnResetCfdi));
             global::System.Windows.Forms.Application.ThreadException += new global::System.Threading.ThreadExceptionEventHandler(this.OnThreadException);
             global::System.AppDomain.CurrentDomain.UnhandledException += new global::System.UnhandledExceptionEventHandler(this.OnUnhandledException);
             this.BuildToolStrip();

@@ -5,6 +5,6 @@ namespace Melnevo.Sat.DescargaCfdi
 	[ComVisible(false)]
 	internal static class Messages
 	{
-		internal const string DescargandoCfdiPdf = "Descargando el CFDI ";
+		internal const string DescargandoCfdi = "Descargando el CFDI ";
 	}
 }

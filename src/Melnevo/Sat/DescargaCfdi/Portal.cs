@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Melnevo.Sat.DescargaCfdi
 {
 	[ComVisible(false)]
-	internal static class App
+	internal static class Portal
 	{
 		/// <summary>
 		/// La dirección de una página del portal.
