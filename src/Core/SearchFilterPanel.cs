@@ -13,15 +13,15 @@ namespace Core
 	{
 		private IContainer components = null;
 
-		private Label label1;
+		private Label startDateLabel;
 
-		private Label label2;
+		private Label endDateLabel;
 
-		private Label label3;
+		private Label searchLabel;
 
-		private Label label4;
+		private Label statusLabel;
 
-		private Label label5;
+		private Label complementLabel;
 
 		internal DateTimePicker EndDatePicker;
 

@@ -32,16 +32,16 @@ namespace Melnevo.Controles
 			Color color = default(Color);
 			if (!DesignTime.IsDesigning(this))
 			{
-				DataGridViewCellStyle headerStyle = RowsDefaultCellStyle;
+				DataGridViewCellStyle rowsStyle = RowsDefaultCellStyle;
 				color = SystemColors.Window;
-				headerStyle.BackColor = ArgbColor.From(color);
-				DataGridViewCellStyle defaultStyle = AlternatingRowsDefaultCellStyle;
+				rowsStyle.BackColor = ArgbColor.From(color);
+				DataGridViewCellStyle alternatingStyle = AlternatingRowsDefaultCellStyle;
 				color = RowsDefaultCellStyle.BackColor;
 				int red = color.R - ResourceLoader.exr(42508);
 				color = RowsDefaultCellStyle.BackColor;
 				int green = color.G - ResourceLoader.exr(42512);
 				color = RowsDefaultCellStyle.BackColor;
-				defaultStyle.BackColor = Color.FromArgb(red, green, color.B - ResourceLoader.exr(42516));
+				alternatingStyle.BackColor = Color.FromArgb(red, green, color.B - ResourceLoader.exr(42516));
 				AlternatingRowsDefaultCellStyle.ForeColor = Color.Black;
 			}
 		}

@@ -40,9 +40,9 @@ namespace Melnevo.Sat.DescargaCfdi
 
             filtrofecha.SetAttribute("value", l_dia.ToString("dd/MM/yyyy"));
 
-            var stracode = filtrofecha.GetAttribute("value");
+            var valor = filtrofecha.GetAttribute("value");
 
-            if (stracode != l_dia.ToString("dd/MM/yyyy"))
+            if (valor != l_dia.ToString("dd/MM/yyyy"))
                 throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrofecha.Id, filtrofecha.GetAttribute("value"), l_dia.ToString("dd/MM/yyyy")));
 
             var filtrohora = browser.Document.GetElementById("ctl00_MainContent_CldFechaInicial2_DdlHora");
@@ -52,9 +52,9 @@ namespace Melnevo.Sat.DescargaCfdi
 
             filtrohora.SetAttribute("value", $"{l_dia.Hour}");
 
-            stracode = filtrohora.GetAttribute("value");
+            valor = filtrohora.GetAttribute("value");
 
-            if (stracode != $"{l_dia.Hour}")
+            if (valor != $"{l_dia.Hour}")
                 throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrohora.Id, filtrohora.GetAttribute("value"), l_dia.Hour));
 
             var filtrominuto = browser.Document.GetElementById("ctl00_MainContent_CldFechaInicial2_DdlMinuto");
@@ -64,9 +64,9 @@ namespace Melnevo.Sat.DescargaCfdi
 
             filtrominuto.SetAttribute("value", $"{l_dia.Minute}");
 
-            stracode = filtrominuto.GetAttribute("value");
+            valor = filtrominuto.GetAttribute("value");
 
-            if (stracode != $"{l_dia.Minute}")
+            if (valor != $"{l_dia.Minute}")
                 throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrominuto.Id, filtrominuto.GetAttribute("value"), l_dia.Minute));
 
             var filtrosegundo = browser.Document.GetElementById("ctl00_MainContent_CldFechaInicial2_DdlSegundo");
@@ -76,9 +76,9 @@ namespace Melnevo.Sat.DescargaCfdi
 
             filtrosegundo.SetAttribute("value", $"{l_dia.Second}");
 
-            stracode = filtrosegundo.GetAttribute("value");
+            valor = filtrosegundo.GetAttribute("value");
 
-            if (stracode != $"{l_dia.Second}")
+            if (valor != $"{l_dia.Second}")
                 throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrosegundo.Id, filtrosegundo.GetAttribute("value"), l_dia.Second));
 
             DateTime l_diafecha2 = v_decf_parms.Final;
@@ -90,9 +90,9 @@ namespace Melnevo.Sat.DescargaCfdi
 
             filtrofecha2.SetAttribute("value", l_diafecha2.ToString("dd/MM/yyyy"));
 
-            stracode = filtrofecha2.GetAttribute("value");
+            valor = filtrofecha2.GetAttribute("value");
 
-            if (stracode != l_diafecha2.ToString("dd/MM/yyyy"))
+            if (valor != l_diafecha2.ToString("dd/MM/yyyy"))
                 throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrofecha2.Id, filtrofecha2.GetAttribute("value"), l_diafecha2.ToString("dd/MM/yyyy")));
 
             var filtrohora2 = browser.Document.GetElementById("ctl00_MainContent_CldFechaFinal2_DdlHora");
@@ -102,9 +102,9 @@ namespace Melnevo.Sat.DescargaCfdi
 
             filtrohora2.SetAttribute("value", $"{l_diafecha2.Hour}");
 
-            stracode = filtrohora2.GetAttribute("value");
+            valor = filtrohora2.GetAttribute("value");
 
-            if (stracode != $"{l_diafecha2.Hour}")
+            if (valor != $"{l_diafecha2.Hour}")
                 throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrohora2.Id, filtrohora2.GetAttribute("value"), l_diafecha2.Hour));
 
             var filtrominuto2 = browser.Document.GetElementById("ctl00_MainContent_CldFechaFinal2_DdlMinuto");
@@ -114,9 +114,9 @@ namespace Melnevo.Sat.DescargaCfdi
 
             filtrominuto2.SetAttribute("value", $"{l_diafecha2.Minute}");
 
-            stracode = filtrominuto2.GetAttribute("value");
+            valor = filtrominuto2.GetAttribute("value");
 
-            if (stracode != $"{l_diafecha2.Minute}")
+            if (valor != $"{l_diafecha2.Minute}")
                 throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrominuto2.Id, filtrominuto2.GetAttribute("value"), l_diafecha2.Minute));
 
             var filtrosegundo2 = browser.Document.GetElementById("ctl00_MainContent_CldFechaFinal2_DdlSegundo");
@@ -126,9 +126,9 @@ namespace Melnevo.Sat.DescargaCfdi
 
             filtrosegundo2.SetAttribute("value", $"{l_diafecha2.Second}");
 
-            stracode = filtrosegundo2.GetAttribute("value");
+            valor = filtrosegundo2.GetAttribute("value");
 
-            if (stracode != $"{l_diafecha2.Second}")
+            if (valor != $"{l_diafecha2.Second}")
                 throw new Exception(String.Format("EstadoSistema:{0},{1},{2}", filtrosegundo2.Id, filtrosegundo2.GetAttribute("value"), l_diafecha2.Second));
 
             var buscarpor = browser.Document.GetElementById("ctl00_MainContent_DdlCriterio");

@@ -46,48 +46,48 @@ namespace Melnevo.Sat.DescargaCfdi
 			}
 		}
 
-		private async Task EsperarResultadosAsync(string reference)
+		private async Task EsperarResultadosAsync(string descripcion)
 		{
 			this.SetStatusAsync("DescargaCfdi.CuerpoIncidenciaListo", false);
 			if (this.browser.Document == null || this.DetenerDescarga)
 			{
 				return;
 			}
-			this.SetStatusAsync("DescargaCfdi.CuerpoIncidenciaListo.url" + reference, false);
+			this.SetStatusAsync("DescargaCfdi.CuerpoIncidenciaListo.url" + descripcion, false);
 			while (!this.DetenerDescarga)
 			{
 				if (!this.Conectado)
 				{
 					return;
 				}
-				HtmlElement htmlElement = this.browser.Document.GetElementById("ctl00_MainContent_LblTextoError");
-				if (htmlElement == null)
+				HtmlElement textoError = this.browser.Document.GetElementById("ctl00_MainContent_LblTextoError");
+				if (textoError == null)
 				{
 					await DescargaCfdi.DelayAsync(3000);
 					continue;
 				}
-				this.SetStatusAsync("DescargaCfdi.CuerpoIncidenciaListo.mensaje" + htmlElement.InnerText, false);
-				if (htmlElement.InnerText.Trim().Contains("No se encontró información de tu búsqueda"))
+				this.SetStatusAsync("DescargaCfdi.CuerpoIncidenciaListo.mensaje" + textoError.InnerText, false);
+				if (textoError.InnerText.Trim().Contains("No se encontró información de tu búsqueda"))
 				{
-					EventHandler mensajeCambiado = this.resetHandlers;
-					if (mensajeCambiado != null)
+					EventHandler resetHandler = this.resetHandlers;
+					if (resetHandler != null)
 					{
-						mensajeCambiado(true, EventArgs.Empty);
+						resetHandler(true, EventArgs.Empty);
 					}
 					this.ResetHeartBeat();
 					break;
 				}
-				HtmlElement htmlElement2 = this.browser.Document.GetElementById("ctl00_MainContent_CeldaError");
-				if (htmlElement2 != null)
+				HtmlElement celdaError = this.browser.Document.GetElementById("ctl00_MainContent_CeldaError");
+				if (celdaError != null)
 				{
-					if (!htmlElement2.InnerText.Trim().Contains("Se ha superado el límite de descarga diario por folio"))
+					if (!celdaError.InnerText.Trim().Contains("Se ha superado el límite de descarga diario por folio"))
 					{
-						this.SetStatusAsync("DescargaCfdi.CuerpoIncidenciaListo.CeldaError" + htmlElement2.InnerText, false);
+						this.SetStatusAsync("DescargaCfdi.CuerpoIncidenciaListo.CeldaError" + celdaError.InnerText, false);
 						this.consulta.Fallida = true;
-						EventHandler mensajeCambiado2 = this.resetHandlers;
-						if (mensajeCambiado2 != null)
+						EventHandler resetHandler = this.resetHandlers;
+						if (resetHandler != null)
 						{
-							mensajeCambiado2(true, EventArgs.Empty);
+							resetHandler(true, EventArgs.Empty);
 						}
 						this.SetStatusAsync("DescargaCfdi.CuerpoIncidenciaListo pausa();", false);
 						this.ResetHeartBeat();
@@ -110,19 +110,19 @@ namespace Melnevo.Sat.DescargaCfdi
 			{
 				return default(DateTime);
 			}
-			int Contador = 1;
+			int contador = 1;
 			while (this.browser.Document.GetElementById("ctl00_MainContent_PaginacionContenedorPaginas") == null)
 			{
-				Contador++;
-				if (Contador == 4)
+				contador++;
+				if (contador == 4)
 				{
-					Contador = 1;
+					contador = 1;
 				}
 				if (this.DetenerDescarga)
 				{
 					return default(DateTime);
 				}
-				this.SetStatusAsync("DescargaCfdi.Paginacion.ctl00_MainContent_PaginacionContenedorPaginas.Contador" + new string('.', Contador), false);
+				this.SetStatusAsync("DescargaCfdi.Paginacion.ctl00_MainContent_PaginacionContenedorPaginas.Contador" + new string('.', contador), false);
 				await DescargaCfdi.DelayAsync(500);
 			}
 			HtmlDocument document = this.browser.Document;
@@ -132,34 +132,34 @@ namespace Melnevo.Sat.DescargaCfdi
 				throw new Exception("DescargaCfdi.Paginacion.ctl00_MainContent_ModalOperacionExitosa");
 			}
 			this.SetStatusAsync("DescargaCfdi.Paginacion.ctl00_MainContent_PaginacionContenedorPaginas" + elem, false);
-			List<HtmlElement> source = (from a in elem.Children.Cast<HtmlElement>()
+			List<HtmlElement> busquedas = (from a in elem.Children.Cast<HtmlElement>()
 										where a.GetAttribute("text").EsEn("Búsqueda Actual:")
 										where !a.Children.Cast<HtmlElement>().Any<HtmlElement>((HtmlElement b) => b.GetAttribute("src").Contieneiu("OFF"))
 										select a).ToList();
-			if (!source.Any())
+			if (!busquedas.Any())
 			{
 				return default(DateTime);
 			}
-			this.SetStatusAsync("DescargaCfdi.Paginacion.ctl00_MainContent_PaginacionContenedorPaginas" + source.Count, false);
-			IEnumerable<HtmlElement> source2 = source.SelectMany((HtmlElement a) => from b in a.Children.Cast<HtmlElement>()
+			this.SetStatusAsync("DescargaCfdi.Paginacion.ctl00_MainContent_PaginacionContenedorPaginas" + busquedas.Count, false);
+			IEnumerable<HtmlElement> renglones = busquedas.SelectMany((HtmlElement a) => from b in a.Children.Cast<HtmlElement>()
 																					where b.GetAttribute("className").EsEn("Informacion", "pagination")
 																					select b);
-			IList<HtmlElement> list = source2 as IList<HtmlElement> ?? source2.ToList();
-			if (!list.Any())
+			IList<HtmlElement> listaRenglones = renglones as IList<HtmlElement> ?? renglones.ToList();
+			if (!listaRenglones.Any())
 			{
 				return default(DateTime);
 			}
 			string fechaProximaConsulta = string.Empty;
-			EventHandler listadoPaginasListas = this.listingHandler;
-			if (listadoPaginasListas != null)
+			EventHandler listado = this.listingHandler;
+			if (listado != null)
 			{
-				listadoPaginasListas(true, EventArgs.Empty);
+				listado(true, EventArgs.Empty);
 			}
-			this.SetStatusAsync("DescargaCfdi.Paginacion.elementos" + list.Count, false);
-			IEnumerable<DescargaCfdiResultado> descargaCfdi = list.TakeWhile(this.NotStopped)
+			this.SetStatusAsync("DescargaCfdi.Paginacion.elementos" + listaRenglones.Count, false);
+			IEnumerable<DescargaCfdiResultado> resultados = listaRenglones.TakeWhile(this.NotStopped)
 				.Select((HtmlElement a) => new DescargaCfdiResultado(a))
 				.Where(this.IsNewResult);
-			foreach (DescargaCfdiResultado resultado in descargaCfdi)
+			foreach (DescargaCfdiResultado resultado in resultados)
 			{
 				if (this.DetenerDescarga)
 				{
@@ -174,10 +174,10 @@ namespace Melnevo.Sat.DescargaCfdi
 					resultadoProcesado(resultado, EventArgs.Empty);
 				}
 			}
-			listadoPaginasListas = this.listingHandler;
-			if (listadoPaginasListas != null)
+			listado = this.listingHandler;
+			if (listado != null)
 			{
-				listadoPaginasListas(false, EventArgs.Empty);
+				listado(false, EventArgs.Empty);
 			}
 			if (string.IsNullOrEmpty(fechaProximaConsulta))
 			{

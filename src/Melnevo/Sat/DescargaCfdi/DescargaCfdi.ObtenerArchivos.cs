@@ -20,8 +20,8 @@ namespace Melnevo.Sat.DescargaCfdi
 
         async Task GuardarPdfsAsync()
         {
-            int32 iRegistrosAEliminarTotal = consulta.results.Count(dcdr => !dcdr.RequiereEliminacion);
-            if (iRegistrosAEliminarTotal > 0)
+            int32 iRegistrosADescargarTotal = consulta.results.Count(dcdr => !dcdr.RequiereEliminacion);
+            if (iRegistrosADescargarTotal > 0)
             {
                 ISession session = DbHelper.SqLiteInstance().Session;
                 using (ITransaction transaccion = session.BeginTransaction())
@@ -53,7 +53,7 @@ namespace Melnevo.Sat.DescargaCfdi
                                 DescargaCfdiResultado descargaCfdiDescargado = descargaCfdisDescargados.Current;
                                 UpdateHeartBeat();
                                 ++iActualTotal;
-                                SetStatusAsync(string.Format("Generando versión impresa {0}/{1} {2} {3}.", iActualTotal, iRegistrosAEliminarTotal, descargaCfdiDescargado.ReceptorRfc, descargaCfdiDescargado.FolioFiscal.ToString().ToUpper()), true);
+                                SetStatusAsync(string.Format("Generando versión impresa {0}/{1} {2} {3}.", iActualTotal, iRegistrosADescargarTotal, descargaCfdiDescargado.ReceptorRfc, descargaCfdiDescargado.FolioFiscal.ToString().ToUpper()), true);
 
                                 if (!this.DetenerDescarga)
                                 {
@@ -83,7 +83,7 @@ namespace Melnevo.Sat.DescargaCfdi
             
         }
 
-        async Task<byte[]> FetchAcuseBytesAsync(Uri link, Guid rfc)
+        async Task<byte[]> FetchAcuseBytesAsync(Uri link, Guid uuid)
         {
             if (link == null) return null;
             if (!link.AbsoluteUri.Contains(Constantes.EnlaceAcuse)) return null;
@@ -91,19 +91,19 @@ namespace Melnevo.Sat.DescargaCfdi
             if (documento == null) return null;
             if (documento.Length == 0) return null;
             if (this.acuseHandlers != null)
-                this.acuseHandlers(rfc.ToString(), documento);
+                this.acuseHandlers(uuid.ToString(), documento);
             if (this.acuseUuidHandlers != null)
-                this.acuseUuidHandlers(rfc.ToString(), null);
+                this.acuseUuidHandlers(uuid.ToString(), null);
             return documento;
         }
 
-        async Task<XDocument> ObtenerCfdiXmlAsync(Uri link, Guid rfc)
+        async Task<XDocument> ObtenerCfdiXmlAsync(Uri link, Guid uuid)
         {
             if (link == null) return null;
             if (!link.AbsoluteUri.Contains(Constantes.EnlaceXml)) return null;
             String xmlDocumentoTexto = await this.FetchUriTextAsync(link);
             if (xmlDocumentoTexto == null) return null;
-            if (!Regex.IsMatch(xmlDocumentoTexto, rfc.ToString(), RegexOptions.Compiled | RegexOptions.IgnoreCase))
+            if (!Regex.IsMatch(xmlDocumentoTexto, uuid.ToString(), RegexOptions.Compiled | RegexOptions.IgnoreCase))
                 return null;
 
             try
@@ -112,11 +112,11 @@ namespace Melnevo.Sat.DescargaCfdi
                 XElement xRaizCfdiV20 = xDocument.Descendants(Constantes.Comprobante).FirstOrDefault();
                 if (xRaizCfdiV20 == null) return null;
                 if (this.xmlHandlers != null)
-                    this.xmlHandlers(rfc.ToString(), xDocument.ToString());
+                    this.xmlHandlers(uuid.ToString(), xDocument.ToString());
                 if (this.xmlUuidHandlers != null)
-                    this.xmlUuidHandlers(rfc.ToString(), null);
+                    this.xmlUuidHandlers(uuid.ToString(), null);
                 UpdateHeartBeat();
-                SetStatusAsync(Messages.DescargandoCfdi + rfc.ToString().ToUpper(), true);
+                SetStatusAsync(Messages.DescargandoCfdi + uuid.ToString().ToUpper(), true);
                 return xDocument;                    
             }
             catch 
@@ -133,15 +133,15 @@ namespace Melnevo.Sat.DescargaCfdi
                 webCliente.Headers.Add(HttpRequestHeader.Cookie, Internet.GetCookie(Constantes.UrlPortal));
                 UpdateHeartBeat();
 
-                byte[] pdfFile =await webCliente.DownloadDataTaskAsync(link);
+                byte[] contenido =await webCliente.DownloadDataTaskAsync(link);
                 
-                return pdfFile;
+                return contenido;
             }
         }
 
 
 
-        async Task<byte[]> FetchPdfBytesAsync(Uri link, Guid rfc)
+        async Task<byte[]> FetchPdfBytesAsync(Uri link, Guid uuid)
         {
             if (link == null) return null;
             if (!link.AbsoluteUri.Contains(Constantes.EnlacePdf)) return null;
@@ -149,26 +149,26 @@ namespace Melnevo.Sat.DescargaCfdi
             if (documento == null) return null;
             if (documento.Length == 0) return null;
             if (this.pdfHandlers != null)
-                this.pdfHandlers(rfc.ToString(), documento);
+                this.pdfHandlers(uuid.ToString(), documento);
             if (this.pdfUuidHandlers != null)
-                this.pdfUuidHandlers(rfc.ToString(), null);
+                this.pdfUuidHandlers(uuid.ToString(), null);
 
             return documento;
         }
 
-        async Task<byte[]> FetchDetalleBytesAsync(Uri link, Guid rfc)
+        async Task<byte[]> FetchDetalleBytesAsync(Uri link, Guid uuid)
         {
             if (link == null) return null;
             if (!link.AbsoluteUri.Contains(Constantes.EnlaceDetalle)) return null;
 
-            byte[] xmlFile = await this.FetchUriBytesAsync(link);
-            if (xmlFile == null) return null;
-            if (xmlFile.Length == 0) return null;
+            byte[] detalle = await this.FetchUriBytesAsync(link);
+            if (detalle == null) return null;
+            if (detalle.Length == 0) return null;
             if (this.detalleHandlers != null)
-                this.detalleHandlers(rfc.ToString(), xmlFile);
+                this.detalleHandlers(uuid.ToString(), detalle);
             if (this.detalleUuidHandlers != null)
-                this.detalleUuidHandlers(rfc.ToString(), null);
-            return xmlFile;
+                this.detalleUuidHandlers(uuid.ToString(), null);
+            return detalle;
         }
 
         async Task<String> FetchUriTextAsync(Uri link)
