@@ -16,7 +16,7 @@ namespace Melnevo.Sat.DescargaCfdi
         void OnNetworkAvailabilityChanged(object sender, NetworkAvailabilityEventArgs e)
         {
             SetStatus(String.Format("{0} Cambio a: {1}", "DescargaCfdi", e.IsAvailable), false);
-            Conectado = (e.IsAvailable == true);
+            Conectado = e.IsAvailable;
         }
 
         internal DescargaCfdiParametros DescargaCfdiParametros
@@ -481,7 +481,7 @@ namespace Melnevo.Sat.DescargaCfdi
 
         Boolean NotStopped(HtmlElement element)
         {
-            return DetenerDescarga == false;
+            return !DetenerDescarga;
         }
 
         Boolean IsNewResult(DescargaCfdiResultado resultado) => consulta.results.All(r => r.FolioFiscal != resultado.FolioFiscal);

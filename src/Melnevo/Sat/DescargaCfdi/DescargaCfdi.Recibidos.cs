@@ -23,7 +23,7 @@ namespace Melnevo.Sat.DescargaCfdi
             DialogResult reemplazarArchivo = DialogResult.OK;
             if (recibidosConsultas.Count > 0)
             {
-                RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\Melnevo\Melnevo_SAT");
+                RegistryKey key = Registry.CurrentUser.OpenSubKey(Constantes.RegistroTrabajo);
                 if (Convert.ToBoolean(key?.GetValue(@"ReplaceFile", false) ?? false))
                 {
                     using (FormConsultasRecibidos form = new FormConsultasRecibidos(recibidosConsultas))
