@@ -23,12 +23,12 @@ namespace Melnevo.Controles
 		{
 			InitializeComponent();
 			contextMenu = new ContextMenuStrip(components);
-			copyCellMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66348), (Image)null, new EventHandler(CopyCellValue));
-			int copyCellIndex = contextMenu.Items.Add(copyCellMenuItem);
-			copySelectionMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66373), (Image)null, new EventHandler(CopySelection));
-			int copySelectionIndex = contextMenu.Items.Add(copySelectionMenuItem);
-			copyAllMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66406), (Image)null, new EventHandler(CopyAll));
-			int copyAllIndex = contextMenu.Items.Add(copyAllMenuItem);
+			copyCellMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66348), null, new EventHandler(CopyCellValue));
+			contextMenu.Items.Add(copyCellMenuItem);
+			copySelectionMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66373), null, new EventHandler(CopySelection));
+			contextMenu.Items.Add(copySelectionMenuItem);
+			copyAllMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66406), null, new EventHandler(CopyAll));
+			contextMenu.Items.Add(copyAllMenuItem);
 			Color color = default(Color);
 			if (!DesignTime.IsDesigning(this))
 			{
@@ -38,9 +38,7 @@ namespace Melnevo.Controles
 				DataGridViewCellStyle alternatingStyle = AlternatingRowsDefaultCellStyle;
 				color = RowsDefaultCellStyle.BackColor;
 				int red = color.R - ResourceLoader.exr(42508);
-				color = RowsDefaultCellStyle.BackColor;
 				int green = color.G - ResourceLoader.exr(42512);
-				color = RowsDefaultCellStyle.BackColor;
 				alternatingStyle.BackColor = Color.FromArgb(red, green, color.B - ResourceLoader.exr(42516));
 				AlternatingRowsDefaultCellStyle.ForeColor = Color.Black;
 			}

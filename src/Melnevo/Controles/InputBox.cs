@@ -43,11 +43,10 @@ namespace Melnevo.Controles
 			form.ClientSize = new Size(ResourceLoader.exr(42228), ResourceLoader.exr(42232));
 			form.Controls.AddRange(new Control[] { label, textBox, okButton, cancelButton });
 			int width = Math.Max(ResourceLoader.exr(42256), label.Right + ResourceLoader.exr(42260));
-			Size clientSize = form.ClientSize;
-			form.ClientSize = new Size(width, clientSize.Height);
+			form.ClientSize = new Size(width, form.ClientSize.Height);
 			form.AcceptButton = okButton;
 			form.CancelButton = cancelButton;
-			DialogResult dialogResult = form.ShowDialog();
+			form.ShowDialog();
 			if ((int)form.DialogResult != ResourceLoader.exr(42264))
 			{
 				return string.Empty;

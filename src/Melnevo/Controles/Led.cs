@@ -114,10 +114,7 @@ namespace Melnevo.Controles
 		[global::System.Diagnostics.DebuggerStepThrough]
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			Rectangle clientRectangle = ClientRectangle;
-			int width = clientRectangle.Width;
-			clientRectangle = ClientRectangle;
-			Bitmap bitmap = new Bitmap(width, clientRectangle.Height);
+			Bitmap bitmap = new Bitmap(ClientRectangle.Width, ClientRectangle.Height);
 			Graphics graphics = Graphics.FromImage(bitmap);
 			try
 			{

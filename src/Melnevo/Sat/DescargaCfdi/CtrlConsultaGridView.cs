@@ -55,8 +55,7 @@ namespace Melnevo.Sat.DescargaCfdi
 				return;
 			}
 			DataGridViewCellStyle cellStyle = RowsDefaultCellStyle;
-			Color color = default(Color);
-			color = SystemColors.Window;
+			Color color = SystemColors.Window;
 			cellStyle.BackColor = ArgbColor.From(color);
 			DataGridViewCellStyle alternatingStyle = AlternatingRowsDefaultCellStyle;
 			color = RowsDefaultCellStyle.BackColor;
