@@ -8,7 +8,7 @@ namespace Melnevo.Sat.DescargaCfdi
 {
     /// <inheritdoc />
     /// <summary>
-    /// Clase para encapsular los resultados de la consulta de CFDI Recibidos.
+    /// Clase para encapsular los parámetros de la consulta de CFDI Recibidos.
     /// </summary>
     [ComVisible( false )]
     public class DescargaCfdiConsultaRecibidos : DescargaCfdiConsulta, IDescargaCfdiConsultaRecibidos

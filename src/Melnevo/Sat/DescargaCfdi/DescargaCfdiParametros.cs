@@ -5,7 +5,7 @@ namespace Melnevo.Sat.DescargaCfdi
 {
     /// <inheritdoc />
     /// <summary>
-    /// Proporciona los parámetros de la consulta para la Q1.
+    /// Proporciona los parámetros de la consulta.
     /// </summary>
     [ComVisible( false )]
     public class DescargaCfdiParametros : IDescargaCfdiParametros
