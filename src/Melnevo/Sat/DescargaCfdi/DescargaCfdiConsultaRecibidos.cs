@@ -36,21 +36,15 @@ namespace Melnevo.Sat.DescargaCfdi
         /// </summary>
         public DescargaCfdiConsultaRecibidos()
         {
-            DateTime now = DateTime.Now;
-            int day1 = now.Day;
-            this.day = day1.ToString( NumberFormatInfo.InvariantInfo );
+            this.day = DateTime.Now.Day.ToString( NumberFormatInfo.InvariantInfo );
             this.InitialHour = "0";
             this.InitialMinute = "0";
             this.InitialSecond = "0";
             this.LastHour = "23";
             this.LastMinute = "59";
             this.LastSecond = "59";
-            now = DateTime.Now;
-            int month1 = now.Month;
-            this.month = month1.ToString( NumberFormatInfo.InvariantInfo );
-            now = DateTime.Now;
-            int year1 = now.Year;
-            this.year = year1.ToString( NumberFormatInfo.InvariantInfo );
+            this.month = DateTime.Now.Month.ToString( NumberFormatInfo.InvariantInfo );
+            this.year = DateTime.Now.Year.ToString( NumberFormatInfo.InvariantInfo );
         }
 
         /// <inheritdoc />

@@ -29,21 +29,9 @@ namespace Melnevo.Sat.DescargaCfdi
         {
             this.complemento = String.Empty;
             this.estado = String.Empty;
-            DateTime now = DateTime.Now;
-            int year1 = now.Year;
-            now = DateTime.Now;
-            int month = now.Month;
-            now = DateTime.Now;
-            int day1 = now.Day;
-            this.final = new DateTime( year1, month, day1, 23, 59, 59 );
+            this.final = new DateTime( DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 23, 59, 59 );
             this.guardarEn = String.Empty;
-            now = DateTime.Now;
-            int year2 = now.Year;
-            now = DateTime.Now;
-            int month1 = now.Month;
-            now = DateTime.Now;
-            int day2 = now.Day;
-            this.inicial = new DateTime( year2, month1, day2, 0, 0, 0 );
+            this.inicial = new DateTime( DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0 );
             this.rfc = String.Empty;
         }
 
