@@ -122,7 +122,7 @@ namespace Melnevo.Sat.DescargaCfdi
                             };
                             donloado.Bytes = buf;
 
-                            object saved = session.Save(donloado);
+                            session.Save(donloado);
                         }
                     }
                 }
@@ -177,7 +177,7 @@ namespace Melnevo.Sat.DescargaCfdi
                                 Id = i.FolioFiscal.ToString(),
                                 Bytes = Encoding.UTF8.GetBytes(aBuf.ToString())
                             };
-                            object vkz = DbHelper.SqLiteInstance().Session.Save(refRecibodCfd);
+                            DbHelper.SqLiteInstance().Session.Save(refRecibodCfd);
                         }
                     }
                 }
@@ -232,7 +232,7 @@ namespace Melnevo.Sat.DescargaCfdi
                                 Id = q.FolioFiscal.ToString()
                             };
                             refRecibodCfd.Bytes = buf;
-                            object awp = session.Save(refRecibodCfd);
+                            session.Save(refRecibodCfd);
                         }
                     }
                 }
