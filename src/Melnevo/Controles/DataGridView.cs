@@ -23,26 +23,24 @@ namespace Melnevo.Controles
 		{
 			InitializeComponent();
 			contextMenu = new ContextMenuStrip(components);
-			copyCellMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66348), (Image)null, new EventHandler(CopyCellValue));
-			int copyCellIndex = contextMenu.Items.Add(copyCellMenuItem);
-			copySelectionMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66373), (Image)null, new EventHandler(CopySelection));
-			int copySelectionIndex = contextMenu.Items.Add(copySelectionMenuItem);
-			copyAllMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66406), (Image)null, new EventHandler(CopyAll));
-			int copyAllIndex = contextMenu.Items.Add(copyAllMenuItem);
+			copyCellMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66348), null, new EventHandler(CopyCellValue));
+			contextMenu.Items.Add(copyCellMenuItem);
+			copySelectionMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66373), null, new EventHandler(CopySelection));
+			contextMenu.Items.Add(copySelectionMenuItem);
+			copyAllMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66406), null, new EventHandler(CopyAll));
+			contextMenu.Items.Add(copyAllMenuItem);
 			Color color = default(Color);
-			if (!bik.ndu(this))
+			if (!DesignTime.IsDesigning(this))
 			{
-				DataGridViewCellStyle headerStyle = Holder108.lol(this);
-				ColorProvider.nto(ref color);
-				Holder160.lsp(headerStyle, Holder420.mnn(color));
-				DataGridViewCellStyle defaultStyle = GridDefaultStyleProvider.mrt(this);
-				color = StyleColorReader.ncd(Holder108.lol(this));
+				DataGridViewCellStyle rowsStyle = RowsDefaultCellStyle;
+				color = SystemColors.Window;
+				rowsStyle.BackColor = ArgbColor.From(color);
+				DataGridViewCellStyle alternatingStyle = AlternatingRowsDefaultCellStyle;
+				color = RowsDefaultCellStyle.BackColor;
 				int red = color.R - ResourceLoader.exr(42508);
-				color = StyleColorReader.ncd(Holder108.lol(this));
 				int green = color.G - ResourceLoader.exr(42512);
-				color = StyleColorReader.ncd(Holder108.lol(this));
-				Holder2122.lwv(defaultStyle, Color.FromArgb(red, green, color.B - ResourceLoader.exr(42516)));
-				Holder39.ldl(GridDefaultStyleProvider.mrt(this), Holder290.mdd());
+				alternatingStyle.BackColor = Color.FromArgb(red, green, color.B - ResourceLoader.exr(42516));
+				AlternatingRowsDefaultCellStyle.ForeColor = Color.Black;
 			}
 		}
 
@@ -118,7 +116,7 @@ namespace Melnevo.Controles
 				{
 					text = value.ToString();
 				}
-				copyCellMenuItem.Enabled = (InstanceHolder2782.skr(text) ? 1 : 0) == ResourceLoader.exr(42484);
+				copyCellMenuItem.Enabled = (string.IsNullOrEmpty(text) ? 1 : 0) == ResourceLoader.exr(42484);
 				copySelectionMenuItem.Enabled = ResourceLoader.exr(42488) != 0;
 				copyAllMenuItem.Enabled = ResourceLoader.exr(42492) != 0;
 			}

@@ -114,10 +114,7 @@ namespace Melnevo.Controles
 		[global::System.Diagnostics.DebuggerStepThrough]
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			Rectangle clientRectangle = ClientRectangle;
-			int width = clientRectangle.Width;
-			clientRectangle = ClientRectangle;
-			Bitmap bitmap = new Bitmap(width, clientRectangle.Height);
+			Bitmap bitmap = new Bitmap(ClientRectangle.Width, ClientRectangle.Height);
 			Graphics graphics = Graphics.FromImage(bitmap);
 			try
 			{
@@ -164,7 +161,7 @@ namespace Melnevo.Controles
 			graphics.SetClip(ClientRectangle);
 			if (On)
 			{
-				graphics.DrawEllipse(new Pen(Color.FromArgb(ResourceLoader.exr(42312), Holder290.mdd()), ResourceLoader.tky(42316)), rectangle);
+				graphics.DrawEllipse(new Pen(Color.FromArgb(ResourceLoader.exr(42312), Color.Black), ResourceLoader.tky(42316)), rectangle);
 			}
 		}
 
@@ -189,14 +186,14 @@ namespace Melnevo.Controles
 		{
 			if (milliseconds > ResourceLoader.exr(42340))
 			{
-				BackColor = SingletonHolder1832.tke();
+				BackColor = ReadyLedColor.GetColor();
 				colorTimer.Interval = milliseconds;
 				colorTimer.Enabled = ResourceLoader.exr(42344) != 0;
 			}
 			else
 			{
 				colorTimer.Enabled = ResourceLoader.exr(42348) != 0;
-				BackColor = SingletonHolder1252.tfq();
+				BackColor = OffLedColor.GetColor();
 			}
 		}
 

@@ -57,7 +57,7 @@ namespace Melnevo.Sat.DescargaCfdi
             global::Melnevo.Controles.Led licencia;
             licencia = new global::Melnevo.Controles.Led();
             licencia.Size = new global::System.Drawing.Size(ResourceLoader.GetInt32(30624), ResourceLoader.GetInt32(30628));
-            licencia.Color = SingletonHolder399.GetColor();
+            licencia.Color = LicenseLedColor.GetColor();
             licencia.HeartBeat = ResourceLoader.GetInt32(30632) != 0;
             this.ledLicencia = licencia;
             global::Melnevo.Controles.Led conexion;
@@ -99,9 +99,9 @@ namespace Melnevo.Sat.DescargaCfdi
             this.descarga.NewCfdiXml += new NewCfdiXmlEventArgs(this.OnNewCfdiXml);
             this.descarga.AddChangedHandler(new global::System.EventHandler(this.OnCfdiChanged));
             this.descarga.StatusChange += new StatusChangeEventArgs(this.OnStatusChange);
-            this.descarga.AddFailedHandler(new global::System.EventHandler(this.OnCfdiListReady));
+            this.descarga.AddListingHandler(new global::System.EventHandler(this.OnCfdiListReady));
             this.descarga.HeartBeat += new HeartBeatEventArgs(this.OnHeartBeat);
-            this.descarga.AddStatusHandler(new global::System.EventHandler(this.OnResetCfdi));
+            this.descarga.AddResetHandler(new global::System.EventHandler(this.OnResetCfdi));
             global::System.Windows.Forms.Application.ThreadException += new global::System.Threading.ThreadExceptionEventHandler(this.OnThreadException);
             global::System.AppDomain.CurrentDomain.UnhandledException += new global::System.UnhandledExceptionEventHandler(this.OnUnhandledException);
             this.BuildToolStrip();
@@ -216,18 +216,18 @@ namespace Melnevo.Sat.DescargaCfdi
         
         private void OnThreadException(object sender, global::System.Threading.ThreadExceptionEventArgs e) {
             AssemblyMetadata.GetInstance().Trace(SecondaryResourceLoader.GetString(74007), ResourceLoader.GetInt32(30196) != 0);
-            AssemblyMetadata.GetInstance().Trace(InstanceHolder244.GetText(e.Exception), ResourceLoader.GetInt32(30200) != 0);
-            global::System.Windows.Forms.MessageBox.Show(InstanceHolder244.GetText(e.Exception), SecondaryResourceLoader.GetString(74007), (global::System.Windows.Forms.MessageBoxButtons)ResourceLoader.GetInt32(30204), (global::System.Windows.Forms.MessageBoxIcon)ResourceLoader.GetInt32(30208));
-            this.CapturarClick(null, EventArgsHolder.EmptyEventArgs);
+            AssemblyMetadata.GetInstance().Trace(e.Exception.GetFullMessage(), ResourceLoader.GetInt32(30200) != 0);
+            global::System.Windows.Forms.MessageBox.Show(e.Exception.GetFullMessage(), SecondaryResourceLoader.GetString(74007), (global::System.Windows.Forms.MessageBoxButtons)ResourceLoader.GetInt32(30204), (global::System.Windows.Forms.MessageBoxIcon)ResourceLoader.GetInt32(30208));
+            this.CapturarClick(null, global::System.EventArgs.Empty);
         }
         
         private void OnUnhandledException(object sender, global::System.UnhandledExceptionEventArgs e) {
             AssemblyMetadata.GetInstance().Trace(SecondaryResourceLoader.GetString(74060), ResourceLoader.GetInt32(30212) != 0);
             global::System.Exception excepcion = e.ExceptionObject as global::System.Exception;
-            AssemblyMetadata.GetInstance().Trace(excepcion == null ? null : InstanceHolder244.GetText(excepcion), ResourceLoader.GetInt32(30216) != 0);
+            AssemblyMetadata.GetInstance().Trace(excepcion == null ? null : excepcion.GetFullMessage(), ResourceLoader.GetInt32(30216) != 0);
             excepcion = e.ExceptionObject as global::System.Exception;
-            global::System.Windows.Forms.MessageBox.Show(excepcion == null ? null : InstanceHolder244.GetText(excepcion), SecondaryResourceLoader.GetString(74060), (global::System.Windows.Forms.MessageBoxButtons)ResourceLoader.GetInt32(30220), (global::System.Windows.Forms.MessageBoxIcon)ResourceLoader.GetInt32(30224));
-            this.CapturarClick(null, EventArgsHolder.EmptyEventArgs);
+            global::System.Windows.Forms.MessageBox.Show(excepcion == null ? null : excepcion.GetFullMessage(), SecondaryResourceLoader.GetString(74060), (global::System.Windows.Forms.MessageBoxButtons)ResourceLoader.GetInt32(30220), (global::System.Windows.Forms.MessageBoxIcon)ResourceLoader.GetInt32(30224));
+            this.CapturarClick(null, global::System.EventArgs.Empty);
         }
         
         private void BuildToolStrip() {
@@ -280,13 +280,13 @@ namespace Melnevo.Sat.DescargaCfdi
         [global::System.Diagnostics.DebuggerStepThrough]
         private void OnHeartBeat(string estado) {
             if (global::System.String.IsNullOrEmpty(estado)) {
-                this.ledConexion.Color = SingletonHolder1832.GetColor();
+                this.ledConexion.Color = ReadyLedColor.GetColor();
                 this.ledActividad.HeartBeat = ResourceLoader.GetInt32(30244) != 0;
                 return;
             }
-            this.ledConexion.Color = SingletonHolder1322.GetColor();
+            this.ledConexion.Color = BusyLedColor.GetColor();
             this.ledActividad.HeartBeat = ResourceLoader.GetInt32(30248) != 0;
-            this.ledActividad.Color = estado == SecondaryResourceLoader.GetString(17053) ? SingletonHolder1832.GetColor() : SingletonHolder1252.GetColor();
+            this.ledActividad.Color = estado == SecondaryResourceLoader.GetString(17053) ? ReadyLedColor.GetColor() : OffLedColor.GetColor();
         }
         
         private void OnCfdiChanged(object sender, global::System.EventArgs e) {
@@ -297,22 +297,22 @@ namespace Melnevo.Sat.DescargaCfdi
             }
             global::System.Data.DataRow fila;
             fila = this.consultaGridView.DataTable.NewRow();
-            var cfdi = SenderCast.ToCfdi(filtroFila.Sender);
-            fila[SecondaryResourceLoader.GetString(65874)] = SingletonHolder1402.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(65922)] = SingletonHolder1412.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(65962)] = SingletonHolder1312.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(65987)] = SingletonHolder1302.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(66035)] = SingletonHolder1372.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(66064)] = SingletonHolder1292.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(66163)] = SingletonHolder1482.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(66239)] = SingletonHolder1282.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(46735)] = SingletonHolder1332.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(46722)] = SingletonHolder1432.GetValue(cfdi);
-            fila[SecondaryResourceLoader.GetString(66267)] = SingletonHolder1362.GetValue(cfdi);
-            if (SingletonHolder1242.GetValue(cfdi) == null) {
+            var cfdi = (DescargaCfdiResultado)filtroFila.Sender;
+            fila[SecondaryResourceLoader.GetString(65874)] = ResultRowValues.FolioFiscal(cfdi);
+            fila[SecondaryResourceLoader.GetString(65922)] = cfdi.EmisorRfc;
+            fila[SecondaryResourceLoader.GetString(65962)] = cfdi.EmisorNombre;
+            fila[SecondaryResourceLoader.GetString(65987)] = cfdi.ReceptorRfc;
+            fila[SecondaryResourceLoader.GetString(66035)] = cfdi.ReceptorNombre;
+            fila[SecondaryResourceLoader.GetString(66064)] = ResultRowValues.TotalOrZero(cfdi);
+            fila[SecondaryResourceLoader.GetString(66163)] = ResultRowValues.TotalOrZero(cfdi);
+            fila[SecondaryResourceLoader.GetString(66239)] = cfdi.Efecto;
+            fila[SecondaryResourceLoader.GetString(46735)] = ResultRowValues.FechaEmision(cfdi);
+            fila[SecondaryResourceLoader.GetString(46722)] = cfdi.Estado;
+            fila[SecondaryResourceLoader.GetString(66267)] = cfdi.PacRfc;
+            if (ResultRowValues.Total(cfdi) == null) {
                 fila[SecondaryResourceLoader.GetString(66280)] = global::System.DBNull.Value;
             } else {
-                fila[SecondaryResourceLoader.GetString(66280)] = SingletonHolder1242.GetValue(cfdi);
+                fila[SecondaryResourceLoader.GetString(66280)] = ResultRowValues.Total(cfdi);
             }
             this.nuevasFilas.Add(fila);
         }
@@ -337,8 +337,8 @@ namespace Melnevo.Sat.DescargaCfdi
                 this.descarga.DescargaCfdiParametros.Inicial = this.filtro.StartDatePicker.Value;
                 this.descarga.DescargaCfdiParametros.Final = this.filtro.EndDatePicker.Value;
                 this.descarga.DescargaCfdiParametros.Rfc = this.filtro.SearchTextBox.Text;
-                this.descarga.DescargaCfdiParametros.Complemento = SingletonHolder1102.Parse(global::System.Convert.ToString(this.filtro.ComplementComboBox.SelectedItem));
-                this.descarga.DescargaCfdiParametros.Estado = InstanceHolder394.Parse(global::System.Convert.ToString(this.filtro.StatusComboBox.SelectedItem));
+                this.descarga.DescargaCfdiParametros.Complemento = DescargaCfdiComplemento.GetValue(global::System.Convert.ToString(this.filtro.ComplementComboBox.SelectedItem));
+                this.descarga.DescargaCfdiParametros.Estado = DescargaCfdiEstado.GetValue(global::System.Convert.ToString(this.filtro.StatusComboBox.SelectedItem));
                 this.descarga.Cmes_txt_codigo = SecondaryResourceLoader.GetString(67435);
             } else {
                 if (texto == SecondaryResourceLoader.GetString(72848)) {
@@ -365,7 +365,7 @@ namespace Melnevo.Sat.DescargaCfdi
             } catch(global::System.Exception ex) {
                 string mensaje = ex.Message;
                 global::System.Exception interna = ex.InnerException;
-                string detalle = interna == null ? StringHolder.StringValue : interna.Message;
+                string detalle = interna == null ? string.Empty : interna.Message;
                 global::System.Windows.Forms.MessageBox.Show(mensaje + detalle);
                 this.descarga.Reiniciar();
                 this.reiniciarButton.Enabled = ResourceLoader.GetInt32(44688) != 0;
@@ -405,7 +405,7 @@ namespace Melnevo.Sat.DescargaCfdi
                 this.Refresh();
             } catch(global::System.Exception ex) {
                 global::System.Windows.Forms.MessageBox.Show(ex.ToString());
-                global::System.Windows.Forms.MessageBox.Show(InstanceHolder244.GetText(ex));
+                global::System.Windows.Forms.MessageBox.Show(ex.GetFullMessage());
                 throw;
             }
         }
@@ -420,9 +420,9 @@ namespace Melnevo.Sat.DescargaCfdi
                 return;
             }
             if (this.filtro.EmittedRadioButton.Checked) {
-                await this.descarga.SetStatusAsync(MessageBuilder.Build(SecondaryResourceLoader.GetString(104275), SecondaryResourceLoader.GetString(65897), ResourceLoader.GetInt32(44712) != 0, ""), ResourceLoader.GetInt32(44716) != 0);
+                await this.descarga.SetStatusAsync(string.Format(SecondaryResourceLoader.GetString(104275), SecondaryResourceLoader.GetString(65897), ResourceLoader.GetInt32(44712) != 0, ""), ResourceLoader.GetInt32(44716) != 0);
             } else {
-                await this.descarga.SetStatusAsync(MessageBuilder.Build(SecondaryResourceLoader.GetString(104275), SecondaryResourceLoader.GetString(65897), ResourceLoader.GetInt32(44728) != 0, ""), ResourceLoader.GetInt32(44732) != 0);
+                await this.descarga.SetStatusAsync(string.Format(SecondaryResourceLoader.GetString(104275), SecondaryResourceLoader.GetString(65897), ResourceLoader.GetInt32(44728) != 0, ""), ResourceLoader.GetInt32(44732) != 0);
             }
             this.consultarButton.Enabled = ResourceLoader.GetInt32(44744) != 0;
         }
@@ -482,7 +482,7 @@ namespace Melnevo.Sat.DescargaCfdi
             // consultarButton
             // 
             this.consultarButton.Enabled = ResourceLoader.GetInt32(30316) != 0;
-            this.consultarButton.Image = SingletonHolder040.GetImage();
+            this.consultarButton.Image = DescargaToolbarImages.ConsultarYDescargar();
             this.consultarButton.ImageAlign = (global::System.Drawing.ContentAlignment)ResourceLoader.GetInt32(30320);
             this.consultarButton.ImageScaling = (global::System.Windows.Forms.ToolStripItemImageScaling)ResourceLoader.GetInt32(30324);
             this.consultarButton.ImageTransparentColor = global::System.Drawing.Color.Magenta;
@@ -496,7 +496,7 @@ namespace Melnevo.Sat.DescargaCfdi
             // descargarButton
             // 
             this.descargarButton.Enabled = ResourceLoader.GetInt32(30344) != 0;
-            this.descargarButton.Image = SingletonHolder040.GetImage();
+            this.descargarButton.Image = DescargaToolbarImages.ConsultarYDescargar();
             this.descargarButton.ImageAlign = (global::System.Drawing.ContentAlignment)ResourceLoader.GetInt32(30348);
             this.descargarButton.ImageScaling = (global::System.Windows.Forms.ToolStripItemImageScaling)ResourceLoader.GetInt32(30352);
             this.descargarButton.ImageTransparentColor = global::System.Drawing.Color.Magenta;
@@ -511,7 +511,7 @@ namespace Melnevo.Sat.DescargaCfdi
             // 
             this.reiniciarButton.Alignment = (global::System.Windows.Forms.ToolStripItemAlignment)ResourceLoader.GetInt32(30372);
             this.reiniciarButton.Enabled = ResourceLoader.GetInt32(30376) != 0;
-            this.reiniciarButton.Image = InstanceHolder185.GetImage();
+            this.reiniciarButton.Image = DescargaToolbarImages.Reiniciar();
             this.reiniciarButton.ImageAlign = (global::System.Drawing.ContentAlignment)ResourceLoader.GetInt32(30380);
             this.reiniciarButton.ImageScaling = (global::System.Windows.Forms.ToolStripItemImageScaling)ResourceLoader.GetInt32(30384);
             this.reiniciarButton.ImageTransparentColor = global::System.Drawing.Color.Magenta;
@@ -526,7 +526,7 @@ namespace Melnevo.Sat.DescargaCfdi
             // 
             this.configurarButton.Alignment = (global::System.Windows.Forms.ToolStripItemAlignment)ResourceLoader.GetInt32(30404);
             this.configurarButton.Enabled = ResourceLoader.GetInt32(30408) != 0;
-            this.configurarButton.Image = InstanceHolder0412.GetImage();
+            this.configurarButton.Image = DescargaToolbarImages.Configurar();
             this.configurarButton.ImageAlign = (global::System.Drawing.ContentAlignment)ResourceLoader.GetInt32(30412);
             this.configurarButton.ImageScaling = (global::System.Windows.Forms.ToolStripItemImageScaling)ResourceLoader.GetInt32(30416);
             this.configurarButton.ImageTransparentColor = global::System.Drawing.Color.Magenta;
@@ -541,7 +541,7 @@ namespace Melnevo.Sat.DescargaCfdi
             // 
             this.capturarButton.Alignment = (global::System.Windows.Forms.ToolStripItemAlignment)ResourceLoader.GetInt32(30436);
             this.capturarButton.Enabled = ResourceLoader.GetInt32(30440) != 0;
-            this.capturarButton.Image = CaptureImageProvider.GetImage();
+            this.capturarButton.Image = DescargaToolbarImages.Capturar();
             this.capturarButton.ImageAlign = (global::System.Drawing.ContentAlignment)ResourceLoader.GetInt32(30444);
             this.capturarButton.ImageScaling = (global::System.Windows.Forms.ToolStripItemImageScaling)ResourceLoader.GetInt32(30448);
             this.capturarButton.ImageTransparentColor = global::System.Drawing.Color.Magenta;
@@ -612,7 +612,7 @@ namespace Melnevo.Sat.DescargaCfdi
 			
 			// Cierto si la fila ya es la del resultado (el mismo folio fiscal).
 			public bool Matches(global::System.Data.DataRow fila) {
-				return global::System.Convert.ToString(fila[SecondaryResourceLoader.GetString(65874)]) == SingletonHolder1402.GetValue(SenderCast.ToCfdi(this.Sender));
+				return global::System.Convert.ToString(fila[SecondaryResourceLoader.GetString(65874)]) == ResultRowValues.FolioFiscal((DescargaCfdiResultado)this.Sender);
 			}
 		}
     }
