@@ -16,21 +16,19 @@ namespace Core
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static volatile AssemblyMetadata current;
 
-		private Guid guid = GuidFactory.jzq();
+		private Guid guid = Guid.NewGuid();
 
 		internal AssemblyMetadata()
 		{
 			List<string> list = new List<string>();
-			InstanceHolder2692.sjt(list,
-				LogFormatter.kld(SecondaryResourceLoader.eyc(3391), (object)CurrentDateProvider.joo(), StringEncoder.kcx(InstanceHolder2912.syx(this).ToString())));
+			list.Add(
+				string.Format(SecondaryResourceLoader.eyc(3391), DateTime.Now, this.Guid.ToString().ToUpperInvariant()));
 			entries = list;
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		public static AssemblyMetadata GetInstance()
 		{
-			AssemblyMetadata result;
-			result = current ?? (current = new AssemblyMetadata());
-			return result;
+			return current ?? (current = new AssemblyMetadata());
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		public static void SetInstance(AssemblyMetadata value) => current = value;
@@ -51,8 +49,6 @@ namespace Core
 				System.Diagnostics.Trace.WriteLine(texto);
 			}
 		}
-
-		public void eqw(string texto, bool mostrar) => Trace(texto, mostrar);
 
 		public void IntegrationTrace(string texto, bool mostrar) => Trace(texto, mostrar);
 
