@@ -56,8 +56,8 @@ namespace Core
 			// the range ends.
 			dateFrom.Value = columna.DateTimeInicial;
 			dateTo.Value = columna.DateTimeFinal;
-			// When no column was supplied, String.Empty is applied instead of
-			// columna.Description, so the dialog can still open without a column.
+			// The caption is String.Empty when no column was supplied, though the pickers above
+			// already read the column.
 			this.Text = columna == null ? string.Empty : columna.Description;
 			this.Icon = Icon.FromHandle(Melnevo.WelraZo.Properties.Resources.AppIcon.GetHicon());
 		}

@@ -193,7 +193,7 @@ namespace Melnevo.Sat.Comprobante.Complementos.Nomina
 
         public bool ShouldSerializeTipoOtroPago() { return true; }
 
-        public Nomina12OtroPago Clone() { return Extensions.Deserialize<Nomina12OtroPago>(this.Serializar()); }
+        public Nomina12OtroPago Clone() { return SystemUtils.DeepCopyXml(this); }
     }
 
     [ComVisible(true)]
