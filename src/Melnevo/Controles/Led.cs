@@ -186,14 +186,14 @@ namespace Melnevo.Controles
 		{
 			if (milliseconds > ResourceLoader.exr(42340))
 			{
-				BackColor = ReadyLedColor.GetColor();
+				BackColor = LedColors.Ready();
 				colorTimer.Interval = milliseconds;
 				colorTimer.Enabled = ResourceLoader.exr(42344) != 0;
 			}
 			else
 			{
 				colorTimer.Enabled = ResourceLoader.exr(42348) != 0;
-				BackColor = OffLedColor.GetColor();
+				BackColor = LedColors.Off();
 			}
 		}
 

@@ -28,11 +28,11 @@ namespace Melnevo.Sat.DescargaCfdi
 		{
 			InitializeComponent();
 			contextMenu = new ContextMenuStrip();
-			copyCellMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66348), CopyImage.GetImage(), new EventHandler(CopyCellValue));
+			copyCellMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66348), DescargaImages.Copiar(), new EventHandler(CopyCellValue));
 			contextMenu.Items.Add(copyCellMenuItem);
-			copyMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66373), CopyImage.GetImage(), new EventHandler(CopySelection));
+			copyMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66373), DescargaImages.Copiar(), new EventHandler(CopySelection));
 			contextMenu.Items.Add(copyMenuItem);
-			selectAllMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66406), SelectAllImage.GetImage(), new EventHandler(SelectAllAndCopy));
+			selectAllMenuItem = new ToolStripMenuItem(SecondaryResourceLoader.eyc(66406), DescargaImages.SeleccionarTodo(), new EventHandler(SelectAllAndCopy));
 			contextMenu.Items.Add(selectAllMenuItem);
 			dataTable = new DataTable();
 			dataTable.Columns.Add(SecondaryResourceLoader.eyc(65874), typeof(string));

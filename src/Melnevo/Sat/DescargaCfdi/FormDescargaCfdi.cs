@@ -57,7 +57,7 @@ namespace Melnevo.Sat.DescargaCfdi
             global::Melnevo.Controles.Led licencia;
             licencia = new global::Melnevo.Controles.Led();
             licencia.Size = new global::System.Drawing.Size(ResourceLoader.GetInt32(30624), ResourceLoader.GetInt32(30628));
-            licencia.Color = LicenseLedColor.GetColor();
+            licencia.Color = LedColors.License();
             licencia.HeartBeat = ResourceLoader.GetInt32(30632) != 0;
             this.ledLicencia = licencia;
             global::Melnevo.Controles.Led conexion;
@@ -280,13 +280,13 @@ namespace Melnevo.Sat.DescargaCfdi
         [global::System.Diagnostics.DebuggerStepThrough]
         private void OnHeartBeat(string estado) {
             if (global::System.String.IsNullOrEmpty(estado)) {
-                this.ledConexion.Color = ReadyLedColor.GetColor();
+                this.ledConexion.Color = LedColors.Ready();
                 this.ledActividad.HeartBeat = ResourceLoader.GetInt32(30244) != 0;
                 return;
             }
-            this.ledConexion.Color = BusyLedColor.GetColor();
+            this.ledConexion.Color = LedColors.Busy();
             this.ledActividad.HeartBeat = ResourceLoader.GetInt32(30248) != 0;
-            this.ledActividad.Color = estado == SecondaryResourceLoader.GetString(17053) ? ReadyLedColor.GetColor() : OffLedColor.GetColor();
+            this.ledActividad.Color = estado == SecondaryResourceLoader.GetString(17053) ? LedColors.Ready() : LedColors.Off();
         }
         
         private void OnCfdiChanged(object sender, global::System.EventArgs e) {
@@ -482,7 +482,7 @@ namespace Melnevo.Sat.DescargaCfdi
             // consultarButton
             // 
             this.consultarButton.Enabled = ResourceLoader.GetInt32(30316) != 0;
-            this.consultarButton.Image = DescargaToolbarImages.ConsultarYDescargar();
+            this.consultarButton.Image = DescargaImages.ConsultarYDescargar();
             this.consultarButton.ImageAlign = (global::System.Drawing.ContentAlignment)ResourceLoader.GetInt32(30320);
             this.consultarButton.ImageScaling = (global::System.Windows.Forms.ToolStripItemImageScaling)ResourceLoader.GetInt32(30324);
             this.consultarButton.ImageTransparentColor = global::System.Drawing.Color.Magenta;
@@ -496,7 +496,7 @@ namespace Melnevo.Sat.DescargaCfdi
             // descargarButton
             // 
             this.descargarButton.Enabled = ResourceLoader.GetInt32(30344) != 0;
-            this.descargarButton.Image = DescargaToolbarImages.ConsultarYDescargar();
+            this.descargarButton.Image = DescargaImages.ConsultarYDescargar();
             this.descargarButton.ImageAlign = (global::System.Drawing.ContentAlignment)ResourceLoader.GetInt32(30348);
             this.descargarButton.ImageScaling = (global::System.Windows.Forms.ToolStripItemImageScaling)ResourceLoader.GetInt32(30352);
             this.descargarButton.ImageTransparentColor = global::System.Drawing.Color.Magenta;
@@ -511,7 +511,7 @@ namespace Melnevo.Sat.DescargaCfdi
             // 
             this.reiniciarButton.Alignment = (global::System.Windows.Forms.ToolStripItemAlignment)ResourceLoader.GetInt32(30372);
             this.reiniciarButton.Enabled = ResourceLoader.GetInt32(30376) != 0;
-            this.reiniciarButton.Image = DescargaToolbarImages.Reiniciar();
+            this.reiniciarButton.Image = DescargaImages.Reiniciar();
             this.reiniciarButton.ImageAlign = (global::System.Drawing.ContentAlignment)ResourceLoader.GetInt32(30380);
             this.reiniciarButton.ImageScaling = (global::System.Windows.Forms.ToolStripItemImageScaling)ResourceLoader.GetInt32(30384);
             this.reiniciarButton.ImageTransparentColor = global::System.Drawing.Color.Magenta;
@@ -526,7 +526,7 @@ namespace Melnevo.Sat.DescargaCfdi
             // 
             this.configurarButton.Alignment = (global::System.Windows.Forms.ToolStripItemAlignment)ResourceLoader.GetInt32(30404);
             this.configurarButton.Enabled = ResourceLoader.GetInt32(30408) != 0;
-            this.configurarButton.Image = DescargaToolbarImages.Configurar();
+            this.configurarButton.Image = DescargaImages.Configurar();
             this.configurarButton.ImageAlign = (global::System.Drawing.ContentAlignment)ResourceLoader.GetInt32(30412);
             this.configurarButton.ImageScaling = (global::System.Windows.Forms.ToolStripItemImageScaling)ResourceLoader.GetInt32(30416);
             this.configurarButton.ImageTransparentColor = global::System.Drawing.Color.Magenta;
@@ -541,7 +541,7 @@ namespace Melnevo.Sat.DescargaCfdi
             // 
             this.capturarButton.Alignment = (global::System.Windows.Forms.ToolStripItemAlignment)ResourceLoader.GetInt32(30436);
             this.capturarButton.Enabled = ResourceLoader.GetInt32(30440) != 0;
-            this.capturarButton.Image = DescargaToolbarImages.Capturar();
+            this.capturarButton.Image = DescargaImages.Capturar();
             this.capturarButton.ImageAlign = (global::System.Drawing.ContentAlignment)ResourceLoader.GetInt32(30444);
             this.capturarButton.ImageScaling = (global::System.Windows.Forms.ToolStripItemImageScaling)ResourceLoader.GetInt32(30448);
             this.capturarButton.ImageTransparentColor = global::System.Drawing.Color.Magenta;
